@@ -11,6 +11,7 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 dotnet build Normevex.slnx -nologo -v q -clp:ErrorsOnly
+bash scripts/mailservers.sh start
 export MONO_IOMAP=all
 rm -rf testresults && mkdir -p testresults
 set +e
