@@ -519,7 +519,7 @@ namespace Normevex
             {
                 if (GlobalStaticVariable.ShowDemoMessageAndRegister(this))
                 {
-                    l(sender, null);                     
+                    RegisterNow(sender, null);                     
                 }
                 return;
             }

@@ -370,7 +370,6 @@ namespace Normevex
         /// Invoke targets for grid access from worker threads. The getter returns display text, not
         /// the raw value.
         /// </summary>
-        private delegate object GetGridviewValueDelegate(GridColumn column, int row);
 
         private object GetGridviewValue(GridColumn column, int row)
         {
@@ -378,7 +377,6 @@ namespace Normevex
         }
 
 
-        private delegate void SetGridviewValueDelegate(GridColumn column, int row, object value);
 
         /// <summary>
         /// Locks the dataset before the view. Any other code that takes both locks must use the

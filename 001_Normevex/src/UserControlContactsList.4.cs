@@ -7,10 +7,8 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using NormeVex_BLL.Entities;
 using DevExpress.Utils.Menu;
 using Normevex;
-using DataAccess;
 using MailBee.Mime;
 
 namespace Normevex

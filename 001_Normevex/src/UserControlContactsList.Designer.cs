@@ -375,7 +375,7 @@ namespace Normevex
             // colIsOptIn
             // 
             resources.ApplyResources(this.colIsOptIn, "colIsOptIn");
-            this.colIsOptIn.FieldName = "IsOpt-In";
+            this.colIsOptIn.FieldName = "IsOptIn";
             this.colIsOptIn.Name = "colIsOptIn";
             // 
             // colOptInDate

@@ -14,14 +14,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using CommonContent;
-using BulkemailsTrack;
-using CommonUtilityLib;
 using Normevex.Datasets;
 using Normevex.Datasets.DataSetContactsListTableAdapters;
 using Normevex.Datasets.DataSetContactGroupTableAdapters;
 using Normevex.Datasets.DataSetManagersListTableAdapters;
-using Bulkemails.Common.Class;
 namespace Normevex
 {
     public partial class UserControlContactsList : DevExpress.XtraEditors.XtraUserControl
@@ -566,7 +562,6 @@ namespace Normevex
             LoadList();
         }
 
-        private System.ComponentModel.IContainer components;
         public DevExpress.XtraGrid.Columns.GridColumn colEmailAddress;
         private DevExpress.XtraGrid.Columns.GridColumn colField1;
         private DevExpress.XtraGrid.Columns.GridColumn colField2;

@@ -107,7 +107,7 @@ namespace Normevex
             // defaultGroupCheckBox
             // 
             resources.ApplyResources(this.defaultGroupCheckBox, "defaultGroupCheckBox");
-            this.defaultGroupCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.securityLevelBindingSource, "DefaultGroup", true));
+            this.defaultGroupCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.securityLevelBindingSource, "DefaultGroup", true));
             this.defaultGroupCheckBox.Name = "defaultGroupCheckBox";
             this.defaultGroupCheckBox.UseVisualStyleBackColor = true;
             // 

@@ -87,6 +87,7 @@ namespace Normevex
             try
             {
                 this.securityLevelBindingSource.AddNew();
+                this.securityLevelBindingSource.Position = this.securityLevelBindingSource.Count - 1;
                 // SecurityLevelId is written through the bound txtId, so each new row gets a fresh
                 // Guid key before it is saved.
                 this.txtId.EditValue = Guid.NewGuid();
@@ -231,7 +232,7 @@ namespace Normevex
         {
             if (e.KeyCode == Keys.Delete)
             {
-                this.gridView1.DeleteSelectedRows();
+                btnDelete_Click(sender, e);
                 return;
             }
 

@@ -453,7 +453,7 @@ namespace Normevex
         {
             try
             {
-                userListTableAdapter.Connection.ConnectionString = Properties.Settings.Default.ConnectionStringNormevexDB;
+                userListTableAdapter.Connection.ConnectionString = Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 userListTableAdapter.Connection.Open();
                 // The Password binding puts the stored ciphertext into the text box. The next
                 // lines replace it with plaintext for display.
@@ -482,7 +482,7 @@ namespace Normevex
         {
             try
             {
-                this.securityLevelTableAdapter.Connection.ConnectionString = Properties.Settings.Default.ConnectionStringNormevexDB;
+                this.securityLevelTableAdapter.Connection.ConnectionString = Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 this.securityLevelTableAdapter.Connection.Open();
                 this.securityLevelTableAdapter.Fill(this.dataSetSecurityLevel.SecurityLevel);
                 
@@ -558,7 +558,7 @@ namespace Normevex
                 this.Validate();
                 this.userListBindingSource.EndEdit();
             
-                tableAdapterManager.Connection.ConnectionString = Properties.Settings.Default.ConnectionStringNormevexDB;
+                tableAdapterManager.Connection.ConnectionString = Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 tableAdapterManager.Connection.Open();
                 tableAdapterManager.UpdateAll(this.dataSetUserList);
 

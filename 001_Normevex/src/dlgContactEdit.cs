@@ -480,6 +480,8 @@ namespace Normevex
 
                 //delete all current contactByGroup
                 DeleteAllCurrentContactAllGroup(emailAdrress);
+                // The deleted rows must leave memory too, or the re-adds below clash with them and are never saved.
+                dataSetGroups.ContactByGroup.Clear();
 
                 Guid groupId;
                 string groupName;

@@ -49,7 +49,7 @@ namespace Normevex {
                 Guid fieldId = new Guid(sGuid);
                 // The connection string comes from settings each time, so the adapter always reads
                 // the configured database.
-                contactListFieldsNamesTableAdapter.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringNormevexDB;
+                contactListFieldsNamesTableAdapter.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 contactListFieldsNamesTableAdapter.Connection.Open();
                 this.contactListFieldsNamesTableAdapter.FillByFieldId(this.dataSetContactListFieldsNames.ContactListFieldsNames, fieldId);
             }

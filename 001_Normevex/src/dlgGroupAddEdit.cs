@@ -63,7 +63,7 @@ namespace Normevex
                 //Save group
                 this.Validate();
                 this.contactGroupBindingSource.EndEdit();
-                tableAdapterManager.Connection.ConnectionString = global::Normevex.Properties.Settings.Default.ConnectionStringNormevexDB;
+                tableAdapterManager.Connection.ConnectionString = global::Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 tableAdapterManager.Connection.Open();
                 // The binding source edit must end before UpdateAll, or the row still being edited
                 // is left out of the save.

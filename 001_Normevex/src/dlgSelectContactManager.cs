@@ -56,7 +56,7 @@ namespace Normevex {
             this.simpleButton2 = new SimpleButton();
             this.btnAddAndEdit = new SimpleButton();
             this.dataSetManagersList.BeginInit();
-            this.managersListBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.managersListBindingSource).BeginInit();
             this.managersListGridControl.BeginInit();
             this.gridView1.BeginInit();
             base.SuspendLayout();
@@ -150,7 +150,7 @@ namespace Normevex {
             base.ShowIcon = false;
             base.ShowInTaskbar = false;
             this.dataSetManagersList.EndInit();
-            this.managersListBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.managersListBindingSource).EndInit();
             this.managersListGridControl.EndInit();
             this.gridView1.EndInit();
             base.ResumeLayout(false);
@@ -179,7 +179,7 @@ namespace Normevex {
             {
                 // The adapter's designer connection is replaced by the one in the settings on
                 // every load.
-                managersListTableAdapter.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringNormevexDB;
+                managersListTableAdapter.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 managersListTableAdapter.Connection.Open();
                 // ClearBeforeFill is set, so a reload after the editor replaces the rows instead
                 // of appending duplicates.

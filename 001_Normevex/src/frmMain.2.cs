@@ -351,12 +351,17 @@ namespace Normevex
 
         /// <summary>
         /// Returns the database password by decrypting a built-in value with the same LoginPass key
-        /// used for the stored connection string.
+        /// used for the stored connection string; a value that does not decrypt gives no password.
         /// </summary>
         private string getDBPass()
         {
             string tempValue = "ENCRYPTED-DB-PASSWORD-PLACEHOLDER";
-            tempValue = LansaLorActivationLib.StringAndFileCrypto.Decrypt(tempValue, Normevex.Properties.Settings.Default.LoginPass);
+            try
+            {
+                tempValue = LansaLorActivationLib.StringAndFileCrypto.Decrypt(tempValue, Normevex.Properties.Settings.Default.LoginPass);
+            }
+            catch (System.Security.Cryptography.CryptographicException) { tempValue = string.Empty; }
+            catch (FormatException) { tempValue = string.Empty; }
             return tempValue;
         }
 

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Normevex.Datasets.DataSetContactListFieldsNamesTableAdapters;
-using Bulkemails.Properties;
+using Normevex.Properties;
 
 namespace Normevex
 {
@@ -548,7 +548,7 @@ namespace Normevex
                     userControlHTMLeditor1.iToolMailMergeItems.Strings.Add("#E-Mail#");
                     iToolMailMergeTags.Strings.Add("#E-Mail#");
 
-                    // The row is chosen by language: English uses 0, Nederlands 1 and Français 3.
+                    // The row is chosen by language: English uses 0, Nederlands and Français 1.
                     // Any other language uses row 0. If the row does not exist, the exception is
                     // swallowed and the lists keep only #E-Mail#.
                     int index = 0;
@@ -562,7 +562,7 @@ namespace Normevex
                             index = 1;
                             break;
                         case ENUMLanguageList.Français:
-                            index = 3;
+                            index = 1;
                             break;
                     }
                     foreach (DataColumn column in GlobalStaticVariable.dataSetContactListFieldsNames.ContactListFieldsNames.Columns)

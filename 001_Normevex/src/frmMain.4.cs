@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
 using LansaLorActivationLib;
-using Bulkemails.EmailQueue;
+using Normevex.EmailQueue;
 using HtmlEditor;
 using DevExpress.XtraGrid.Views.Grid;
 using LumenWorks.Framework.IO.Csv;

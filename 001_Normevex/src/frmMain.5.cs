@@ -265,10 +265,7 @@ namespace Normevex
                                 }
                                 if (String.IsNullOrEmpty(name))
                                 {
-                                    // In this case the server address is appended to the text and
-                                    // no format argument is passed. If the resource contains a {0}
-                                    // placeholder, String.Format throws here.
-                                    serverWithoutUserINFo += String.Format(Properties.Resources.ServerSenderNameIsRequired + serverURL + Environment.NewLine);
+                                    serverWithoutUserINFo += String.Format(Properties.Resources.ServerSenderNameIsRequired, serverURL + Environment.NewLine);
                                     serverSenderInfoIsREquired = true;
                                 }
                                 // Set when at least one server carries its own sender info. When
@@ -412,7 +409,7 @@ namespace Normevex
                                     }
                                     if (String.IsNullOrEmpty(name))
                                     {
-                                        serverWithoutUserINFo += Properties.Resources.ServerSenderNameIsRequired + directoryPath + Environment.NewLine;
+                                        serverWithoutUserINFo += String.Format(Properties.Resources.ServerSenderNameIsRequired, directoryPath + Environment.NewLine);
                                         serverSenderInfoIsREquired = true;
                                     }
                                     useGlobalsenderInfoOrAllServer = true;
@@ -567,9 +564,7 @@ namespace Normevex
                     GlobalStaticVariable.MessageSentivity = MailBee.Mime.MailSensitivity.Company;
                     break;
             }
-            // Priority is chosen from sentivityComboBoxEdit as well, using a six-value mapping.
-            // Index 5 is never reached when that combo holds five items.
-            switch (sentivityComboBoxEdit.SelectedIndex)
+            switch (priorityComboBoxEdit.SelectedIndex)
             {
                 case 0:
                     GlobalStaticVariable.MessagePriority = MailBee.Mime.MailPriority.None;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using MailBee.SmtpMail;
-using MailBee.Global;
 using MailBee.ImapMail;
 
 

@@ -181,7 +181,7 @@ namespace DevExpress.XtraBars
         {
             Control editor = Edit == null ? null : Edit.CreateEditor();
             ToolStripControlHost host = new ToolStripControlHost(editor ?? new Label());
-            if (Width > 0) host.Width = Width;
+            host.Control.Width = Width > 0 ? Width : 100;
             return Track(host);
         }
 

@@ -321,7 +321,7 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors
 {
     // Base of the editors: holds EditValue and shows it in the hosted WinForms control.
-    public class BaseEdit : Control
+    public class BaseEdit : Panel
     {
         readonly RepositoryItem properties;
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
@@ -335,6 +335,7 @@ namespace DevExpress.XtraEditors
         {
             this.properties = properties;
             Inner = inner;
+            SetStyle(ControlStyles.Selectable, true);
             TabStop = false;
             inner.Dock = DockStyle.Fill;
             Controls.Add(inner);
@@ -346,18 +347,25 @@ namespace DevExpress.XtraEditors
             inner.DoubleClick += (s, e) => OnDoubleClick(e);
             inner.MouseDown += (s, e) => OnMouseDown(e);
             properties.PropertiesChanged += (s, e) => Synced(delegate { ApplyProperties(); ShowValue(editValue); });
-            // Edits reach the data source at once: Mono's Form.Validate does not validate the active control.
+            // Edits reach the data source at once (Mono's Form.Validate does not validate the active control),
+            // and a null field shows as unchecked / no selection (Mono's Binding cannot convert DBNull to them).
             DataBindings.CollectionChanged += (s, e) =>
             {
                 Binding b = e.Element as Binding;
-                if (b != null && e.Action == CollectionChangeAction.Add) b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                if (b == null || e.Action != CollectionChangeAction.Add) return;
+                b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                b.Format += (bs, be) =>
+                {
+                    if ((be.Value == null || be.Value is DBNull) && be.DesiredType != null && be.DesiredType.IsValueType)
+                        be.Value = be.DesiredType == typeof(int) ? -1 : Activator.CreateInstance(be.DesiredType);
+                };
             };
         }
 
         public RepositoryItem Properties { get { return properties; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
         public object MenuManager { get; set; }
-        public BorderStyles BorderStyle { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
         public bool IsModified { get; set; }
 
         public virtual object EditValue
@@ -418,6 +426,8 @@ namespace DevExpress.XtraEditors
         }
 
         public virtual void SelectAll() { }
+
+        public override Size GetPreferredSize(Size proposedSize) { return Size; }
     }
 
     public class TextEdit : BaseEdit
@@ -466,7 +476,7 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() : base(new RepositoryItemMemoEdit(), new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical }) { }
+        public MemoEdit() : base(new RepositoryItemMemoEdit(), new TextBox { Multiline = true, AutoSize = false, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical }) { }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
     }
 
@@ -500,6 +510,7 @@ namespace DevExpress.XtraEditors
                 b.TabStop = false;
                 b.Dock = DockStyle.Right;
                 b.Width = 24;
+                b.Font = new Font(Font.FontFamily, 6.5f);
                 b.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(eb));
                 buttons.Add(b);
                 Controls.Add(b);

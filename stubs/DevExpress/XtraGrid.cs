@@ -1,6 +1,5 @@
 // Stand-in for DevExpress XtraGrid: GridControl hosting a WinForms DataGridView, its embedded navigator, summaries.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -23,6 +22,7 @@ namespace DevExpress.XtraGrid
         string dataMember = "";
         BaseView mainView;
         int initCount;
+        bool useNavigator;
 
         public GridControl()
         {
@@ -44,7 +44,7 @@ namespace DevExpress.XtraGrid
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Bind(); } }
         public object MenuManager { get; set; }
         public bool UseDisabledStatePainter { get; set; }
-        public bool UseEmbeddedNavigator { get { return navigator.Used; } set { navigator.Used = value; navigator.Visible = value; } }
+        public bool UseEmbeddedNavigator { get { return useNavigator; } set { useNavigator = navigator.Visible = value; } }
         public GridControlNavigator EmbeddedNavigator { get { return navigator; } }
         public List<BaseView> ViewCollection { get { return views; } }
         public RepositoryItemCollection RepositoryItems { get { return repositoryItems; } }
@@ -59,6 +59,9 @@ namespace DevExpress.XtraGrid
                 Bind();
             }
         }
+
+        // Binds again once shown: a BindingSource still initialising at EndInit gave no columns then.
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Bind(); }
 
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0) initCount--; Bind(); }
@@ -114,7 +117,6 @@ namespace DevExpress.XtraGrid
         readonly GridControl grid;
         readonly NavigatorButtons buttons = new NavigatorButtons();
         readonly Dictionary<ToolStripButton, NavigatorButton> items = new Dictionary<ToolStripButton, NavigatorButton>();
-        internal bool Used;
 
         internal GridControlNavigator(GridControl grid)
         {

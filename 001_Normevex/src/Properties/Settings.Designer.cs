@@ -61,7 +61,7 @@ namespace Normevex.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/normevex/AppUpdate.xml")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8091/normevex/AppUpdate.xml")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string AppUpdateXMLURL {
             get {

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Diagnostics;
-using Normevex.ClassVariablen;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Normevex.SendingSettings
@@ -61,7 +60,7 @@ namespace Normevex.SendingSettings
                 try
                 {
                     
-                    sMTPServersSettingTableAdapter.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringNormevexDB;
+                    sMTPServersSettingTableAdapter.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
                     sMTPServersSettingTableAdapter.Connection.Open();  
 
                    
@@ -264,7 +263,7 @@ namespace Normevex.SendingSettings
 
                     this.sMTPServersSettingBindingSource.EndEdit();
 
-                    tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringNormevexDB;
+                    tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
                     tableAdapterManager.Connection.Open();                    
                     // The rows are written with the passwords still encrypted. Update order is
                     // insert, update, delete.
