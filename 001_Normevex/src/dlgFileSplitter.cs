@@ -35,7 +35,11 @@ namespace Normevex
             SimpleButton btnJoin = new SimpleButton();
             btnJoin.Text = "Join";
             btnJoin.Click += btnJoin_Click;
-            Control[] rows = { lblFile, txtFile, btnBrowse, lblSize, spinSegmentSize, btnSplit, btnJoin, progressBar };
+            SimpleButton btnClose = new SimpleButton();
+            btnClose.Text = "Close";
+            btnClose.DialogResult = DialogResult.Cancel;
+            CancelButton = btnClose;
+            Control[] rows = { lblFile, txtFile, btnBrowse, lblSize, spinSegmentSize, btnSplit, btnJoin, progressBar, btnClose };
             for (int i = rows.Length - 1; i >= 0; i--)
             {
                 rows[i].Dock = DockStyle.Top;
@@ -44,7 +48,7 @@ namespace Normevex
             Text = "File splitter";
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new System.Drawing.Size(400, 210);
+            ClientSize = new System.Drawing.Size(400, 235);
         }
 
         void ShowProgress(int progress)
