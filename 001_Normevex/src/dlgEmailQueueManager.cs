@@ -28,6 +28,7 @@ namespace Normevex.EmailQueue
         public SimpleButton btnPause = new SimpleButton();
         public SimpleButton btnStop = new SimpleButton();
         SimpleButton btnDelete = new SimpleButton();
+        SimpleButton btnClose = new SimpleButton();
         ListBoxControl listQueue = new ListBoxControl();
         LabelControl lblStatus = new LabelControl();
         BackgroundWorker worker = new BackgroundWorker();
@@ -46,10 +47,13 @@ namespace Normevex.EmailQueue
             btnStop.Text = "Stop";
             btnDelete.Text = "Delete";
             btnDelete.Click += delegate { DeleteSelected(); };
+            btnClose.Text = "Close";
+            btnClose.DialogResult = DialogResult.Cancel;
+            CancelButton = btnClose;
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             buttons.Dock = DockStyle.Bottom;
             buttons.AutoSize = true;
-            buttons.Controls.AddRange(new Control[] { btnStart, btnPause, btnStop, btnDelete });
+            buttons.Controls.AddRange(new Control[] { btnStart, btnPause, btnStop, btnDelete, btnClose });
             listQueue.Dock = DockStyle.Fill;
             listQueue.SelectionMode = SelectionMode.MultiExtended;
             listQueue.KeyDown += delegate (object s, KeyEventArgs e) { if (e.KeyCode == Keys.Delete) DeleteSelected(); };

@@ -402,7 +402,7 @@ namespace Normevex
             switch (xtraTabControlMain.SelectedTabPageIndex)
             {
                 case 0:
-                    splitContainerControl1.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Panel1;
+                    splitContainerControl1.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
                     SettingDispose();
                     SubscrptionSettingDispose();
                     ClearBlackListCOntrol();
@@ -571,6 +571,7 @@ namespace Normevex
                     dlgEmailQueueManager1.btnPause.Click += new System.EventHandler(btnPause_Click);
                     dlgEmailQueueManager1.btnStart.Click += new System.EventHandler(btnStart_Click);
                     dlgEmailQueueManager1.btnStop.Click += new System.EventHandler(btnStop_Click);
+                    dlgEmailQueueManager1.SendCompleted += dlgEmailQueueManager1_SendCompleted;
 
                     // jobCancelled is cleared only while the queue dialog is modal and set back to
                     // true as soon as it closes, so the contact list treats any work still running

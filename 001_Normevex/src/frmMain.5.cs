@@ -753,6 +753,7 @@ namespace Normevex
         {
             // Send stays enabled while paused. Clicking it resumes, because btnSend_ItemClick
             // clears jobPaused first.
+            jobPaused = userControlContactsList1.jobPaused = true;
             btnPause.Enabled = false;
             btnStop.Enabled = true;
             btnSend.Enabled = true;

@@ -66,6 +66,7 @@ namespace Normevex
                 {
                     labels[i] = new LabelControl();
                     labels[i].AutoSize = true;
+                    labels[i].Anchor = AnchorStyles.Left;
                     table.Controls.Add(labels[i], 0, i);
                 }
                 editors[i].Width = 320;
@@ -174,7 +175,7 @@ namespace Normevex
             }
             string database = txtDatabase.Text.Trim();
             bool databaseChanged = database != (settings.DatabaseFilePath ?? "") && File.Exists(database);
-            if (!databaseChanged && settings.LogFilePath == txtLogFile.Text.Trim() && settings.EnableAdvanceSendingLog == chkSendingLog.Checked)
+            if (!databaseChanged && (settings.LogFilePath ?? "") == txtLogFile.Text.Trim() && settings.EnableAdvanceSendingLog == chkSendingLog.Checked)
             {
                 return;
             }
