@@ -99,6 +99,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
+            split.Size = ClientSize;
             ApplyPosition();
         }
 
