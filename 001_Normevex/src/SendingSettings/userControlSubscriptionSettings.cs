@@ -291,8 +291,9 @@ namespace Normevex.SendingSettings
             try
             {
                 this.subscriptionsSettingBindingSource.AddNew();
-                // Gives the new row a fresh Guid EmailId through the hidden bound editor.
-                emailIdTextEdit.EditValue = Guid.NewGuid();
+                // Gives the new row a fresh Guid EmailId, the defaults and this mode's SettingIsFor
+                // through the bound editors, as a row added in the grid gets them.
+                gridView1_InitNewRow(null, null);
                 panel1.Enabled = this.gridView1.RowCount > 0;
                 btnDelete.Enabled = this.gridView1.RowCount > 0;
                 this.btnTestConnection.Enabled = this.gridView1.RowCount > 0;
@@ -440,6 +441,8 @@ namespace Normevex.SendingSettings
             {
                 settingIsForTextBox.Text = "0";
             }
+            // The hidden TextBox is never validated, so its value is written to the row here.
+            settingIsForTextBox.DataBindings[0].WriteValue();
         }
 
         private void sMTPServersSettingGridControl_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
@@ -506,7 +509,7 @@ namespace Normevex.SendingSettings
                                 emailAddressTextEdit.Text, defaultSubsctipionSubjectTextEdit.Text, emailAddressTextEdit.Text) +
                                 Environment.NewLine +
                                 String.Format(Normevex.Properties.Resources.SubscriptionLink,
-                                emailAddressTextEdit.Text, defaultUnsubscriptionSubjectTextEdit.Text, defaultUnsubscriptionSubjectTextEdit.Text);
+                                emailAddressTextEdit.Text, defaultUnsubscriptionSubjectTextEdit.Text, emailAddressTextEdit.Text);
         }
         private void btnDownload_Click(object sender, EventArgs e)
         {
@@ -675,6 +678,12 @@ namespace Normevex.SendingSettings
 
         private void OnMessageDownloaded(object sender, Pop3MessageDownloadedEventArgs e)
         {
+            // Raised on the client's thread; the controls are updated on the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Pop3MessageDownloadedEventHandler(OnMessageDownloaded), sender, e);
+                return;
+            }
             msgCountDownloaded++;
             // Integer percentage; for example, 7 of 40 downloaded gives 700 / 40 = 17.
             int percentDone = (msgCountDownloaded * 100) / msgCountTotal;
@@ -747,14 +756,14 @@ namespace Normevex.SendingSettings
                 }
                 else
                 {
-                    MessageBox.Show("Inbox contains no messages");
+                    this.Invoke(new ShowMessageDelegate(ShowMessage), Properties.Resources.NoMessage, Application.ProductName, MessageBoxIcon.Asterisk);
                 }
 
                 this.Invoke(new UpdateUIDelegate(UpdateControlText), this.labelStatus, "Disconnecting...");
 
-                // In bounce-back mode the POP3 session is left open because only headers were
-                // fetched. FillMessageList then downloads each full message by IndexOnServer.
-                if (!IsBounceBack)
+                // The POP3 session is left open for FillMessageList, which downloads full bounce
+                // messages by IndexOnServer, deletes processed ones and disconnects.
+                if (msgs == null)
                 {
                     pop.Disconnect();
                 }
@@ -910,6 +919,7 @@ namespace Normevex.SendingSettings
                 // lower-cased sender address.
                 SplittedexcludeEmailWithKeywordsList = excludeEmailWithKeywordsMemoEdit.Text.Split(new char[] { ';', ',' });
             }
+            string subject = (isSubscription ? defaultSubsctipionSubjectTextEdit : defaultUnsubscriptionSubjectTextEdit).Text.Trim().ToLower();
 
 
             this.Invoke(new UpdateUIDelegate(UpdateControlText), this.labelStatus, Properties.Resources.SavingContactsToDB);
@@ -933,7 +943,7 @@ namespace Normevex.SendingSettings
             DeliveryStatusParser parser = null;
             if (IsBounceBack)
             {
-                string bounceFileName = Application.StartupPath + @"\BounceDatabase\all.xml";
+                string bounceFileName = AppDomain.CurrentDomain.BaseDirectory + @"\BounceDatabase\all.xml";
                 parser = new DeliveryStatusParser(bounceFileName, true);
             }
 
@@ -975,14 +985,13 @@ namespace Normevex.SendingSettings
                                             // Subject index 0 means the subject must contain the
                                             // configured subject; otherwise it must equal it. Both
                                             // compare case-insensitively against the trimmed
-                                            // setting. A message with an empty subject is never
-                                            // skipped by this filter.
-                                            if (!string.IsNullOrEmpty(theMessage.Subject) && !theMessage.Subject.ToLower().Contains(this.defaultSubsctipionSubjectTextEdit.Text.Trim().ToLower()))
+                                            // setting.
+                                            if (!(theMessage.Subject ?? "").ToLower().Contains(subject))
                                             {
                                                 continue;
                                             }
                                         }
-                                        else if (!String.IsNullOrEmpty(theMessage.Subject) && theMessage.Subject.ToLower() != this.defaultSubsctipionSubjectTextEdit.Text.Trim().ToLower())
+                                        else if ((theMessage.Subject ?? "").ToLower() != subject)
                                         {
                                             continue;
                                         }
@@ -1092,12 +1101,12 @@ namespace Normevex.SendingSettings
                                     {
                                         if (this.radioGroupWhereSubjectIs.SelectedIndex == 0)
                                         {
-                                            if (!string.IsNullOrEmpty(theMessage.Subject) && !theMessage.Subject.ToLower().Contains(this.defaultSubsctipionSubjectTextEdit.Text.Trim().ToLower()))
+                                            if (!(theMessage.Subject ?? "").ToLower().Contains(subject))
                                             {
                                                 continue;
                                             }
                                         }
-                                        else if (!String.IsNullOrEmpty(theMessage.Subject) && theMessage.Subject.ToLower() != this.defaultSubsctipionSubjectTextEdit.Text.Trim().ToLower())
+                                        else if ((theMessage.Subject ?? "").ToLower() != subject)
                                         {
                                             continue;
                                         }
@@ -1202,6 +1211,8 @@ namespace Normevex.SendingSettings
                     }
 
                     this.progressBarControl1.EditValue = 100;
+                    if (isSubscription && !IsBounceBack)
+                        this.Invoke(new UpdateUIDelegate(UpdateControlText), this.lblTotalAdd, string.Format(lblTotalAdd.AccessibleDescription, totalImported));
 
                     if (pop != null)
                     {
@@ -1413,10 +1424,10 @@ namespace Normevex.SendingSettings
                             if (IsBounceBack)
                             {
                                 this.Invoke(new UpdateUIDelegate(UpdateControlText), this.lblTotalAdd, string.Format("Total bounce-backs emails: {0}", totalImported));
-                                // Either process box checked removes the contact outright. With
-                                // both unchecked, only the matching soft or hard counter is raised
-                                // and a timestamp is written.
-                                if (this.processHardBouncesCheckEdit.Checked || this.processSoftBouncesCheckEdit.Checked)
+                                // A hard or soft bounce removes the contact when bounces of its
+                                // kind are processed; otherwise the matching soft or hard counter
+                                // is raised and a timestamp is written.
+                                if ((isHardBounce && this.processHardBouncesCheckEdit.Checked) || (isSoftBounce && this.processSoftBouncesCheckEdit.Checked))
                                 {
                                     resultSet.Delete();
                                 }
@@ -1467,10 +1478,7 @@ namespace Normevex.SendingSettings
 
                     int percentDoneTwo = ((currentRow + 1) * 100) / totalItems;
                     this.progressBarControl1.EditValue = percentDoneTwo;
-                    if (IsBounceBack)
-                    {
-                        this.Invoke(new UpdateUIDelegate(UpdateControlText), this.lblTotalAdd, string.Format("Total blacklisted contacts: {0}", totalImported));
-                    }
+                    this.Invoke(new UpdateUIDelegate(UpdateControlText), this.lblTotalAdd, string.Format(IsBounceBack ? "Total bounce-backs emails: {0}" : "Total blacklisted contacts: {0}", totalImported));
                     Application.DoEvents();
 
                     totalDone = 0;
@@ -1546,6 +1554,12 @@ namespace Normevex.SendingSettings
 
         private void OnEnvelopeDownloaded(object sender, ImapEnvelopeDownloadedEventArgs e)
         {
+            // Raised on the client's thread; the controls are updated on the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new ImapEnvelopeDownloadedEventHandler(OnEnvelopeDownloaded), sender, e);
+                return;
+            }
             msgCountDownloaded++;
             // Same integer percentage as the POP3 handler; 3 of 8 envelopes gives 37.
             int percentDone = (msgCountDownloaded * 100) / msgCountTotal;
@@ -1637,16 +1651,15 @@ namespace Normevex.SendingSettings
                     this.Invoke(new ShowMessageDelegate(ShowMessage), Properties.Resources.NoMessage, Application.ProductName, MessageBoxIcon.Asterisk);
                 }
 
-                this.Invoke(new UpdateUIDelegate(UpdateControlText), this.labelStatus, "Disconnecting...");
-                // Disconnects in every mode. In bounce-back mode FillMessageList finds the session
-                // closed and reconnects before downloading each full message.
-                imp.Disconnect();
-
                 if (envelopes != null)
                 {
                     this.Invoke(new UpdateUIDelegate(UpdateControlText), this.labelStatus, "Populating the list with messages...");
                     this.Invoke(new FillMessageListDelegate(FillMessageList));
                 }
+
+                this.Invoke(new UpdateUIDelegate(UpdateControlText), this.labelStatus, "Disconnecting...");
+                // Disconnecting expunges the messages FillMessageList marked deleted.
+                imp.Disconnect();
 
                 
 

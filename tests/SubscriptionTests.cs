@@ -1,0 +1,204 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using LansaLorActivationLib;
+using Normevex.Properties;
+using Normevex.SendingSettings;
+using Xunit;
+
+namespace Normevex.Tests
+{
+    // Runs the download methods of the Subscriptions / Bounce-backs user control against the local
+    // mail servers of scripts/mailservers.sh (started here if not running) and a copy of the database.
+    [Collection("Database")]
+    public class SubscriptionTests : IDisposable
+    {
+        const string Maildir = "/home/normevex/Maildir/";
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
+        readonly string tag = Guid.NewGuid().ToString("N");
+        readonly SqlCeConnection conn;
+
+        public SubscriptionTests()
+        {
+            Process script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts/mailservers.sh")) { UseShellExecute = false });
+            script.WaitForExit();
+            Assert.Equal(0, script.ExitCode);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), file);
+            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ";Max Database Size=4000";
+            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
+            conn.Open();
+        }
+
+        public void Dispose()
+        {
+            conn.Dispose();
+            File.Delete(file);
+            // The server may still be moving a message from new to cur.
+            for (int i = 0; i < 20 && Files(tag).Length > 0; i++)
+            {
+                Array.ForEach(Files(tag), File.Delete);
+                Thread.Sleep(50);
+            }
+        }
+
+        object Scalar(string sql, params object[] values)
+        {
+            using (SqlCeCommand cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
+                }
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        string Put(int n, string message)
+        {
+            string name = Maildir + "new/" + DateTimeOffset.UtcNow.ToUnixTimeSeconds() + "." + tag + n + ".test";
+            File.WriteAllText(name, message.Replace("\n", "\r\n"));
+            return tag + n;
+        }
+
+        static string[] Files(string name)
+        {
+            return Directory.GetFiles(Maildir + "new").Concat(Directory.GetFiles(Maildir + "cur")).Where(f => f.Contains(name)).ToArray();
+        }
+
+        string Address(string user)
+        {
+            return user + "." + tag + "@example.com";
+        }
+
+        void AddContact(string email)
+        {
+            Scalar("INSERT INTO ContactsList (EmailAddress, Field3) VALUES (@v0, @v0)", email);
+        }
+
+        // Stores the mailbox account as the control saves it, shows the control, runs GetTheEmails as
+        // the download buttons do and pumps messages (closing the "Done" box) until the run ends.
+        void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups)
+        {
+            Scalar("INSERT INTO SubscriptionsSetting (EmailId, EmailAddress, Pop3Server, UserName, Password, ServerType, Port, KeepCopyOnServer, " +
+                "DefaultSubsctipionSubject, DefaultUnsubscriptionSubject, GetAllEmails, DownloadType, SettingIsFor, ProcessHardBounces, ProcessSoftBounces) " +
+                "VALUES (@v0, 'normevex@localhost', '127.0.0.1', 'normevex', @v1, @v2, @v3, @v4, @v5, @v6, 0, 0, @v7, @v8, 0)",
+                Guid.NewGuid(), StringAndFileCrypto.Encrypt("normevex", Settings.Default.LoginPass), serverType, serverType == 0 ? 1110 : 1143,
+                keepCopy, "Join " + tag, "Leave " + tag, bounce ? 1 : 0, processHard);
+            using (Form host = new Form())
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                userControlSubscriptionSettings control = new userControlSubscriptionSettings(bounce);
+                host.Controls.Add(control);
+                host.Show();
+                Application.DoEvents();
+                closer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
+                    {
+                        f.Close();
+                    }
+                };
+                closer.Start();
+                Type type = typeof(userControlSubscriptionSettings);
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                type.GetField("isSubscription", flags).SetValue(control, subscription);
+                type.GetField("theGroups", flags).SetValue(control, groups);
+                type.GetMethod("GetTheEmails", flags).Invoke(control, null);
+                Label status = (Label)type.GetField("labelStatus", flags).GetValue(control);
+                Stopwatch watch = Stopwatch.StartNew();
+                while (status.Text != "Completed successfully" && watch.ElapsedMilliseconds < 60000)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                Assert.Equal("Completed successfully", status.Text);
+                for (int i = 0; i < 10; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void SubscriptionAddsTheSenderToTheChosenGroupsAndRemovesItsMessage(int serverType)
+        {
+            Guid group = Guid.NewGuid();
+            Scalar("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", group);
+            string joined = Put(1, "From: Ann Lee <" + Address("ann") + ">\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+            string other = Put(2, "From: " + Address("bob") + "\nTo: normevex@localhost\nSubject: Hello " + tag + "\n\nHi\n");
+
+            Download(serverType, false, true, false, false, new[] { group + ",Clients" });
+
+            Assert.Equal("Ann Lee", Scalar("SELECT Field3 FROM ContactsList WHERE EmailAddress = @v0", Address("ann")));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = 'Clients' AND EmailAddress = @v1", group, Address("ann"))));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactsList")));
+            Assert.Empty(Files(joined));
+            Assert.NotEmpty(Files(other));
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void UnsubscriptionBlacklistsTheSenderOfTheUnsubscriptionSubjectOnly(int serverType)
+        {
+            AddContact(Address("ann"));
+            AddContact(Address("bob"));
+            Put(1, "From: " + Address("bob") + "\nTo: normevex@localhost\nSubject: Leave " + tag + "\n\nRemove me\n");
+            Put(2, "From: " + Address("ann") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+
+            Download(serverType, false, false, true, false, null);
+
+            Assert.Equal(true, Scalar("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = @v0 AND BlackListedDate IS NOT NULL", Address("bob")));
+            Assert.Equal(false, Scalar("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = @v0", Address("ann")));
+        }
+
+        string Report(string hardStatus)
+        {
+            return "From: Mail Delivery System <MAILER-DAEMON@localhost>\nTo: normevex@localhost\nSubject: Undelivered Mail " + tag +
+                "\nMIME-Version: 1.0\nContent-Type: multipart/report; report-type=delivery-status; boundary=\"b\"\n\n" +
+                "--b\nContent-Type: text/plain\n\nNot delivered.\n\n--b\nContent-Type: message/delivery-status\n\nReporting-MTA: dns; localhost\n\n" +
+                "Final-Recipient: rfc822; " + Address("carol") + "\nAction: failed\nStatus: " + hardStatus + "\n\n" +
+                "Final-Recipient: rfc822; " + Address("dan") + "\nAction: delayed\nStatus: 4.2.2\n\n" +
+                "--b\nContent-Type: message/rfc822\n\nFrom: normevex@localhost\nTo: " + Address("carol") + "\nSubject: Offer\n\nHello\n--b--\n";
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void DeliveryReportCountsItsHardAndSoftBouncesAgainstTheContacts(int serverType)
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            Put(1, Report("5.1.1"));
+
+            Download(serverType, true, true, true, false, null);
+
+            // ContactsList ordinals 33 and 34 are the soft and hard bounce counts, 35 the last bounce date.
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0 AND BounceBackLastStatus = 0 AND BounceBackLastDate IS NOT NULL", Address("carol"))));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0 AND BounceBackTotal = 0", Address("dan"))));
+        }
+
+        [Fact]
+        public void HardBounceDeletesTheContactWhenHardBouncesAreProcessed()
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            Put(1, Report("5.1.1"));
+
+            Download(0, true, true, true, true, null);
+
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
+        }
+    }
+}
