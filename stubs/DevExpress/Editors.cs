@@ -747,7 +747,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
 
-        public CheckEdit() : base(new RepositoryItemCheckEdit(), new CheckBox())
+        public CheckEdit() : base(new RepositoryItemCheckEdit(), new ClickFirstBox())
         {
             Box.CheckStateChanged += (s, e) => SetFromInner(Box.CheckState == CheckState.Checked ? Properties.ValueChecked
                 : Box.CheckState == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed);
@@ -755,6 +755,19 @@ namespace DevExpress.XtraEditors
         }
 
         CheckBox Box { get { return (CheckBox)Inner; } }
+
+        // Raises Click before it toggles: the callers' Click handlers read the state from before the click.
+        class ClickFirstBox : CheckBox
+        {
+            protected override void OnClick(EventArgs e)
+            {
+                bool auto = AutoCheck;
+                AutoCheck = false;
+                base.OnClick(e);
+                AutoCheck = auto;
+                if (auto) CheckState = CheckState == CheckState.Unchecked ? CheckState.Checked : CheckState == CheckState.Checked && ThreeState ? CheckState.Indeterminate : CheckState.Unchecked;
+            }
+        }
 
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
 

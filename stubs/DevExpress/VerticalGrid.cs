@@ -14,7 +14,12 @@ namespace DevExpress.XtraVerticalGrid.Rows
         readonly BaseRow row;
         bool readOnly;
         internal RowProperties(BaseRow row) { this.row = row; }
-        public string Caption { get; set; }
+        string caption;
+        public string Caption
+        {
+            get { return caption; }
+            set { caption = value; if (row.Grid != null) row.Grid.ShowRecord(); }
+        }
         public string CustomizationCaption { get; set; }
         public string FieldName { get; set; }
         public int ImageIndex { get; set; }
@@ -58,7 +63,8 @@ namespace DevExpress.XtraVerticalGrid
         readonly VGridControl grid;
         internal VGridRows(VGridControl grid) { this.grid = grid; }
         public BaseRow this[int index] { get { return (BaseRow)List[index]; } }
-        public BaseRow this[string name] { get { foreach (BaseRow r in List) if (r.Name == name) return r; return null; } }
+        // An unnamed row answers to the designer's default name, "row" + its field name.
+        public BaseRow this[string name] { get { foreach (BaseRow r in List) if ((r.Name ?? "row" + r.Properties.FieldName) == name) return r; return null; } }
         public int Add(BaseRow row) { return List.Add(row); }
         public void AddRange(BaseRow[] rows) { foreach (BaseRow r in rows) List.Add(r); }
         protected override void OnInsertComplete(int index, object value) { ((BaseRow)value).Grid = grid; grid.ShowRecord(); }

@@ -21,6 +21,8 @@ namespace DevExpress.XtraGrid
         object dataSource;
         string dataMember = "";
         BaseView mainView;
+        CurrencyManager bound;
+        bool checkingRows;
         int initCount;
         bool useNavigator;
 
@@ -107,7 +109,23 @@ namespace DevExpress.XtraGrid
                 Grid.DataMember = Member;
                 Grid.DataSource = dataSource;
             }
+            if (bound != null) bound.ListChanged -= DropStrayRow;
+            bound = Manager;
+            if (bound != null) bound.ListChanged += DropStrayRow;
             navigator.Sync();
+        }
+
+        // Mono's DataView reports a new row as added again once it is committed; its DataGridView then shows
+        // a blank extra row. Checked once the change is handled, the list is shown again when rows are too many.
+        void DropStrayRow(object sender, ListChangedEventArgs e)
+        {
+            if (checkingRows || e.ListChangedType == ListChangedType.Reset || !IsHandleCreated) return;
+            checkingRows = true;
+            BeginInvoke((MethodInvoker)delegate
+            {
+                checkingRows = false;
+                if (bound != null && Grid.Rows.Count > bound.Count) bound.Refresh();
+            });
         }
     }
 

@@ -507,6 +507,7 @@ namespace Normevex.SendingSettings
 			try
 			{
 				pickDirectoriesBindingSource.AddNew();
+				pickDirectoriesBindingSource.Position = pickDirectoriesBindingSource.Count - 1;
 				// AddNew makes the new row current, so writing a Guid through the bound id editor
 				// gives that row its key.
 				sMTPServerIdTextEdit.EditValue = Guid.NewGuid();

@@ -11,6 +11,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Diagnostics;
+using MailBee.SmtpMail;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Normevex.SendingSettings
@@ -122,6 +123,7 @@ namespace Normevex.SendingSettings
                 try
                 {
                     sMTPServersSettingBindingSource.AddNew();                    
+                    sMTPServersSettingBindingSource.Position = sMTPServersSettingBindingSource.Count - 1;
                     sMTPServerIdTextEdit.EditValue = Guid.NewGuid();
                    cbPredefinedSettings.SelectedIndex = 0;                   
                    // The count now includes the new row, so the tabs become usable.
@@ -179,7 +181,35 @@ namespace Normevex.SendingSettings
 
             private void Test_Click(object sender, EventArgs e)
             {
-                
+                SmtpServer server = new SmtpServer();
+                server.Name = sMTPServerAddressTextEdit.Text;
+                server.Port = (int)portSpinEdit.Value;
+                if (requiredAuthenticationCheckEdit.Checked)
+                {
+                    server.AccountName = userNameTextEdit.Text;
+                    server.Password = serverPasswordTextEdit.Text;
+                }
+                if (useSSLCheckEdit.Checked)
+                {
+                    server.SslMode = (SslStartupMode)sSLModeComboBoxEdit.SelectedIndex;
+                }
+                Smtp smtp = new Smtp();
+                smtp.SmtpServers.Add(server);
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    smtp.Connect();
+                    smtp.Disconnect();
+                    MessageBox.Show(this, Normevex.Properties.Resources.Success, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, Normevex.Properties.Resources.ConnectionError + "\n" + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                finally
+                {
+                    this.Cursor = Cursors.Default;
+                }
             }
 
             private void btnApply_Click(object sender, EventArgs e)

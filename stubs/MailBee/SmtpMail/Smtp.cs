@@ -36,6 +36,7 @@ namespace MailBee.SmtpMail
     public class Smtp
     {
         public static string LicenseKey;
+        SmtpClient connection;
         static readonly SecureSocketOptions[] SslOptions = { SecureSocketOptions.None, SecureSocketOptions.SslOnConnect, SecureSocketOptions.StartTls, SecureSocketOptions.StartTlsWhenAvailable };
 
         public Smtp()
@@ -59,18 +60,8 @@ namespace MailBee.SmtpMail
             {
                 try
                 {
-                    using (SmtpClient client = new SmtpClient())
+                    using (SmtpClient client = Open(server))
                     {
-                        client.Timeout = server.Timeout;
-                        if (!string.IsNullOrEmpty(server.HelloDomain))
-                        {
-                            client.LocalDomain = server.HelloDomain;
-                        }
-                        client.Connect(server.Name, server.Port, SslOptions[(int)server.SslMode]);
-                        if (!string.IsNullOrEmpty(server.AccountName))
-                        {
-                            client.Authenticate(server.AccountName, server.Password);
-                        }
                         client.Send(message, sender, message.To.Mailboxes);
                         client.Disconnect(true);
                         return;
@@ -82,6 +73,50 @@ namespace MailBee.SmtpMail
                 }
             }
             throw new MailBeeException(last.Message, last);
+        }
+
+        // Connects to the first server and logs in when it has an account name; throws MailBeeException on failure.
+        public bool Connect()
+        {
+            try
+            {
+                connection = Open(SmtpServers[0]);
+                return true;
+            }
+            catch (Exception e)
+            {
+                throw new MailBeeException(e.Message, e);
+            }
+        }
+
+        public void Disconnect()
+        {
+            connection.Disconnect(true);
+            connection.Dispose();
+        }
+
+        static SmtpClient Open(SmtpServer server)
+        {
+            SmtpClient client = new SmtpClient();
+            client.Timeout = server.Timeout;
+            if (!string.IsNullOrEmpty(server.HelloDomain))
+            {
+                client.LocalDomain = server.HelloDomain;
+            }
+            try
+            {
+                client.Connect(server.Name, server.Port, SslOptions[(int)server.SslMode]);
+                if (!string.IsNullOrEmpty(server.AccountName))
+                {
+                    client.Authenticate(server.AccountName, server.Password);
+                }
+                return client;
+            }
+            catch
+            {
+                client.Dispose();
+                throw;
+            }
         }
 
         // Writes the message as a new .eml file into the folder and returns its path.

@@ -1,0 +1,167 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using LansaLorActivationLib;
+using Normevex.Properties;
+using Normevex.SendingSettings;
+using Xunit;
+
+namespace Normevex.Tests
+{
+    // The SMTP server and pick-up folder dialogs, driven through their own handlers on a copy of the database.
+    [Collection("Database")]
+    public class SendingSettingsTests : IDisposable
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly SqlCeConnection conn;
+
+        public SendingSettingsTests()
+        {
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), Path.Combine(folder, "db.bex"));
+            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "db.bex");
+            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
+            conn.Open();
+        }
+
+        public void Dispose()
+        {
+            conn.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        object Sql(string sql)
+        {
+            using (SqlCeCommand cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static T Get<T>(Form dlg, string field)
+        {
+            return (T)dlg.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+        }
+
+        static void Click(Form dlg, string handler)
+        {
+            dlg.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs the action and closes the message box it shows, giving back the box's text.
+        static string Answer(Action action)
+        {
+            string text = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (message != null)
+                    {
+                        text = (string)message.GetValue(f);
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return text;
+        }
+
+        static T Open<T>() where T : Form, new()
+        {
+            T dlg = new T();
+            dlg.Show();
+            return dlg;
+        }
+
+        static void Add(Form dlg, params string[] fieldsAndTexts)
+        {
+            Click(dlg, "btnAdd_Click");
+            for (int i = 0; i < fieldsAndTexts.Length; i += 2)
+            {
+                Get<TextEdit>(dlg, fieldsAndTexts[i]).Text = fieldsAndTexts[i + 1];
+            }
+            Click(dlg, "btnApply_Click");
+            Application.DoEvents();
+            Assert.Equal(Get<GridView>(dlg, "gridView1").RowCount, ((DataGridView)Get<GridControl>(dlg, "sMTPServersSettingGridControl").Controls[0]).Rows.Count);
+        }
+
+        [Fact]
+        public void ServerAddedWithPasswordIsStoredEncryptedAndReadBackDecrypted()
+        {
+            using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
+            {
+                Add(dlg, "sMTPServerAddressTextEdit", "smtp1.example.com", "userNameTextEdit", "ann", "serverPasswordTextEdit", "first-secret");
+            }
+            using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
+            {
+                Assert.Equal("first-secret", Get<TextEdit>(dlg, "serverPasswordTextEdit").Text);
+                Control useSsl = Get<CheckEdit>(dlg, "useSSLCheckEdit").Controls[0];
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(useSsl, new object[] { EventArgs.Empty });
+                Add(dlg, "sMTPServerAddressTextEdit", "smtp2.example.com", "userNameTextEdit", "bob", "serverPasswordTextEdit", "second-secret");
+            }
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
+            Assert.Equal(465, Convert.ToInt32(Sql("SELECT Port FROM SMTPServersSetting WHERE UseSSL = 1 AND SMTPServerAddress = 'smtp1.example.com'")));
+            foreach (string server in new[] { "smtp1.example.com|first-secret", "smtp2.example.com|second-secret" })
+            {
+                string stored = (string)Sql("SELECT ServerPassword FROM SMTPServersSetting WHERE SMTPServerAddress = '" + server.Split('|')[0] + "'");
+                Assert.NotEqual(server.Split('|')[1], stored);
+                Assert.Equal(server.Split('|')[1], StringAndFileCrypto.Decrypt(stored, Settings.Default.LoginPass));
+            }
+        }
+
+        [Fact]
+        public void TestButtonReportsWhetherTheServerAnswers()
+        {
+            Process script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts/mailservers.sh")) { UseShellExecute = false });
+            script.WaitForExit();
+            using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
+            {
+                Click(dlg, "btnAdd_Click");
+                Get<TextEdit>(dlg, "sMTPServerAddressTextEdit").Text = "127.0.0.1";
+                Get<SpinEdit>(dlg, "portSpinEdit").Value = 2525;
+                Assert.Equal(Resources.Success, Answer(() => Click(dlg, "Test_Click")));
+                Get<SpinEdit>(dlg, "portSpinEdit").Value = 1;
+                Assert.StartsWith(Resources.ConnectionError, Answer(() => Click(dlg, "Test_Click")));
+            }
+        }
+
+        [Fact]
+        public void PickUpFolderAddedIsStoredAndItsWriteTestTellsWritableFromMissing()
+        {
+            string drop = Directory.CreateDirectory(Path.Combine(folder, "drop")).FullName;
+            using (dlgPickUpDirectorySettings dlg = Open<dlgPickUpDirectorySettings>())
+            {
+                Add(dlg, "directoryNameTextEdit", "Drop", "txtPickUpFolder", drop);
+            }
+            using (dlgPickUpDirectorySettings dlg = Open<dlgPickUpDirectorySettings>())
+            {
+                Add(dlg, "directoryNameTextEdit", "Gone", "txtPickUpFolder", Path.Combine(folder, "gone"));
+                Assert.Equal(Resources.FolderNotExist, Answer(() => Click(dlg, "Test_Click")));
+                Get<BindingSource>(dlg, "pickDirectoriesBindingSource").Position = 0;
+                Assert.Equal(Resources.SuccessFullWrite, Answer(() => Click(dlg, "Test_Click")));
+            }
+            Assert.Equal(drop, Sql("SELECT DirectotyPath FROM PickDirectories WHERE DirectoryName = 'Drop'"));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PickDirectories")));
+            Assert.Empty(Directory.GetFiles(drop));
+        }
+    }
+}
