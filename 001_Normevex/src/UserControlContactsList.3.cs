@@ -459,7 +459,7 @@ namespace Normevex
                 {
                     return "";
                 }
-                // A column counts as a manager field by substring search in this list. Manager
+                // A column counts as a manager field when it is one of this list's names. Manager
                 // placeholders are filled only when the contact's manager is active and the
                 // manager dataset is loaded; otherwise they become "".
                 String managerFields = "ContactManagerFullName,ContactManagerPhone,ContactManagerExtension,ContactManagerMobile,ContactManagerFromEmail,ContactManagerReplyEmail";
@@ -496,7 +496,7 @@ namespace Normevex
                             try
                             {
                                 managerFields.IndexOf(columnName).ToString();
-                                if (managerFields.IndexOf(columnName) == -1)
+                                if (Array.IndexOf(managerFields.Split(','), columnName) == -1)
                                 {
                                     valueOfFieldName = gridViewContactList.GetRowCellDisplayText(row, columnName);
                                 }

@@ -81,7 +81,19 @@ namespace Normevex
             {
                 if(dlg.ShowDialog(this)==DialogResult.OK)
                 {
-                    LoadFile(dlg.SeletedFile);
+                    // A template saved as .eml gives its HTML part.
+                    if (dlg.SeletedFile.EndsWith(".eml", StringComparison.OrdinalIgnoreCase))
+                    {
+                        using (MailBee.Mime.MailMessage message = new MailBee.Mime.MailMessage())
+                        {
+                            message.LoadMessage(dlg.SeletedFile);
+                            memoEdit1.Text = message.BodyParts.Html.Text;
+                        }
+                    }
+                    else
+                    {
+                        LoadFile(dlg.SeletedFile);
+                    }
                 }
             }
             Cursor.Current = Cursors.Default;

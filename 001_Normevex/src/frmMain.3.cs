@@ -358,8 +358,8 @@ namespace Normevex
 
                     ArrayList attachedFiles = GlobalStaticVariable.attachedFile;
                     string defaultXMailer = DefaultXMailer;
-                    // Format index 1 sets the format flag passed to getMessage.
-                    bool format = cbFormat.SelectedIndex == 1;
+                    // Format index 0 (HTML) sets the isHtml flag passed to getMessage.
+                    bool format = cbFormat.SelectedIndex == 0;
                     string nonAsciiCharsEncoding = null; 
                     
                     MessageClassUtility mc = new MessageClassUtility();

@@ -255,9 +255,8 @@ namespace Normevex
             cbFormat.SelectedIndex = 0;
             txtFromName.Text = "";
             txtSubject.Text = "";
-            dataSetMessageToSend.Clear();
-            // Called directly with null arguments to reapply the default message settings after
-            // the dataset is cleared.
+            // Row 0 is kept (the fields above write into it); called directly with null arguments
+            // to reapply the default message settings.
             linkLabelDefaultSettings_LinkClicked(null, null);
             // Removing from attachmentsBindingSource while enumerating it can make the enumerator
             // throw or skip rows, since the list changes under the loop.
@@ -287,7 +286,20 @@ namespace Normevex
                     {
                         if (userControlHTMLeditor1.ConfirmLoadingFile())
                         {
-                            userControlHTMLeditor1.LoadFileORUrl(dlg.SeletedFile);
+                            // Templates are saved as .eml: their HTML is taken out as the .eml open path does.
+                            if (dlg.SeletedFile.EndsWith(".eml", StringComparison.OrdinalIgnoreCase))
+                            {
+                                using (MailBee.Mime.MailMessage message = new MailBee.Mime.MailMessage())
+                                {
+                                    message.Parser.WorkingFolder = importedFolder;
+                                    message.LoadMessage(dlg.SeletedFile);
+                                    userControlHTMLeditor1.LoadHTMLCodeIntoEditor(message.GetHtmlAndSaveRelatedFiles(null, MailBee.Mime.VirtualMappingType.Static, MailBee.Mime.MessageFolderBehavior.DoNotCreate), message.BodyParts.Plain.Text);
+                                }
+                            }
+                            else
+                            {
+                                userControlHTMLeditor1.LoadFileORUrl(dlg.SeletedFile);
+                            }
                         }
                     }
                 }

@@ -610,11 +610,10 @@ namespace Normevex
             }
             GlobalStaticVariable.senderName = txtFromName.Text;
             GlobalStaticVariable.subject = txtSubject.Text;
-            // The attachment list is rebuilt only when there are rows. With no attachments, the
-            // earlier GlobalStaticVariable.attachedFile is left as it was.
+            // The attachment list is rebuilt on every call, so removed attachments are not kept.
+            GlobalStaticVariable.attachedFile = new ArrayList();
             if (this.dataSetAttachments != null && this.dataSetAttachments.Attachments.Rows.Count > 0)
             {
-                GlobalStaticVariable.attachedFile = new ArrayList();
                 for (int i = 0; i < dataSetAttachments.Attachments.Rows.Count; i++)
                 {
                     string attachFileUri = dataSetAttachments.Attachments.Rows[i]["AttachmentFile"].ToString();
