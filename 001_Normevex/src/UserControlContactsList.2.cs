@@ -217,6 +217,7 @@ namespace Normevex
 
                         // Fill datetset:
                         dAdapter.Fill(datasetGroups, "theContactList");
+                        RemoveInactive(datasetGroups.Tables[0]);
 
                         // Assign view to filled dataset:
                         this.contactsListGridControl.DataSource = datasetGroups.Tables[0];

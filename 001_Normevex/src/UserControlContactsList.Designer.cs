@@ -918,6 +918,7 @@ namespace Normevex
             this.checkEditLoadOnlyActive.Properties.DisplayValueChecked = resources.GetString("checkEditLoadOnlyActive.Properties.DisplayValueChecked");
             this.checkEditLoadOnlyActive.Properties.DisplayValueGrayed = resources.GetString("checkEditLoadOnlyActive.Properties.DisplayValueGrayed");
             this.checkEditLoadOnlyActive.Properties.DisplayValueUnchecked = resources.GetString("checkEditLoadOnlyActive.Properties.DisplayValueUnchecked");
+            this.checkEditLoadOnlyActive.CheckedChanged += new System.EventHandler(this.checkEditLoadOnlyActive_CheckedChanged);
             // 
             // checkedListBoxControl1
             // 

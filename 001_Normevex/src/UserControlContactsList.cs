@@ -429,6 +429,7 @@ namespace Normevex
                         }
                     }
 
+                    RemoveInactive(dataSetContactsList.ContactsList);
                     contactsListGridControl.DataSource = dataSetContactsList.ContactsList;
                 }
             }
@@ -560,6 +561,23 @@ namespace Normevex
         private void btnLoadContactByManager_Click(object sender, EventArgs e)
         {
             LoadList();
+        }
+
+        private void checkEditLoadOnlyActive_CheckedChanged(object sender, EventArgs e)
+        {
+            LoadList();
+        }
+
+        // With "active contacts only" ticked, the disabled contacts are left out of the loaded list.
+        void RemoveInactive(DataTable table)
+        {
+            if (checkEditLoadOnlyActive.Checked)
+            {
+                foreach (DataRow row in table.Select("IsActive = false"))
+                {
+                    table.Rows.Remove(row);
+                }
+            }
         }
 
         public DevExpress.XtraGrid.Columns.GridColumn colEmailAddress;

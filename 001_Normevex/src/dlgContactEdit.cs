@@ -247,6 +247,8 @@ namespace Normevex
             {
                 this.contactsListBindingSource.EndEdit();
                 this.contactsListBindingSource.AddNew();
+                // Mono leaves Position on the previous row after AddNew.
+                this.contactsListBindingSource.MoveLast();
 
                 this.checkEditIsActive.Checked = true;
                 this.checkEditSend.Checked = true;

@@ -27,6 +27,13 @@ namespace Normevex
             catch { }
         }
 
+        // Mono raises no Activated without a window manager, so the first fill also runs when shown.
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            OnActivated(e);
+        }
+
         /// <summary>
         /// The id and date are set on the new row here, so the user never has to enter them.
         /// </summary>

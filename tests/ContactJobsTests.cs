@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraVerticalGrid;
+using LansaLorActivationLib;
+using Normevex.Datasets;
+using Normevex.Properties;
+using Xunit;
+
+namespace Normevex.Tests
+{
+    // Contacts, groups, field names, contact managers and the list, through the program's dialogs and list
+    // on a copy of the built database; a timer answers the windows they open.
+    [Collection("Database")]
+    public class ContactJobsTests : IDisposable
+    {
+        const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
+        readonly string saved = Settings.Default.ConnectionStringBulkemailsDB;
+        readonly List<string> messages = new List<string>();
+        readonly SqlCeConnection conn;
+
+        public ContactJobsTests()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), file);
+            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file;
+            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
+            conn.Open();
+        }
+
+        public void Dispose()
+        {
+            conn.Dispose();
+            Settings.Default.ConnectionStringBulkemailsDB = saved;
+            File.Delete(file);
+        }
+
+        object Sql(string sql, params object[] values)
+        {
+            using (SqlCeCommand cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
+                }
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, Flags).Invoke(o, args);
+        }
+
+        static T Get<T>(object o, string field)
+        {
+            return (T)o.GetType().GetField(field, Flags).GetValue(o);
+        }
+
+        static void Pump(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed.TotalSeconds < 30, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        // Runs the action while a timer closes each message box (its text goes to messages) and gives the other windows to answer.
+        void Answering(Action action, Func<Form, bool> answer = null)
+        {
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", Flags);
+                        if (text != null)
+                        {
+                            messages.Add((string)text.GetValue(f));
+                            f.Close();
+                        }
+                        else if (answer != null && f.Visible)
+                        {
+                            answer(f);
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        static UserControlContactsList ShowList(Form form, LISTTYPE type, int rows)
+        {
+            UserControlContactsList list = new UserControlContactsList(type);
+            form.Controls.Add(list);
+            form.Show();
+            list.LoadList();
+            Pump(() => list.gridViewContactList.RowCount == rows);
+            return list;
+        }
+
+        [Fact]
+        public void SaveAndAddStoresTheContactWithItsGroupThenTheNextContact()
+        {
+            Guid group = Guid.NewGuid();
+            Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", group);
+            Answering(delegate
+            {
+                using (dlgContactEdit dlg = new dlgContactEdit(null, true))
+                {
+                    dlg.Show();
+                    BindingSource contact = Get<BindingSource>(dlg, "contactsListBindingSource");
+                    Pump(() => contact.Count == 1 && Get<BindingSource>(dlg, "contactGroupBindingSource").Count == 1);
+                    ((DataRowView)contact.Current)["EmailAddress"] = "ann@example.com";
+                    Call(dlg, "btnAddGroup_Click", null, EventArgs.Empty);
+                    Call(dlg, "btnSaveAndAdd_Click", null, EventArgs.Empty);
+                    ((DataRowView)contact.Current)["EmailAddress"] = "bob@example.org";
+                    Call(dlg, "btnOk_Click", null, EventArgs.Empty);
+                }
+            });
+
+            Assert.Empty(messages);
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress IN ('ann@example.com', 'bob@example.org')")));
+            Assert.Equal("ann@example.com", Sql("SELECT EmailAddress FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = 'Clients'", group));
+        }
+
+        [Fact]
+        public void TrialRefusesAThirdGroupWithTheRegisterPrompt()
+        {
+            ACTIVATED_EDITION.registeredProductEditionID = ENUMAppEditions_LansaLor.ProductEditionTrial;
+            Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", Guid.NewGuid());
+            Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Friends')", Guid.NewGuid());
+            int rows = 0;
+            Answering(delegate
+            {
+                using (dlgGroupAddEdit dlg = new dlgGroupAddEdit())
+                {
+                    dlg.Show();
+                    GridControl grid = Get<GridControl>(dlg, "contactGroupGridControl");
+                    GridView view = (GridView)grid.MainView;
+                    Pump(() => view.RowCount == 2);
+                    grid.EmbeddedNavigator.Items.Cast<ToolStripItem>().First(i => i.Text == "+").PerformClick();
+                    rows = view.RowCount;
+                }
+            });
+
+            Assert.Equal(new[] { Resources.TotalGroupReach }, messages);
+            Assert.Equal(2, rows);
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ContactGroup")));
+        }
+
+        [Fact]
+        public void RenamedFieldIsStoredAndBecomesItsMergeTagAndCaptions()
+        {
+            using (frmMain main = new frmMain("en"))
+            {
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file;
+                main.Show();
+                Application.DoEvents();
+                Answering(() => Call(main, "EditField", main), f =>
+                {
+                    DataTable names = f is dlgFieldNameEdit ? Get<DataSetContactListFieldsNames>(f, "dataSetContactListFieldsNames").ContactListFieldsNames : null;
+                    if (names == null || names.Rows.Count == 0) return false;
+                    names.Rows[0]["Field1"] = "City";
+                    Call(f, "btnSaveAndClose_Click", null, EventArgs.Empty);
+                    return true;
+                });
+
+                Assert.Equal("City", Sql("SELECT Field1 FROM ContactListFieldsNames WHERE LanguageId = 0"));
+                Assert.Contains("#City#", Get<BarListItem>(main, "iToolMailMergeTags").Strings.Cast<string>());
+                Assert.Equal("City", Get<UserControlContactsList>(main, "userControlContactsList1").gridViewContactList.Columns["Field1"].Caption);
+                using (dlgContactEdit contact = new dlgContactEdit(null, true))
+                {
+                    contact.LoadFieldsName();
+                    Assert.Equal("City", Get<VGridControl>(contact, "vGridControl1").Rows["rowField1"].Properties.Caption);
+                }
+            }
+        }
+
+        [Fact]
+        public void ManagerAssignedToTheSelectedContactIsStoredInItsManagerId()
+        {
+            Guid manager = Guid.NewGuid();
+            Sql("INSERT INTO ManagersList (ManagerId, FullName) VALUES (@v0, 'Mark Boss')", manager);
+            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('bob@example.org')");
+            using (Form form = new Form())
+            {
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 2);
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Answering(delegate
+                {
+                    Call(list, "iToolAssignRepresentative_ItemClick", null, null);
+                    Pump(() => messages.Count == 1);
+                }, f =>
+                {
+                    dlgSelectContactManager select = f as dlgSelectContactManager;
+                    if (select == null || select.managerId.Length == 0) return false;
+                    select.DialogResult = DialogResult.OK;
+                    return true;
+                });
+            }
+
+            Assert.Equal(new[] { Resources.Done }, messages);
+            Assert.Equal(manager.ToString(), Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'ann@example.com'").ToString());
+            Assert.Equal(true, Sql("SELECT UseManagerForThatContact FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
+            Assert.Equal(DBNull.Value, Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
+        }
+
+        [Fact]
+        public void ActiveOnlyListLeavesOutDisabledContactsAndABlacklistedContactMovesToTheBlacklist()
+        {
+            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            Sql("INSERT INTO ContactsList (EmailAddress, IsActive) VALUES ('bob@example.org', 0)");
+            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('cy@example.net')");
+            using (Form form = new Form())
+            using (Form other = new Form())
+            {
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 3);
+                Get<CheckEdit>(list, "checkEditLoadOnlyActive").Checked = true;
+                Pump(() => list.gridViewContactList.RowCount == 2);
+                Assert.Equal("cy@example.net", list.gridViewContactList.GetRowCellDisplayText(1, list.colEmailAddress));
+
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Answering(delegate
+                {
+                    // The work behind "mark as blacklisted", past its trial gate.
+                    list.GetType().GetMethod("CheckOrUncheckContacts", Flags, null, new[] { typeof(ENUMCheckOrUncheckContact) }, null)
+                        .Invoke(list, new object[] { ENUMCheckOrUncheckContact.MarkSelectedContactsAsBlackListed });
+                    Pump(() => messages.Count == 1);
+                });
+                list.LoadList();
+                Pump(() => list.gridViewContactList.RowCount == 1);
+                Assert.Equal("cy@example.net", list.gridViewContactList.GetRowCellDisplayText(0, list.colEmailAddress));
+
+                UserControlContactsList black = ShowList(other, LISTTYPE.BLACKLISTEDLIST, 1);
+                Assert.Equal("ann@example.com", black.gridViewContactList.GetRowCellDisplayText(0, black.colEmailAddress));
+            }
+        }
+    }
+}
