@@ -327,6 +327,10 @@ namespace Normevex
         }
         private void LoadContactListThread()
         {
+            // The whole load, the closing of the connection included, is one critical section: a
+            // load started on another thread must not open the adapter's connection before this
+            // one has closed it.
+            lock (gridViewContactList)
             try
             {
                 loadingISInProgress = true;
