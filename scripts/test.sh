@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")/.."
 need=""
-for p in mono-complete xvfb libgdiplus sqlite3 opensmtpd dovecot-pop3d dovecot-imapd; do
+for p in mono-complete xvfb xauth libgdiplus sqlite3 opensmtpd dovecot-pop3d dovecot-imapd; do
   dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then
