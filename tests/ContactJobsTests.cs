@@ -254,5 +254,48 @@ namespace Normevex.Tests
                 Assert.Equal("ann@example.com", black.gridViewContactList.GetRowCellDisplayText(0, black.colEmailAddress));
             }
         }
+
+        [Fact]
+        public void ExportOfTheLoadedContactsWritesATextFileWithTheChosenSeparator()
+        {
+            Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('ann@example.com', 'Ann')");
+            Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('bob@example.org', 'Bob')");
+            string export = Path.ChangeExtension(file, ".txt");
+            using (frmMain main = new frmMain("en"))
+            {
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file;
+                main.Show();
+                UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
+                list.LoadList();
+                Pump(() => list.gridViewContactList.RowCount == 2);
+                Answering(() => Call(main, "iExportLoaded_ItemClick", null, null), f =>
+                {
+                    dlgSeparatorSelection separator = f as dlgSeparatorSelection;
+                    if (separator != null)
+                    {
+                        separator.txtCustomDelimiter.Text = ";";
+                    }
+                    else if (f.GetType().DeclaringType == typeof(CommonDialog))
+                    {
+                        // Mono's save dialog: the name typed into its box, then its Save button.
+                        FileDialog save = HtmlEditor.AllForms.m_dlgSave;
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = export;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+                        return true;
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                });
+            }
+
+            string[] lines = File.ReadAllLines(export);
+            File.Delete(export);
+            Assert.Contains(lines, l => l.StartsWith("ann@example.com;"));
+            Assert.Contains(lines, l => l.StartsWith("bob@example.org;"));
+        }
     }
 }
