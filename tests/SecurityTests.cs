@@ -92,7 +92,7 @@ namespace Normevex.Tests
         }
 
         [Fact]
-        public void LevelWithoutAddContactClearsItsFlagInApplySecurityLevel()
+        public void LevelThatMayEditButNotDeleteContactsDisablesOnlyTheDeleteItem()
         {
             DataSetSecurityLevel levels = new DataSetSecurityLevel();
             DataSetSecurityLevel.SecurityLevelRow level = levels.SecurityLevel.NewSecurityLevelRow();
@@ -103,7 +103,7 @@ namespace Normevex.Tests
             level.SecurityLevelId = Guid.NewGuid();
             level.SecurityGroupName = "Clerks";
             level.DefaultGroup = false;
-            level.AddAndEditContact = false;
+            level.DeleteContacts = false;
             levels.SecurityLevel.AddSecurityLevelRow(level);
             new SecurityLevelTableAdapter().Update(levels.SecurityLevel);
             users.SaveUser(null, "clerk", "pw", "", level.SecurityLevelId, true);
@@ -118,8 +118,13 @@ namespace Normevex.Tests
             try
             {
                 Assert.IsType<NullReferenceException>(Record.Exception(() => apply.Invoke(form, null)).InnerException);
-                Assert.False(SecurityLevelStaticVariable.AddAndEditContact);
-                Assert.True(SecurityLevelStaticVariable.CreateGroup);
+                Assert.False(SecurityLevelStaticVariable.DeleteContacts);
+                Assert.True(SecurityLevelStaticVariable.AddAndEditContact);
+                using (UserControlContactsList list = new UserControlContactsList(LISTTYPE.CONTACTLIST_FOR_SENDING))
+                {
+                    list.ApplySecurityLevel();
+                    Assert.False(list.iToolDeleteContacts.Enabled);
+                }
             }
             finally
             {

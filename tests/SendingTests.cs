@@ -182,14 +182,15 @@ namespace Normevex.Tests
         }
 
         [Fact]
-        public void WithThePickUpMethodTheMessagesGoInTurnToTheActiveFolders()
+        public void WithThePickUpMethodTheMessagesGoInTurnToTheActiveFoldersWithTheirReplyAddress()
         {
             string[] emails = { AddContact("Ann", true), AddContact("Bob", true), AddContact("Cid", true) };
             string[] pickups = { Path.Combine(folder, "p1"), Path.Combine(folder, "p2"), Path.Combine(folder, "off") };
             for (int i = 0; i < 3; i++)
             {
                 Directory.CreateDirectory(pickups[i]);
-                Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath, IsActive) VALUES (@v0, @v1, @v2)", Guid.NewGuid(), pickups[i], i < 2);
+                Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath, IsActive, UserSenderInfo, FromEmailAddress, ReplyEmailAddress) VALUES (@v0, @v1, @v2, 1, @v3, @v4)",
+                    Guid.NewGuid(), pickups[i], i < 2, "p" + i + "@example.com", i == 0 ? (object)"replies@example.com" : DBNull.Value);
             }
             GlobalStaticVariable.LoadPickUpDirectoriesSettings();
             GlobalStaticVariable.sendMethod = SENDMETHOD.SEND_TO_PICKUP_DIRECTORY;
@@ -198,6 +199,14 @@ namespace Normevex.Tests
 
             Assert.Equal(2, Directory.GetFiles(pickups[0], "*.eml").Length);
             Assert.Single(Directory.GetFiles(pickups[1], "*.eml"));
+            using (MailMessage first = new MailMessage())
+            using (MailMessage second = new MailMessage())
+            {
+                first.LoadMessage(Directory.GetFiles(pickups[0], "*.eml")[0]);
+                second.LoadMessage(Directory.GetFiles(pickups[1], "*.eml")[0]);
+                Assert.Contains("replies@example.com", first.ReplyTo.AsString);
+                Assert.Contains("p1@example.com", second.ReplyTo.AsString);
+            }
             Assert.Empty(Directory.GetFiles(pickups[2]));
             Assert.Empty(Directory.GetFiles(GlobalStaticVariable.AppPickUpMain));
             Assert.Equal(Resources.SendStatusSubmitedToPickFolder, Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", emails[2]));

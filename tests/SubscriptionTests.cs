@@ -200,5 +200,27 @@ namespace Normevex.Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
         }
+
+        [Fact]
+        public void ASecondMailboxAddedBesideTheFirstIsSavedAndBothAreKept()
+        {
+            using (Form host = new Form())
+            {
+                userControlSubscriptionSettings control = new userControlSubscriptionSettings(false);
+                host.Controls.Add(control);
+                host.Show();
+                Application.DoEvents();
+                Type type = typeof(userControlSubscriptionSettings);
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                foreach (string mailbox in new[] { Address("first"), Address("second") })
+                {
+                    type.GetMethod("btnAdd_Click", flags).Invoke(control, new object[] { null, EventArgs.Empty });
+                    control.emailAddressTextEdit.Text = mailbox;
+                    type.GetMethod("btnApply_Click", flags).Invoke(control, new object[] { null, EventArgs.Empty });
+                }
+            }
+
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SubscriptionsSetting WHERE EmailAddress IN (@v0, @v1) AND SettingIsFor = 0", Address("first"), Address("second"))));
+        }
     }
 }

@@ -147,7 +147,7 @@ namespace Normevex
                                 break;
                             }
                             String pickFromEmailAddress = GlobalStaticVariable.dataSetPickDirectories.PickDirectories.Rows[pickRow]["FromEmailAddress"].ToString();
-                            String pickReplyEmailAddress = GlobalStaticVariable.dataSetPickDirectories.PickDirectories.Rows[pickRow]["YourName"].ToString();
+                            String pickReplyEmailAddress = GlobalStaticVariable.dataSetPickDirectories.PickDirectories.Rows[pickRow]["ReplyEmailAddress"].ToString();
                             if (!String.IsNullOrEmpty(pickFromEmailAddress))
                             {
                                 fromEmail = pickFromEmailAddress;
@@ -166,7 +166,7 @@ namespace Normevex
                             {
                                 replyEmail = pickReplyEmailAddress;
                             }
-                            if (!String.IsNullOrEmpty(replyEmail))
+                            if (String.IsNullOrEmpty(pickReplyEmailAddress))
                             {
                                 replyEmail = fromEmail;
                             }

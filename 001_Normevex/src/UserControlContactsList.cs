@@ -159,7 +159,7 @@ namespace Normevex
             iUnsubscribeAll.Enabled = SecurityLevelStaticVariable.SubscribeContacts;
             iUnsubscribeSelected.Enabled= SecurityLevelStaticVariable.SubscribeContacts;
 
-            iToolDeleteContacts.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
+            iToolDeleteContacts.Enabled = SecurityLevelStaticVariable.DeleteContacts;
             ItoolEnableSelectedContacts.Enabled = SecurityLevelStaticVariable.EnableAndDisableContacts;
             iToolEnableAllContacts.Enabled = SecurityLevelStaticVariable.EnableAndDisableContacts;
             iToolDisableSelectedContacts.Enabled = SecurityLevelStaticVariable.EnableAndDisableContacts;

@@ -46,6 +46,7 @@ namespace Normevex
                 {
                     LabelControl lblField = new LabelControl();
                     lblField.Text = ContactFields[i] + (i == 0 ? " *" : "");
+                    lblField.AutoSize = true;
                     columnOfField[i] = new ComboBoxEdit();
                     columnOfField[i].Width = 220;
                     columnOfField[i].Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
@@ -59,7 +60,8 @@ namespace Normevex
             source.Height = 34;
             LabelControl lblSource = new LabelControl();
             lblSource.Text = csv ? "CSV file:" : importType == ENUMImportType.DIrectoriesFiles ? "Folder:" : importType == ENUMImportType.ClipBoard ? "Clipboard" : "Files:";
-            txtSource.Width = 360;
+            lblSource.AutoSize = true;
+            txtSource.Width = 320;
             txtSource.Properties.ReadOnly = true;
             txtSource.Visible = importType != ENUMImportType.ClipBoard;
             SimpleButton btnBrowse = new SimpleButton();
@@ -69,6 +71,7 @@ namespace Normevex
             LabelControl lblDelimiter = new LabelControl();
             lblDelimiter.Text = "Separator:";
             lblDelimiter.Visible = csv;
+            lblDelimiter.AutoSize = true;
             txtDelimiter.Text = ",";
             txtDelimiter.Width = 30;
             txtDelimiter.Visible = csv;

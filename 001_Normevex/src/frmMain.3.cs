@@ -114,7 +114,7 @@ namespace Normevex
             userControlContactsList1.iToolMarkSelectedAsBlackListed.Enabled = SecurityLevelStaticVariable.MarkAsBlackList;
             userControlContactsList1.iRemoveBlackListedMark.Enabled = SecurityLevelStaticVariable.UnMarkAsBlackList;
 
-            userControlContactsList1.iToolDeleteContacts.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
+            userControlContactsList1.iToolDeleteContacts.Enabled = SecurityLevelStaticVariable.DeleteContacts;
 
 
             btnImportCSV.Enabled = SecurityLevelStaticVariable.ImportContacts;

@@ -417,6 +417,11 @@ namespace Normevex
             SaveMessageToDB();
         }
 
+        private void barLargeButtonItem20_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            this.Close();
+        }
+
         private void listBoxControlAttachments_DoubleClick(object sender, EventArgs e)
         {
             // Convert.ToString turns a null selection into "", which File.Exists rejects. So the

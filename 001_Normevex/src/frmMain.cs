@@ -704,6 +704,7 @@ namespace Normevex
             this.barLargeButtonItem20.Id = 24;
             this.barLargeButtonItem20.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Q));
             this.barLargeButtonItem20.Name = "barLargeButtonItem20";
+            this.barLargeButtonItem20.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem20_ItemClick);
             // 
             // barSubItem6
             // 

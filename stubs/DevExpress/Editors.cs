@@ -132,8 +132,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { Enabled = true; }
         public RadioGroupItem(object value, string description) : this() { Value = value; Description = description; }
+        string description;
+        internal RadioGroupItemCollection Owner;
         public object Value { get; set; }
-        public string Description { get; set; }
+        public string Description { get { return description; } set { description = value; if (Owner != null) Owner.OnChanged(); } }
         public bool Enabled { get; set; }
     }
 
@@ -142,6 +144,7 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem this[int index] { get { return (RadioGroupItem)List[index]; } }
         public int Add(RadioGroupItem item) { return List.Add(item); }
         public void AddRange(RadioGroupItem[] items) { foreach (RadioGroupItem i in items) List.Add(i); }
+        protected override void OnInsertComplete(int index, object value) { ((RadioGroupItem)value).Owner = this; base.OnInsertComplete(index, value); }
     }
 
     public class ComboBoxItemCollection : NotifyCollection
@@ -702,17 +705,21 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : ButtonEdit
     {
-        public SpinEdit() : base(new RepositoryItemSpinEdit(), new NumericUpDown())
+        public SpinEdit() : base(new RepositoryItemSpinEdit(), new SpinBox())
         {
             Spin.ValueChanged += (s, e) => SetFromInner(Spin.Value);
             EditValue = 0m;
         }
 
+        // Mono's NumericUpDown takes typed text only when it loses focus or on Enter, and a box on a page
+        // that is hidden meanwhile never loses it; reading the value takes the typed text first.
+        class SpinBox : NumericUpDown { internal void Commit() { ValidateEditText(); } }
+
         NumericUpDown Spin { get { return (NumericUpDown)Inner; } }
 
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
-        public decimal Value { get { return Spin.Value; } set { EditValue = value; } }
+        public decimal Value { get { ((SpinBox)Spin).Commit(); return Spin.Value; } set { EditValue = value; } }
 
         protected override bool IsOwnButton(EditorButton button) { return button.Index == 0; }
 

@@ -71,6 +71,8 @@ namespace DevExpress.XtraGrid.Columns
             Column.HeaderText = options.ShowCaption ? Caption : "";
             Column.Width = width;
             Column.ReadOnly = !options.AllowEdit;
+            // Mono's DataGridView does not repaint its header for a changed HeaderText.
+            if (Column.DataGridView != null) Column.DataGridView.Invalidate();
         }
     }
 

@@ -291,6 +291,7 @@ namespace Normevex.SendingSettings
             try
             {
                 this.subscriptionsSettingBindingSource.AddNew();
+                this.subscriptionsSettingBindingSource.Position = this.subscriptionsSettingBindingSource.Count - 1;
                 // Gives the new row a fresh Guid EmailId, the defaults and this mode's SettingIsFor
                 // through the bound editors, as a row added in the grid gets them.
                 gridView1_InitNewRow(null, null);
