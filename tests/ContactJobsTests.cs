@@ -274,20 +274,17 @@ namespace Normevex.Tests
                     if (separator != null)
                     {
                         separator.txtCustomDelimiter.Text = ";";
-                    }
-                    else if (f.GetType().DeclaringType == typeof(CommonDialog))
-                    {
-                        // Mono's save dialog: the name typed into its box, then its Save button.
-                        FileDialog save = HtmlEditor.AllForms.m_dlgSave;
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = export;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+                        separator.DialogResult = DialogResult.OK;
                         return true;
                     }
-                    else
+                    if (f.GetType().DeclaringType != typeof(CommonDialog))
                     {
                         return false;
                     }
-                    f.DialogResult = DialogResult.OK;
+                    // Mono's save dialog: the name typed into its box, then its Save button.
+                    FileDialog save = HtmlEditor.AllForms.m_dlgSave;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = export;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
                     return true;
                 });
             }

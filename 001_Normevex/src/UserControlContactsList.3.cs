@@ -166,7 +166,7 @@ namespace Normevex
                             {
                                 replyEmail = pickReplyEmailAddress;
                             }
-                            if (String.IsNullOrEmpty(pickReplyEmailAddress))
+                            else
                             {
                                 replyEmail = fromEmail;
                             }

@@ -715,11 +715,11 @@ namespace DevExpress.XtraEditors
         // that is hidden meanwhile never loses it; reading the value takes the typed text first.
         class SpinBox : NumericUpDown { internal void Commit() { ValidateEditText(); } }
 
-        NumericUpDown Spin { get { return (NumericUpDown)Inner; } }
+        SpinBox Spin { get { return (SpinBox)Inner; } }
 
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
-        public decimal Value { get { ((SpinBox)Spin).Commit(); return Spin.Value; } set { EditValue = value; } }
+        public decimal Value { get { Spin.Commit(); return Spin.Value; } set { EditValue = value; } }
 
         protected override bool IsOwnButton(EditorButton button) { return button.Index == 0; }
 
