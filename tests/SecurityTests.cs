@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Runtime.Serialization;
+using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using Normevex;
 using Normevex.Datasets;
@@ -92,7 +92,7 @@ namespace Normevex.Tests
         }
 
         [Fact]
-        public void LevelThatMayEditButNotDeleteContactsDisablesOnlyTheDeleteItem()
+        public void LevelThatMayEditButNotDeleteContactsLeavesNoWayToDeleteThem()
         {
             DataSetSecurityLevel levels = new DataSetSecurityLevel();
             DataSetSecurityLevel.SecurityLevelRow level = levels.SecurityLevel.NewSecurityLevelRow();
@@ -108,22 +108,48 @@ namespace Normevex.Tests
             new SecurityLevelTableAdapter().Update(levels.SecurityLevel);
             users.SaveUser(null, "clerk", "pw", "", level.SecurityLevelId, true);
             Assert.True(Login("clerk", "pw"));
+            Contacts("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
 
-            // frmMain.ApplySecurityLevel sets every flag from the level, then the controls; on a form
-            // made without its constructor it stops at the first control.
-            Type frmMain = typeof(dlgUserLogin).Assembly.GetType("Normevex.frmMain", true);
-            object form = FormatterServices.GetUninitializedObject(frmMain);
-            GC.SuppressFinalize(form);
-            MethodInfo apply = frmMain.GetMethod("ApplySecurityLevel", BindingFlags.Instance | BindingFlags.NonPublic);
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
             try
             {
-                Assert.IsType<NullReferenceException>(Record.Exception(() => apply.Invoke(form, null)).InnerException);
-                Assert.False(SecurityLevelStaticVariable.DeleteContacts);
-                Assert.True(SecurityLevelStaticVariable.AddAndEditContact);
+                using (frmMain main = new frmMain("en"))
+                {
+                    Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + db;
+                    main.Show();
+                    typeof(frmMain).GetMethod("ApplySecurityLevel", flags).Invoke(main, null);
+                    Assert.True(SecurityLevelStaticVariable.AddAndEditContact);
+                    UserControlContactsList list = (UserControlContactsList)typeof(frmMain).GetField("userControlContactsList1", flags).GetValue(main);
+                    Assert.False(list.iToolDeleteContacts.Enabled);
+                    list.LoadList();
+                    for (int i = 0; i < 1000 && list.gridViewContactList.RowCount == 0; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    list.gridViewContactList.FocusedRowHandle = 0;
+
+                    // Every message box is answered Yes, so a delete that is not refused goes through.
+                    using (Timer yes = new Timer { Interval = 50 })
+                    {
+                        yes.Tick += delegate
+                        {
+                            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                            {
+                                if (f.GetType().GetField("msgbox_text", flags) != null) f.DialogResult = DialogResult.Yes;
+                            }
+                        };
+                        yes.Start();
+                        typeof(frmMain).GetMethod("gridViewContactList_KeyDown", flags).Invoke(main, new object[] { list.gridViewContactList, new KeyEventArgs(Keys.Delete) });
+                        object navigator = list.contactsListGridControl.EmbeddedNavigator;
+                        navigator.GetType().GetMethod("OnButtonClick", flags).Invoke(navigator, new object[] { list.contactsListGridControl.EmbeddedNavigator.Buttons.Remove });
+                    }
+                }
                 using (UserControlContactsList list = new UserControlContactsList(LISTTYPE.CONTACTLIST_FOR_SENDING))
                 {
                     list.ApplySecurityLevel();
                     Assert.False(list.iToolDeleteContacts.Enabled);
+                    Assert.False(list.contactsListGridControl.EmbeddedNavigator.Buttons.Remove.Enabled);
                 }
             }
             finally
@@ -132,6 +158,18 @@ namespace Normevex.Tests
                 {
                     flag.SetValue(null, true);
                 }
+            }
+            Assert.Equal(1, Contacts("SELECT COUNT(*) FROM ContactsList"));
+        }
+
+        static int Contacts(string sql)
+        {
+            using (SqlCeConnection conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB))
+            using (SqlCeCommand cmd = conn.CreateCommand())
+            {
+                conn.Open();
+                cmd.CommandText = sql;
+                return Convert.ToInt32(cmd.ExecuteScalar());
             }
         }
     }

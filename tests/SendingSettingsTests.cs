@@ -129,6 +129,19 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void ApplyWithTheServerAddressEmptyWarnsAndSavesNothing()
+        {
+            using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
+            {
+                Click(dlg, "btnAdd_Click");
+                Get<TextEdit>(dlg, "userNameTextEdit").Text = "ann";
+                Assert.Equal(Resources.SMTPServerAddressRequired, Answer(() => Click(dlg, "btnApply_Click")));
+                Assert.Equal(1, Get<GridView>(dlg, "gridView1").RowCount);
+            }
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
+        }
+
+        [Fact]
         public void TestButtonReportsWhetherTheServerAnswers()
         {
             Process script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts/mailservers.sh")) { UseShellExecute = false });

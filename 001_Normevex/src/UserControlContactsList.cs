@@ -144,7 +144,7 @@ namespace Normevex
         {
             iToolAddOrEditGroup.Enabled = SecurityLevelStaticVariable.CreateGroup;
             contactsListGridControl.EmbeddedNavigator.Buttons.Append.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
-            contactsListGridControl.EmbeddedNavigator.Buttons.Remove.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
+            contactsListGridControl.EmbeddedNavigator.Buttons.Remove.Enabled = SecurityLevelStaticVariable.DeleteContacts;
           
             iToolFieldsEdit.Enabled = SecurityLevelStaticVariable.EditFieldNames;
             

@@ -509,14 +509,14 @@ namespace Normevex
         }
 
         /// <summary>
-        /// Delete and Insert on the grid act as shortcuts for delete and add. Both require the
-        /// AddAndEditContact permission.
+        /// Delete and Insert on the grid act as shortcuts for delete and add. Delete requires the
+        /// DeleteContacts permission, Insert the AddAndEditContact permission.
         /// </summary>
         void gridViewContactList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete)
             {
-                if (SecurityLevelStaticVariable.AddAndEditContact)
+                if (SecurityLevelStaticVariable.DeleteContacts)
                 {
                     userControlContactsList1.DeleteSelectedContacts();
                 }
@@ -553,7 +553,7 @@ namespace Normevex
             }
             else if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
             {
-                if (SecurityLevelStaticVariable.AddAndEditContact)
+                if (SecurityLevelStaticVariable.DeleteContacts)
                 {
                     userControlContactsList1.DeleteSelectedContacts();
                 }

@@ -91,7 +91,7 @@ namespace Normevex
             iToolAddEditGroups.Enabled = SecurityLevelStaticVariable.CreateGroup;
 
             userControlContactsList1.contactsListGridControl.EmbeddedNavigator.Buttons.Append.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
-            userControlContactsList1.contactsListGridControl.EmbeddedNavigator.Buttons.Remove.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
+            userControlContactsList1.contactsListGridControl.EmbeddedNavigator.Buttons.Remove.Enabled = SecurityLevelStaticVariable.DeleteContacts;
             userControlContactsList1.iToolFieldsEdit.Enabled = SecurityLevelStaticVariable.EditFieldNames;
             userControlContactsList1.iToolAddOrEditGroup.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             userControlContactsList1.iToolAddSelectedToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;

@@ -582,8 +582,7 @@ namespace Normevex.SendingSettings
 			// before saving.
 			gridView1.CloseEditor();
 			gridView1.UpdateCurrentRow();
-			CanSave();
-			ApplyChanges();
+			if (CanSave()) ApplyChanges();
 		}
 
 		private void btnOk_Click(object sender, EventArgs e)

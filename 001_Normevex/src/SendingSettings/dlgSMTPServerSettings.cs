@@ -218,9 +218,7 @@ namespace Normevex.SendingSettings
                 this.gridView1.CloseEditor();
                 this.gridView1.UpdateCurrentRow();
 
-                CanSave();
-
-                this.ApplyChanges();
+                if (CanSave()) this.ApplyChanges();
 
                 
             }

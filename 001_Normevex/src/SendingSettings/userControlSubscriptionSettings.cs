@@ -343,8 +343,7 @@ namespace Normevex.SendingSettings
         {
             this.gridView1.CloseEditor();
             this.gridView1.UpdateCurrentRow();
-            this.CanSave();
-            this.ApplyChanges();
+            if (this.CanSave()) this.ApplyChanges();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
