@@ -8,9 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using HtmlEditor;
 using LansaLorActivationLib;
-using Mono.Data.Sqlite;
-using Normevex.Properties;
 using Xunit;
+using static Normevex.Tests.Helpers;
 
 namespace Normevex.Tests
 {
@@ -20,52 +19,33 @@ namespace Normevex.Tests
     {
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        readonly string saved = Settings.Default.ConnectionStringBulkemailsDB;
+        readonly TestDatabase db;
         readonly frmMain main;
 
         public ComposeTests()
         {
             Directory.CreateDirectory(folder);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), Path.Combine(folder, "db.bex"));
+            db = new TestDatabase(Path.Combine(folder, "db.bex"));
             main = Start();
         }
 
         public void Dispose()
         {
             main.Dispose();
-            Settings.Default.ConnectionStringBulkemailsDB = saved;
+            db.Dispose();
             Directory.Delete(folder, true);
         }
 
         frmMain Start()
         {
             frmMain f = new frmMain("en");
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "db.bex");
+            db.Use();
             f.Show();
             Application.DoEvents();
             return f;
         }
 
-        static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, Flags).Invoke(o, args);
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            return (T)o.GetType().GetField(field, Flags).GetValue(o);
-        }
-
         userControlHTMLeditor Editor { get { return Get<userControlHTMLeditor>(main, "userControlHTMLeditor1"); } }
-
-        object Sql(string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(folder, "db.bex")))
-            {
-                c.Open();
-                return new SqliteCommand(sql, c).ExecuteScalar();
-            }
-        }
 
         // Runs the action; each window it opens is given to answer (closed by default). Returns their type names.
         static List<string> Answering(Action action, Action<Form> answer = null)
@@ -117,7 +97,7 @@ namespace Normevex.Tests
         [Fact]
         public void PreviewIsMergedForTheFirstContactAndSavedEmlKeepsOnlyCurrentAttachments()
         {
-            Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('ann@example.com', 'Ann')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('ann@example.com', 'Ann')");
             Get<UserControlContactsList>(main, "userControlContactsList1").LoadList();
             Get<LookUpEdit>(main, "cbFromEmail").Text = "shop@example.com";
             Get<TextEdit>(main, "txtFromName").Text = "#First Name# at Shop";
@@ -204,7 +184,7 @@ namespace Normevex.Tests
         {
             SecurityLevelStaticVariable.AddAndEditSenderEmails = true;
             Call(main, "cbFromEmail_ProcessNewValue", null, new ProcessNewValueEventArgs("new@example.com"));
-            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM YourEmailAddresses WHERE EmailAddress = 'new@example.com'"));
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM YourEmailAddresses WHERE EmailAddress = 'new@example.com'")));
         }
     }
 }

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlServerCe;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -17,6 +14,7 @@ using LansaLorActivationLib;
 using Normevex.Datasets;
 using Normevex.Properties;
 using Xunit;
+using static Normevex.Tests.Helpers;
 
 namespace Normevex.Tests
 {
@@ -27,57 +25,17 @@ namespace Normevex.Tests
     {
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
-        readonly string saved = Settings.Default.ConnectionStringBulkemailsDB;
         readonly List<string> messages = new List<string>();
-        readonly SqlCeConnection conn;
+        readonly TestDatabase db;
 
         public ContactJobsTests()
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), file);
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file;
-            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
-            conn.Open();
+            db = new TestDatabase(file);
         }
 
         public void Dispose()
         {
-            conn.Dispose();
-            Settings.Default.ConnectionStringBulkemailsDB = saved;
-            File.Delete(file);
-        }
-
-        object Sql(string sql, params object[] values)
-        {
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
-                }
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, Flags).Invoke(o, args);
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            return (T)o.GetType().GetField(field, Flags).GetValue(o);
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed.TotalSeconds < 30, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            db.Dispose();
         }
 
         // Runs the action while a timer closes each message box (its text goes to messages) and gives the other windows to answer.
@@ -120,7 +78,7 @@ namespace Normevex.Tests
         public void SaveAndAddStoresTheContactWithItsGroupThenTheNextContact()
         {
             Guid group = Guid.NewGuid();
-            Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", group);
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", group);
             Answering(delegate
             {
                 using (dlgContactEdit dlg = new dlgContactEdit(null, true))
@@ -137,16 +95,16 @@ namespace Normevex.Tests
             });
 
             Assert.Empty(messages);
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress IN ('ann@example.com', 'bob@example.org')")));
-            Assert.Equal("ann@example.com", Sql("SELECT EmailAddress FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = 'Clients'", group));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress IN ('ann@example.com', 'bob@example.org')")));
+            Assert.Equal("ann@example.com", db.Sql("SELECT EmailAddress FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = 'Clients'", group));
         }
 
         [Fact]
         public void TrialRefusesAThirdGroupWithTheRegisterPrompt()
         {
             ACTIVATED_EDITION.registeredProductEditionID = ENUMAppEditions_LansaLor.ProductEditionTrial;
-            Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", Guid.NewGuid());
-            Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Friends')", Guid.NewGuid());
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", Guid.NewGuid());
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Friends')", Guid.NewGuid());
             int rows = 0;
             Answering(delegate
             {
@@ -163,7 +121,7 @@ namespace Normevex.Tests
 
             Assert.Equal(new[] { Resources.TotalGroupReach }, messages);
             Assert.Equal(2, rows);
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ContactGroup")));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactGroup")));
         }
 
         [Fact]
@@ -171,7 +129,7 @@ namespace Normevex.Tests
         {
             using (frmMain main = new frmMain("en"))
             {
-                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file;
+                db.Use();
                 main.Show();
                 Application.DoEvents();
                 Answering(() => Call(main, "EditField", main), f =>
@@ -183,7 +141,7 @@ namespace Normevex.Tests
                     return true;
                 });
 
-                Assert.Equal("City", Sql("SELECT Field1 FROM ContactListFieldsNames WHERE LanguageId = 0"));
+                Assert.Equal("City", db.Sql("SELECT Field1 FROM ContactListFieldsNames WHERE LanguageId = 0"));
                 Assert.Contains("#City#", Get<BarListItem>(main, "iToolMailMergeTags").Strings.Cast<string>());
                 Assert.Equal("City", Get<UserControlContactsList>(main, "userControlContactsList1").gridViewContactList.Columns["Field1"].Caption);
                 using (dlgContactEdit contact = new dlgContactEdit(null, true))
@@ -198,9 +156,9 @@ namespace Normevex.Tests
         public void ManagerAssignedToTheSelectedContactIsStoredInItsManagerId()
         {
             Guid manager = Guid.NewGuid();
-            Sql("INSERT INTO ManagersList (ManagerId, FullName) VALUES (@v0, 'Mark Boss')", manager);
-            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
-            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('bob@example.org')");
+            db.Sql("INSERT INTO ManagersList (ManagerId, FullName) VALUES (@v0, 'Mark Boss')", manager);
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('bob@example.org')");
             using (Form form = new Form())
             {
                 UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 2);
@@ -219,17 +177,17 @@ namespace Normevex.Tests
             }
 
             Assert.Equal(new[] { Resources.Done }, messages);
-            Assert.Equal(manager.ToString(), Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'ann@example.com'").ToString());
-            Assert.Equal(true, Sql("SELECT UseManagerForThatContact FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
-            Assert.Equal(DBNull.Value, Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
+            Assert.Equal(manager.ToString(), db.Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'ann@example.com'").ToString());
+            Assert.Equal(true, db.Sql("SELECT UseManagerForThatContact FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
+            Assert.Equal(DBNull.Value, db.Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
         }
 
         [Fact]
         public void ActiveOnlyListLeavesOutDisabledContactsAndABlacklistedContactMovesToTheBlacklist()
         {
-            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
-            Sql("INSERT INTO ContactsList (EmailAddress, IsActive) VALUES ('bob@example.org', 0)");
-            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('cy@example.net')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsActive) VALUES ('bob@example.org', 0)");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('cy@example.net')");
             using (Form form = new Form())
             using (Form other = new Form())
             {
@@ -258,12 +216,12 @@ namespace Normevex.Tests
         [Fact]
         public void ExportOfTheLoadedContactsWritesATextFileWithTheChosenSeparator()
         {
-            Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('ann@example.com', 'Ann')");
-            Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('bob@example.org', 'Bob')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('ann@example.com', 'Ann')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('bob@example.org', 'Bob')");
             string export = Path.ChangeExtension(file, ".txt");
             using (frmMain main = new frmMain("en"))
             {
-                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file;
+                db.Use();
                 main.Show();
                 UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
                 list.LoadList();

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
 using System.IO;
-using Normevex.Properties;
 using Xunit;
 
 namespace Normevex.Tests
@@ -11,34 +9,11 @@ namespace Normevex.Tests
     [Collection("Database")]
     public class ContactsTests : IDisposable
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
-        readonly SqlCeConnection conn;
-
-        public ContactsTests()
-        {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), file);
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ";Max Database Size=4000";
-            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
-            conn.Open();
-        }
+        readonly TestDatabase db = new TestDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex"));
 
         public void Dispose()
         {
-            conn.Dispose();
-            File.Delete(file);
-        }
-
-        object Scalar(string sql, params object[] values)
-        {
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
-                }
-                return cmd.ExecuteScalar();
-            }
+            db.Dispose();
         }
 
         [Fact]
@@ -49,10 +24,10 @@ namespace Normevex.Tests
 
             Assert.Equal(2, dlgImportFormatedFileWizard.ImportCsv(new StringReader(csv), ';', mapping, new string[0]));
 
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactsList")));
-            Assert.Equal("Ann", Scalar("SELECT FirstName FROM ContactsList WHERE EmailAddress = @v0", "ann@example.com"));
-            Assert.Equal("Ray", Scalar("SELECT LastName FROM ContactsList WHERE EmailAddress = @v0", "bob@example.org"));
-            Assert.Equal(true, Scalar("SELECT IsCheckedForSend FROM ContactsList WHERE EmailAddress = @v0", "bob@example.org"));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
+            Assert.Equal("Ann", db.Sql("SELECT FirstName FROM ContactsList WHERE EmailAddress = @v0", "ann@example.com"));
+            Assert.Equal("Ray", db.Sql("SELECT LastName FROM ContactsList WHERE EmailAddress = @v0", "bob@example.org"));
+            Assert.Equal(true, db.Sql("SELECT IsCheckedForSend FROM ContactsList WHERE EmailAddress = @v0", "bob@example.org"));
         }
 
         [Fact]
@@ -67,13 +42,13 @@ namespace Normevex.Tests
         public void ContactsAddedToAGroupAreLinkedOnce()
         {
             Guid group = Guid.NewGuid();
-            Scalar("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, @v1)", group, "Clients");
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, @v1)", group, "Clients");
             string[] emails = { "ann@example.com", "bob@example.org" };
 
             Assert.Equal(2, UserControlContactsList.AddOrRemoveContactsInGroups(emails, new[] { group.ToString() }, true));
             Assert.Equal(0, UserControlContactsList.AddOrRemoveContactsInGroups(emails, new[] { group.ToString() }, true));
 
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = @v1", group, "Clients")));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = @v1", group, "Clients")));
         }
     }
 }

@@ -1,13 +1,11 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using Normevex;
 using Normevex.Datasets;
 using Normevex.Datasets.DataSetSecurityLevelTableAdapters;
 using Normevex.Datasets.DataSetUserListTableAdapters;
-using Normevex.Properties;
 using Xunit;
 
 namespace Normevex.Tests
@@ -16,22 +14,18 @@ namespace Normevex.Tests
     public class SecurityTests : IDisposable
     {
         static readonly Guid Administrators = new Guid("74bd0bab-81c7-4ff1-a49d-526283cd5eee");
-        readonly string db = Path.GetTempFileName();
-        readonly string saved = Settings.Default.ConnectionStringBulkemailsDB;
+        readonly TestDatabase db = new TestDatabase(Path.GetTempFileName());
         readonly dlgAppUsers users = new dlgAppUsers();
 
         public SecurityTests()
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), db, true);
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + db;
             users.LoadList();
         }
 
         public void Dispose()
         {
             users.Dispose();
-            Settings.Default.ConnectionStringBulkemailsDB = saved;
-            File.Delete(db);
+            db.Dispose();
         }
 
         static bool Login(string user, string password)
@@ -108,25 +102,21 @@ namespace Normevex.Tests
             new SecurityLevelTableAdapter().Update(levels.SecurityLevel);
             users.SaveUser(null, "clerk", "pw", "", level.SecurityLevelId, true);
             Assert.True(Login("clerk", "pw"));
-            Contacts("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
 
             BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
             try
             {
                 using (frmMain main = new frmMain("en"))
                 {
-                    Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + db;
+                    db.Use();
                     main.Show();
                     typeof(frmMain).GetMethod("ApplySecurityLevel", flags).Invoke(main, null);
                     Assert.True(SecurityLevelStaticVariable.AddAndEditContact);
                     UserControlContactsList list = (UserControlContactsList)typeof(frmMain).GetField("userControlContactsList1", flags).GetValue(main);
                     Assert.False(list.iToolDeleteContacts.Enabled);
                     list.LoadList();
-                    for (int i = 0; i < 1000 && list.gridViewContactList.RowCount == 0; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(20);
-                    }
+                    Helpers.Pump(() => list.gridViewContactList.RowCount == 1);
                     list.gridViewContactList.FocusedRowHandle = 0;
 
                     // Every message box is answered Yes, so a delete that is not refused goes through.
@@ -159,18 +149,7 @@ namespace Normevex.Tests
                     flag.SetValue(null, true);
                 }
             }
-            Assert.Equal(1, Contacts("SELECT COUNT(*) FROM ContactsList"));
-        }
-
-        static int Contacts(string sql)
-        {
-            using (SqlCeConnection conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB))
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                conn.Open();
-                cmd.CommandText = sql;
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
         }
     }
 }

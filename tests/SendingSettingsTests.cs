@@ -1,6 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,32 +16,19 @@ namespace Normevex.Tests
     [Collection("Database")]
     public class SendingSettingsTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        readonly SqlCeConnection conn;
+        readonly TestDatabase db;
 
         public SendingSettingsTests()
         {
             Directory.CreateDirectory(folder);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), Path.Combine(folder, "db.bex"));
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "db.bex");
-            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
-            conn.Open();
+            db = new TestDatabase(Path.Combine(folder, "db.bex"));
         }
 
         public void Dispose()
         {
-            conn.Dispose();
+            db.Dispose();
             Directory.Delete(folder, true);
-        }
-
-        object Sql(string sql)
-        {
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
         }
 
         static T Get<T>(Form dlg, string field)
@@ -118,11 +103,11 @@ namespace Normevex.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(useSsl, new object[] { EventArgs.Empty });
                 Add(dlg, "sMTPServerAddressTextEdit", "smtp2.example.com", "userNameTextEdit", "bob", "serverPasswordTextEdit", "second-secret");
             }
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
-            Assert.Equal(465, Convert.ToInt32(Sql("SELECT Port FROM SMTPServersSetting WHERE UseSSL = 1 AND SMTPServerAddress = 'smtp1.example.com'")));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
+            Assert.Equal(465, Convert.ToInt32(db.Sql("SELECT Port FROM SMTPServersSetting WHERE UseSSL = 1 AND SMTPServerAddress = 'smtp1.example.com'")));
             foreach (string server in new[] { "smtp1.example.com|first-secret", "smtp2.example.com|second-secret" })
             {
-                string stored = (string)Sql("SELECT ServerPassword FROM SMTPServersSetting WHERE SMTPServerAddress = '" + server.Split('|')[0] + "'");
+                string stored = (string)db.Sql("SELECT ServerPassword FROM SMTPServersSetting WHERE SMTPServerAddress = '" + server.Split('|')[0] + "'");
                 Assert.NotEqual(server.Split('|')[1], stored);
                 Assert.Equal(server.Split('|')[1], StringAndFileCrypto.Decrypt(stored, Settings.Default.LoginPass));
             }
@@ -138,14 +123,13 @@ namespace Normevex.Tests
                 Assert.Equal(Resources.SMTPServerAddressRequired, Answer(() => Click(dlg, "btnApply_Click")));
                 Assert.Equal(1, Get<GridView>(dlg, "gridView1").RowCount);
             }
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
         }
 
         [Fact]
         public void TestButtonReportsWhetherTheServerAnswers()
         {
-            Process script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts/mailservers.sh")) { UseShellExecute = false });
-            script.WaitForExit();
+            Helpers.StartMailServers();
             using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
             {
                 Click(dlg, "btnAdd_Click");
@@ -172,8 +156,8 @@ namespace Normevex.Tests
                 Get<BindingSource>(dlg, "pickDirectoriesBindingSource").Position = 0;
                 Assert.Equal(Resources.SuccessFullWrite, Answer(() => Click(dlg, "Test_Click")));
             }
-            Assert.Equal(drop, Sql("SELECT DirectotyPath FROM PickDirectories WHERE DirectoryName = 'Drop'"));
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM PickDirectories")));
+            Assert.Equal(drop, db.Sql("SELECT DirectotyPath FROM PickDirectories WHERE DirectoryName = 'Drop'"));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM PickDirectories")));
             Assert.Empty(Directory.GetFiles(drop));
         }
     }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using System.Data.SqlServerCe;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -15,6 +13,7 @@ using Normevex.Datasets.DataSetContactListFieldsNamesTableAdapters;
 using Normevex.EmailQueue;
 using Normevex.Properties;
 using Xunit;
+using static Normevex.Tests.Helpers;
 
 namespace Normevex.Tests
 {
@@ -23,18 +22,14 @@ namespace Normevex.Tests
     [Collection("Database")]
     public class SendingTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
         readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         readonly string token = Guid.NewGuid().ToString("N").Substring(0, 8);
-        readonly SqlCeConnection conn;
+        readonly TestDatabase db;
 
         public SendingTests()
         {
             Directory.CreateDirectory(Path.Combine(folder, "queue", "Failed"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), Path.Combine(folder, "db.bex"));
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "db.bex");
-            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
-            conn.Open();
+            db = new TestDatabase(Path.Combine(folder, "db.bex"));
             GlobalStaticVariable.AppPickUpMain = Path.Combine(folder, "queue");
             GlobalStaticVariable.AppPickUpMainFailed = Path.Combine(folder, "queue", "Failed");
             GlobalStaticVariable.fromEmail = "sender@example.com";
@@ -53,44 +48,20 @@ namespace Normevex.Tests
 
         public void Dispose()
         {
-            conn.Dispose();
+            db.Dispose();
             Directory.Delete(folder, true);
-        }
-
-        object Sql(string sql, params object[] values)
-        {
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
-                }
-                return cmd.ExecuteScalar();
-            }
         }
 
         string AddContact(string name, bool checkedForSend)
         {
             string email = "normevex+" + name + token + "@localhost";
-            Sql("INSERT INTO ContactsList (EmailAddress, FirstName, IsCheckedForSend) VALUES (@v0, @v1, @v2)", email, name, checkedForSend);
+            db.Sql("INSERT INTO ContactsList (EmailAddress, FirstName, IsCheckedForSend) VALUES (@v0, @v1, @v2)", email, name, checkedForSend);
             return email;
         }
 
         void AddSmtpServer(int port)
         {
-            Sql("INSERT INTO SMTPServersSetting (SMTPServerId, SMTPServerAddress, Port) VALUES (@v0, '127.0.0.1', @v1)", Guid.NewGuid(), port);
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed.TotalSeconds < 60, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            db.Sql("INSERT INTO SMTPServersSetting (SMTPServerId, SMTPServerAddress, Port) VALUES (@v0, '127.0.0.1', @v1)", Guid.NewGuid(), port);
         }
 
         // Shows the sending list loaded with every contact, then generates the messages.
@@ -102,7 +73,7 @@ namespace Normevex.Tests
                 form.Controls.Add(list);
                 form.Show();
                 list.LoadList();
-                Pump(() => list.gridViewContactList.RowCount == contacts);
+                Pump(() => list.gridViewContactList.RowCount == contacts, 60);
                 int completed = 0;
                 list.jobComleted += delegate { completed++; };
                 list.StartSending();
@@ -117,7 +88,7 @@ namespace Normevex.Tests
                 bool done = false;
                 queue.SendCompleted += delegate { done = true; };
                 queue.Start();
-                Pump(() => done);
+                Pump(() => done, 60);
                 Assert.False(queue.jobIsPending);
             }
         }
@@ -125,9 +96,7 @@ namespace Normevex.Tests
         [Fact]
         public void EachCheckedContactGetsItsOwnMergedMessageThroughTheSmtpServer()
         {
-            Process script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts/mailservers.sh")) { UseShellExecute = false });
-            script.WaitForExit();
-            Assert.Equal(0, script.ExitCode);
+            Helpers.StartMailServers();
             string[] names = { "Ann", "Bob", "Cid" };
             string[] emails = names.Select(n => AddContact(n, true)).ToArray();
             string unchecked_ = AddContact("Dan", false);
@@ -149,7 +118,7 @@ namespace Normevex.Tests
                 Assert.Contains("reply@example.com", m.ReplyTo.AsString);
                 Assert.Equal("LansaLor", m.Headers["X-Mailer"]);
             }
-            Assert.Equal(Resources.SendStatusQueue, Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", emails[0]));
+            Assert.Equal(Resources.SendStatusQueue, db.Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", emails[0]));
 
             SendQueue();
 
@@ -157,9 +126,9 @@ namespace Normevex.Tests
             Assert.Empty(Directory.GetFiles(GlobalStaticVariable.AppPickUpMainFailed));
             for (int i = 0; i < 3; i++)
             {
-                Assert.Equal(1, Convert.ToInt32(Sql("SELECT TotalSent FROM ContactsList WHERE EmailAddress = @v0", emails[i])));
+                Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT TotalSent FROM ContactsList WHERE EmailAddress = @v0", emails[i])));
             }
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT TotalSent FROM ContactsList WHERE EmailAddress = @v0", unchecked_)));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT TotalSent FROM ContactsList WHERE EmailAddress = @v0", unchecked_)));
             MailMessage[] received = new MailMessage[0];
             for (int i = 0; i < 50 && received.Length < 3; i++)
             {
@@ -189,7 +158,7 @@ namespace Normevex.Tests
             for (int i = 0; i < 3; i++)
             {
                 Directory.CreateDirectory(pickups[i]);
-                Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath, IsActive, UserSenderInfo, FromEmailAddress, ReplyEmailAddress) VALUES (@v0, @v1, @v2, 1, @v3, @v4)",
+                db.Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath, IsActive, UserSenderInfo, FromEmailAddress, ReplyEmailAddress) VALUES (@v0, @v1, @v2, 1, @v3, @v4)",
                     Guid.NewGuid(), pickups[i], i < 2, "p" + i + "@example.com", i == 0 ? (object)"replies@example.com" : DBNull.Value);
             }
             GlobalStaticVariable.LoadPickUpDirectoriesSettings();
@@ -209,7 +178,7 @@ namespace Normevex.Tests
             }
             Assert.Empty(Directory.GetFiles(pickups[2]));
             Assert.Empty(Directory.GetFiles(GlobalStaticVariable.AppPickUpMain));
-            Assert.Equal(Resources.SendStatusSubmitedToPickFolder, Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", emails[2]));
+            Assert.Equal(Resources.SendStatusSubmitedToPickFolder, db.Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", emails[2]));
         }
 
         [Fact]
@@ -229,8 +198,8 @@ namespace Normevex.Tests
 
             Assert.False(File.Exists(file));
             Assert.True(File.Exists(Path.Combine(GlobalStaticVariable.AppPickUpMainFailed, Path.GetFileName(file))));
-            Assert.Equal(Resources.SendStatusFailed, Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", email));
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT TotalSent FROM ContactsList WHERE EmailAddress = @v0", email)));
+            Assert.Equal(Resources.SendStatusFailed, db.Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", email));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT TotalSent FROM ContactsList WHERE EmailAddress = @v0", email)));
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -19,44 +18,23 @@ namespace Normevex.Tests
     public class SubscriptionTests : IDisposable
     {
         const string Maildir = "/home/normevex/Maildir/";
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
         readonly string tag = Guid.NewGuid().ToString("N");
-        readonly SqlCeConnection conn;
+        readonly TestDatabase db;
 
         public SubscriptionTests()
         {
-            Process script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "scripts/mailservers.sh")) { UseShellExecute = false });
-            script.WaitForExit();
-            Assert.Equal(0, script.ExitCode);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), file);
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ";Max Database Size=4000";
-            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
-            conn.Open();
+            Helpers.StartMailServers();
+            db = new TestDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex"));
         }
 
         public void Dispose()
         {
-            conn.Dispose();
-            File.Delete(file);
+            db.Dispose();
             // The server may still be moving a message from new to cur.
             for (int i = 0; i < 20 && Files(tag).Length > 0; i++)
             {
                 Array.ForEach(Files(tag), File.Delete);
                 Thread.Sleep(50);
-            }
-        }
-
-        object Scalar(string sql, params object[] values)
-        {
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
-                }
-                return cmd.ExecuteScalar();
             }
         }
 
@@ -79,14 +57,14 @@ namespace Normevex.Tests
 
         void AddContact(string email)
         {
-            Scalar("INSERT INTO ContactsList (EmailAddress, Field3) VALUES (@v0, @v0)", email);
+            db.Sql("INSERT INTO ContactsList (EmailAddress, Field3) VALUES (@v0, @v0)", email);
         }
 
         // Stores the mailbox account as the control saves it, shows the control, runs GetTheEmails as
         // the download buttons do and pumps messages (closing the "Done" box) until the run ends.
         void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups)
         {
-            Scalar("INSERT INTO SubscriptionsSetting (EmailId, EmailAddress, Pop3Server, UserName, Password, ServerType, Port, KeepCopyOnServer, " +
+            db.Sql("INSERT INTO SubscriptionsSetting (EmailId, EmailAddress, Pop3Server, UserName, Password, ServerType, Port, KeepCopyOnServer, " +
                 "DefaultSubsctipionSubject, DefaultUnsubscriptionSubject, GetAllEmails, DownloadType, SettingIsFor, ProcessHardBounces, ProcessSoftBounces) " +
                 "VALUES (@v0, 'normevex@localhost', '127.0.0.1', 'normevex', @v1, @v2, @v3, @v4, @v5, @v6, 0, 0, @v7, @v8, 0)",
                 Guid.NewGuid(), StringAndFileCrypto.Encrypt("normevex", Settings.Default.LoginPass), serverType, serverType == 0 ? 1110 : 1143,
@@ -133,15 +111,15 @@ namespace Normevex.Tests
         public void SubscriptionAddsTheSenderToTheChosenGroupsAndRemovesItsMessage(int serverType)
         {
             Guid group = Guid.NewGuid();
-            Scalar("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", group);
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", group);
             string joined = Put(1, "From: Ann Lee <" + Address("ann") + ">\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
             string other = Put(2, "From: " + Address("bob") + "\nTo: normevex@localhost\nSubject: Hello " + tag + "\n\nHi\n");
 
             Download(serverType, false, true, false, false, new[] { group + ",Clients" });
 
-            Assert.Equal("Ann Lee", Scalar("SELECT Field3 FROM ContactsList WHERE EmailAddress = @v0", Address("ann")));
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = 'Clients' AND EmailAddress = @v1", group, Address("ann"))));
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactsList")));
+            Assert.Equal("Ann Lee", db.Sql("SELECT Field3 FROM ContactsList WHERE EmailAddress = @v0", Address("ann")));
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = 'Clients' AND EmailAddress = @v1", group, Address("ann"))));
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
             Assert.Empty(Files(joined));
             Assert.NotEmpty(Files(other));
         }
@@ -158,8 +136,8 @@ namespace Normevex.Tests
 
             Download(serverType, false, false, true, false, null);
 
-            Assert.Equal(true, Scalar("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = @v0 AND BlackListedDate IS NOT NULL", Address("bob")));
-            Assert.Equal(false, Scalar("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = @v0", Address("ann")));
+            Assert.Equal(true, db.Sql("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = @v0 AND BlackListedDate IS NOT NULL", Address("bob")));
+            Assert.Equal(false, db.Sql("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = @v0", Address("ann")));
         }
 
         string Report(string hardStatus)
@@ -184,8 +162,8 @@ namespace Normevex.Tests
             Download(serverType, true, true, true, false, null);
 
             // ContactsList ordinals 33 and 34 are the soft and hard bounce counts, 35 the last bounce date.
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0 AND BounceBackLastStatus = 0 AND BounceBackLastDate IS NOT NULL", Address("carol"))));
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0 AND BounceBackTotal = 0", Address("dan"))));
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0 AND BounceBackLastStatus = 0 AND BounceBackLastDate IS NOT NULL", Address("carol"))));
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0 AND BounceBackTotal = 0", Address("dan"))));
         }
 
         [Fact]
@@ -197,8 +175,8 @@ namespace Normevex.Tests
 
             Download(0, true, true, true, true, null);
 
-            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
         }
 
         [Fact]
@@ -220,7 +198,7 @@ namespace Normevex.Tests
                 }
             }
 
-            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SubscriptionsSetting WHERE EmailAddress IN (@v0, @v1) AND SettingIsFor = 0", Address("first"), Address("second"))));
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SubscriptionsSetting WHERE EmailAddress IN (@v0, @v1) AND SettingIsFor = 0", Address("first"), Address("second"))));
         }
     }
 }

@@ -1,15 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LansaLorActivationLib;
 using Normevex.Properties;
 using Xunit;
+using static Normevex.Tests.Helpers;
 
 namespace Normevex.Tests
 {
@@ -20,49 +18,20 @@ namespace Normevex.Tests
     {
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        readonly string saved = Settings.Default.ConnectionStringBulkemailsDB;
         readonly List<string> shown = new List<string>();
-        readonly SqlCeConnection conn;
+        readonly TestDatabase db;
 
         public TrialGateTests()
         {
             Directory.CreateDirectory(Path.Combine(folder, "pickup"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Databases", "LansaLorDB.bex"), Path.Combine(folder, "db.bex"));
-            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "db.bex");
-            conn = new SqlCeConnection(Settings.Default.ConnectionStringBulkemailsDB);
-            conn.Open();
+            db = new TestDatabase(Path.Combine(folder, "db.bex"));
             Assert.Equal(ENUMAppEditions_LansaLor.ProductEditionTrial, ACTIVATED_EDITION.registeredProductEditionID);
         }
 
         public void Dispose()
         {
-            conn.Dispose();
-            Settings.Default.ConnectionStringBulkemailsDB = saved;
+            db.Dispose();
             Directory.Delete(folder, true);
-        }
-
-        object Sql(string sql, params object[] values)
-        {
-            using (SqlCeCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@v" + i, values[i]);
-                }
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed.TotalSeconds < 30, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         // Runs the action while a timer answers No to each message box and closes every other window,
@@ -89,15 +58,15 @@ namespace Normevex.Tests
         [Fact]
         public void SendRefusesAListAboveTheTrialContactLimitAndGeneratesNothing()
         {
-            Sql("UPDATE AdvanceSettings SET SendingMethod = 1");
-            Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath) VALUES (@v0, @v1)", Guid.NewGuid(), Path.Combine(folder, "pickup"));
+            db.Sql("UPDATE AdvanceSettings SET SendingMethod = 1");
+            db.Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath) VALUES (@v0, @v1)", Guid.NewGuid(), Path.Combine(folder, "pickup"));
             for (int i = 0; i <= ACTIVATED_EDITION.totalContacts; i++)
             {
-                Sql("INSERT INTO ContactsList (EmailAddress) VALUES (@v0)", "c" + i + "@example.com");
+                db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES (@v0)", "c" + i + "@example.com");
             }
             using (frmMain main = new frmMain("en"))
             {
-                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "db.bex");
+                db.Use();
                 main.Show();
                 UserControlContactsList list = (UserControlContactsList)typeof(frmMain).GetField("userControlContactsList1", Flags).GetValue(main);
                 list.LoadList();
@@ -109,13 +78,13 @@ namespace Normevex.Tests
 
             Assert.Equal(new[] { Resources.TooMuchContacts }, shown);
             Assert.Empty(Directory.GetFiles(Path.Combine(folder, "pickup")));
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ContactsList WHERE SendingStatus IS NOT NULL")));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE SendingStatus IS NOT NULL")));
         }
 
         [Fact]
         public void MarkAsBlacklistedShowsTheRegisterPromptAndLeavesTheContact()
         {
-            Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
             using (Form form = new Form())
             {
                 UserControlContactsList list = new UserControlContactsList(LISTTYPE.CONTACTLIST_FOR_SENDING);
@@ -128,7 +97,7 @@ namespace Normevex.Tests
             }
 
             Assert.Equal(new[] { "dlgProgramFeatureOptions" }, shown);
-            Assert.Equal(false, Sql("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
+            Assert.Equal(false, db.Sql("SELECT IsBlackListed FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
         }
     }
 }
