@@ -289,10 +289,11 @@ namespace Normevex
         void loadContactsBW_DoWork(object sender, DoWorkEventArgs e)
         {
             // The worker does no loading itself. The whole load is marshalled back onto the UI
-            // thread, because it touches the grid and editors. The guard skips Invoke on a
-            // disposed control, where it would throw.
+            // thread, because it touches the grid and editors. BeginInvoke always posts it there;
+            // Mono's Invoke runs it on this thread while the handle is still being created. The
+            // guard skips a disposed control, where it would throw.
             if (!IsDisposed)
-                Invoke(new LoadContactListThreadDelegate(LoadContactListThread));
+                EndInvoke(BeginInvoke(new LoadContactListThreadDelegate(LoadContactListThread)));
         }
         void loadContactsBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
