@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -179,6 +180,52 @@ namespace Normevex.Tests
             Assert.Empty(Directory.GetFiles(pickups[2]));
             Assert.Empty(Directory.GetFiles(GlobalStaticVariable.AppPickUpMain));
             Assert.Equal(Resources.SendStatusSubmitedToPickFolder, db.Sql("SELECT SendingStatus FROM ContactsList WHERE EmailAddress = @v0", emails[2]));
+        }
+
+        [Fact]
+        public void ASendStoppedByThePickUpFolderChecksGeneratesNothingAndFreesTheSendButton()
+        {
+            AddContact("Ann", true);
+            db.Sql("UPDATE AdvanceSettings SET SendingMethod = 1");
+            using (frmMain main = new frmMain("en"))
+            {
+                db.Use();
+                main.Show();
+                UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
+                list.LoadList();
+                Pump(() => list.gridViewContactList.RowCount == 1);
+                Get<LookUpEdit>(main, "cbFromEmail").Text = "shop@example.com";
+                Get<TextEdit>(main, "txtFromName").Text = "Shop";
+                int generated = 0;
+                list.jobComleted += delegate { generated++; };
+                // Answers Yes to "no pick-up folder is set", No to every other message box, and closes the folder dialog.
+                void Send()
+                {
+                    using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+                    {
+                        timer.Tick += delegate
+                        {
+                            foreach (Form f in new ArrayList(Application.OpenForms))
+                            {
+                                if (f == main || f.IsDisposed || !f.Visible) continue;
+                                object text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
+                                if (text == null) f.Close(); else f.DialogResult = Resources.PickUpIsNotSet.Equals(text) ? DialogResult.Yes : DialogResult.No;
+                            }
+                        };
+                        timer.Start();
+                        Call(main, "btnSend_ItemClick", null, null);
+                    }
+                    Assert.Equal(0, generated);
+                    Assert.True(Get<DevExpress.XtraBars.BarItem>(main, "btnSend").Enabled);
+                    Assert.False(Get<DevExpress.XtraBars.BarItem>(main, "btnStop").Enabled);
+                }
+
+                // No folder is set and none is added in the dialog.
+                Send();
+                // A folder that uses its own sender info but has no sender address or name.
+                db.Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath, IsActive, UserSenderInfo) VALUES (@v0, @v1, 1, 1)", Guid.NewGuid(), folder);
+                Send();
+            }
         }
 
         [Fact]

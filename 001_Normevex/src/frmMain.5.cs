@@ -341,6 +341,11 @@ namespace Normevex
                                             }
 
                                         }
+                                        else
+                                        {
+                                            UnlockControls();
+                                            break;
+                                        }
                                     }
                                     else
                                     {
@@ -364,10 +369,8 @@ namespace Normevex
                                         }
 
                                     }
-                                    // These lines run only when the folder dialog did not lead to
-                                    // a break or continue. In that case the first count was still
-                                    // zero and the second prompt was answered No, so the loop goes
-                                    // on with zero folders.
+                                    // Not reached: every answer above leaves with break or
+                                    // continue, so the send never goes on with zero folders.
                                     btnPause.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                                     btnStop.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                                 }
@@ -428,9 +431,7 @@ namespace Normevex
                             if (serverSenderInfoIsREquired)
                             {
                                 MessageBox.Show(this, Properties.Resources.smtp10ServerSenderInfoIsRequired + serverWithoutUserINFo, Properties.Resources.smtp10ServerSenderInfoIsRequiredTtile, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                                // Unlike the SMTP branch, this path returns without calling
-                                // UnlockControls, so Send stays disabled and Pause and Stop stay
-                                // enabled.
+                                UnlockControls();
                                 return;
                             }
                             if (!useGlobalsenderInfoOrAllServer)
