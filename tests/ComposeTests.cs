@@ -95,7 +95,7 @@ namespace Normevex.Tests
         }
 
         [Fact]
-        public void PreviewIsMergedForTheFirstContactAndSavedEmlKeepsOnlyCurrentAttachments()
+        public void PreviewIsMergedForTheFirstContactAndSavedEmlKeepsOnlyCurrentAttachmentsAndTheChosenPriority()
         {
             db.Sql("INSERT INTO ContactsList (EmailAddress, FirstName) VALUES ('ann@example.com', 'Ann')");
             Get<UserControlContactsList>(main, "userControlContactsList1").LoadList();
@@ -119,12 +119,16 @@ namespace Normevex.Tests
             }
 
             attachments.Clear();
+            Get<ComboBoxEdit>(main, "sentivityComboBoxEdit").SelectedIndex = 1;
+            Get<ComboBoxEdit>(main, "priorityComboBoxEdit").SelectedIndex = 2;
             string plain = Path.Combine(folder, "plain.eml");
             Answering(() => Call(main, "SaveEmail", plain, false, false));
             using (MailBee.Mime.MailMessage m = Load(plain))
             {
                 Assert.Equal("Hello #First Name#", m.Subject);
                 Assert.Equal(0, m.Attachments.Count);
+                Assert.Equal(MailBee.Mime.MailSensitivity.Confidential, m.Sensitivity);
+                Assert.Equal(MailBee.Mime.MailPriority.High, m.Priority);
             }
         }
 
