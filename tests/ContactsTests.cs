@@ -1,7 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraVerticalGrid;
+using LansaLorActivationLib;
+using Normevex.Datasets;
+using Normevex.Datasets.DataSetContactListFieldsNamesTableAdapters;
 using Xunit;
+using static Normevex.Tests.Helpers;
 
 namespace Normevex.Tests
 {
@@ -10,6 +17,13 @@ namespace Normevex.Tests
     public class ContactsTests : IDisposable
     {
         readonly TestDatabase db = new TestDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex"));
+
+        public ContactsTests()
+        {
+            // The field names that the main window loads at start, which the contact dialog reads.
+            GlobalStaticVariable.dataSetContactListFieldsNames = new DataSetContactListFieldsNames();
+            new ContactListFieldsNamesTableAdapter().Fill(GlobalStaticVariable.dataSetContactListFieldsNames.ContactListFieldsNames);
+        }
 
         public void Dispose()
         {
@@ -49,6 +63,86 @@ namespace Normevex.Tests
             Assert.Equal(0, UserControlContactsList.AddOrRemoveContactsInGroups(emails, new[] { group.ToString() }, true));
 
             Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactByGroup WHERE GroupId = @v0 AND GroupName = @v1", group, "Clients")));
+        }
+
+        [Fact]
+        public void ContactEditGroupMembershipButtonsFollowTheAddToGroupsRight()
+        {
+            SecurityLevelStaticVariable.AddContactsToGroups = false;
+            try
+            {
+                using (dlgContactEdit dlg = new dlgContactEdit(null, true))
+                {
+                    Assert.True(Get<LinkLabel>(dlg, "linkLabelAddGroup").Enabled);
+                    foreach (string button in new[] { "btnAddGroup", "btnAddAllGroup", "btnRemoveGroup", "btnRemoveAllGroup" })
+                    {
+                        Assert.False(Get<Control>(dlg, button).Enabled, button);
+                    }
+                }
+            }
+            finally
+            {
+                SecurityLevelStaticVariable.AddContactsToGroups = true;
+            }
+        }
+
+        [Fact]
+        public void ContactEditThatTheDatabaseRefusesKeepsTheDialogOpen()
+        {
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('bob@example.org')");
+            using (dlgContactEdit dlg = new dlgContactEdit("ann@example.com", false))
+            {
+                dlg.Show();
+                BindingSource contact = Get<BindingSource>(dlg, "contactsListBindingSource");
+                Pump(() => contact.Count == 1);
+                ((DataRowView)contact.Current)["EmailAddress"] = "bob@example.org";
+
+                Assert.Single(ClosingMessages(() => Call(dlg, "btnOk_Click", null, EventArgs.Empty)));
+                Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void SpanishFieldNamesAndContactEditUseTheEnglishNames()
+        {
+            ENUMLanguageList language = GlobalStaticVariable.appLanguage;
+            GlobalStaticVariable.appLanguage = ENUMLanguageList.Spanish;
+            try
+            {
+                using (dlgFieldNameEdit names = new dlgFieldNameEdit())
+                {
+                    names.Show();
+                    DataTable table = Get<DataSetContactListFieldsNames>(names, "dataSetContactListFieldsNames").ContactListFieldsNames;
+                    Pump(() => table.Rows.Count == 1);
+                    Assert.Equal("English", table.Rows[0]["FieldListName"]);
+                }
+                using (dlgContactEdit contact = new dlgContactEdit(null, true))
+                {
+                    contact.LoadFieldsName();
+                    Assert.Equal("Field 1", Get<VGridControl>(contact, "vGridControl1").Rows["rowField1"].Properties.Caption);
+                }
+            }
+            finally
+            {
+                GlobalStaticVariable.appLanguage = language;
+            }
+        }
+
+        [Fact]
+        public void FieldNamesThatTheDatabaseRefusesKeepTheDialogOpen()
+        {
+            db.Sql("CREATE TRIGGER refuse BEFORE UPDATE ON ContactListFieldsNames BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            using (dlgFieldNameEdit names = new dlgFieldNameEdit())
+            {
+                names.Show();
+                DataTable table = Get<DataSetContactListFieldsNames>(names, "dataSetContactListFieldsNames").ContactListFieldsNames;
+                Pump(() => table.Rows.Count == 1);
+                table.Rows[0]["Field1"] = "City";
+
+                Assert.Single(ClosingMessages(() => Call(names, "btnSaveAndClose_Click", null, EventArgs.Empty)));
+                Assert.NotEqual(DialogResult.OK, names.DialogResult);
+            }
         }
     }
 }

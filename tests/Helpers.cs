@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.IO;
@@ -77,6 +78,30 @@ namespace Normevex.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        // Runs the action while a timer closes each message box it opens, and returns their texts.
+        public static string[] ClosingMessages(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", Flags);
+                        if (text != null)
+                        {
+                            texts.Add((string)text.GetValue(f));
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts.ToArray();
         }
 
         public static object Call(object o, string method, params object[] args)

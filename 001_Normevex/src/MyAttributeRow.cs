@@ -10,7 +10,7 @@ public class MyAttributeRow : EditorRow
 {
     DataRow mRow;
     public MyAttributeRow(DataRow row)
-    : base(row.Table.Columns[0].ColumnName)
+    : base(row[0].ToString())
     {
         // Keep the reference to the associated data row.
         mRow = row;

@@ -21,9 +21,9 @@ namespace Normevex
             btnFieldNameEdit.Enabled = SecurityLevelStaticVariable.EditFieldNames;
             linkLabelAddGroup.Enabled = SecurityLevelStaticVariable.CreateGroup;
             btnAddGroup.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
-            btnAddAllGroup.Enabled = linkLabelAddGroup.Enabled;
-            btnRemoveGroup.Enabled = linkLabelAddGroup.Enabled;
-            btnRemoveAllGroup.Enabled = linkLabelAddGroup.Enabled;
+            btnAddAllGroup.Enabled = btnAddGroup.Enabled;
+            btnRemoveGroup.Enabled = btnAddGroup.Enabled;
+            btnRemoveAllGroup.Enabled = btnAddGroup.Enabled;
 
             //--Edit only
             btnSaveAndAdd.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
@@ -80,7 +80,8 @@ namespace Normevex
                     }
                     case LansaLorActivationLib.ENUMLanguageList.es_MX:
                     {
-                        intCulture = 3;
+                        // No Spanish names are stored; Spanish uses the English row.
+                        intCulture = 0;
                         break;
                     }
             }
@@ -351,6 +352,7 @@ namespace Normevex
             }
             catch (System.Exception ex)
             {
+                canSaveTheChange = false;
                 MessageBox.Show(this, ex.Message);
             }
             finally
@@ -481,7 +483,7 @@ namespace Normevex
                 }
 
                 //delete all current contactByGroup
-                DeleteAllCurrentContactAllGroup(emailAdrress);
+                if (!DeleteAllCurrentContactAllGroup(emailAdrress)) return;
                 // The deleted rows must leave memory too, or the re-adds below clash with them and are never saved.
                 dataSetGroups.ContactByGroup.Clear();
 
@@ -514,7 +516,7 @@ namespace Normevex
             
         }
 
-        private void DeleteAllCurrentContactAllGroup(string emailAddress )
+        private bool DeleteAllCurrentContactAllGroup(string emailAddress )
         {
             try
             {
@@ -525,9 +527,12 @@ namespace Normevex
                     contactByGroupTableAdapter.DeleteByEmailAddress(emailAddress );
                }
             }
-            catch
+            catch (System.Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
+                return false;
             }
+            return true;
 
         }//fin DeleteAllCurrentContactAllGroup
 
@@ -563,7 +568,7 @@ namespace Normevex
                 string emailAdrress = vGridControl1.GetCellDisplayText(rowEmailAddress, vGridControl1.FocusedRecord);
 
                 //save changes
-                DeleteAllCurrentContactAllGroup(emailAdrress);
+                if (!DeleteAllCurrentContactAllGroup(emailAdrress)) return;
 
                 this.SaveContactGroups();
 

@@ -30,7 +30,7 @@ namespace Normevex {
         protected override void OnShown(EventArgs e) {
             base.OnShown(e);
             try {
-                string sGuid = "";
+                string sGuid = english;
                 switch (GlobalStaticVariable.appLanguage) {
                     case ENUMLanguageList.English:
                         sGuid = english;
@@ -45,7 +45,7 @@ namespace Normevex {
                 }
 
                 // The GUID selects the one field-name record kept for the current interface
-                // language; only that row is filled.
+                // language (English's for a language that has none); only that row is filled.
                 Guid fieldId = new Guid(sGuid);
                 // The connection string comes from settings each time, so the adapter always reads
                 // the configured database.
@@ -68,6 +68,7 @@ namespace Normevex {
 
         private void btnSaveAndClose_Click(object sender, EventArgs e) {
             SaveContact();
+            if (!canSaveTheChange) return;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -90,6 +91,7 @@ namespace Normevex {
                     return 0;
                 }
             } catch (Exception exceptionMessage) {
+                canSaveTheChange = false;
                 MessageBox.Show(this,exceptionMessage.Message);
                 return 0;
             }
