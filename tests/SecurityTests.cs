@@ -2,11 +2,15 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Normevex;
 using Normevex.Datasets;
+using Normevex.Properties;
 using Normevex.Datasets.DataSetSecurityLevelTableAdapters;
 using Normevex.Datasets.DataSetUserListTableAdapters;
 using Xunit;
+using static Normevex.Tests.Helpers;
 
 namespace Normevex.Tests
 {
@@ -72,6 +76,55 @@ namespace Normevex.Tests
         {
             Assert.False(users.DeleteUser("admin"));
             Assert.True(Login("admin", ""));
+        }
+
+        [Fact]
+        public void ProfileThatCannotBeSavedStaysOpenAndKeepsThePassword()
+        {
+            users.SaveUser(null, "clerk", "pw", "", Administrators, true);
+            using (dlgAppUserProfile profile = new dlgAppUserProfile("clerk"))
+            {
+                profile.Show();
+                TextEdit name = Get<TextEdit>(profile, "userNameTextEdit");
+                Pump(() => name.Text == "clerk");
+                name.Text = "";
+                Assert.Equal(new[] { Resources.UserNameISRequired }, ClosingMessages(() => Call(profile, "btnOk_Click", null, EventArgs.Empty)));
+                // A name that another user has makes the save fail.
+                name.Text = "admin";
+                Assert.Single(ClosingMessages(() => Call(profile, "btnApply_Click", null, EventArgs.Empty)));
+                Assert.Single(ClosingMessages(() => Call(profile, "btnOk_Click", null, EventArgs.Empty)));
+                Assert.NotEqual(DialogResult.OK, profile.DialogResult);
+
+                name.Text = "clerk";
+                Call(profile, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, profile.DialogResult);
+            }
+            Assert.True(Login("clerk", "pw"));
+        }
+
+        [Fact]
+        public void SecurityGroupsDialogKeepsTheAdministratorsAndClosesOnlyOnASavedGroup()
+        {
+            using (dlgAppFeatureSecurityGroup groups = new dlgAppFeatureSecurityGroup())
+            {
+                groups.Show();
+                GridView view = Get<GridView>(groups, "gridView1");
+                Pump(() => view.RowCount == 1);
+                Assert.Equal(new[] { Resources.CannotDeleteAdmin }, ClosingMessages(() => Call(groups, "gridView1_KeyDown", view, new KeyEventArgs(Keys.Delete))));
+                Assert.Equal(1, view.RowCount);
+
+                Call(groups, "btnAdd_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { Resources.SecurityGroupNameIsRequired }, ClosingMessages(() => Call(groups, "btnOk_Click", null, EventArgs.Empty)));
+                Get<TextEdit>(groups, "securityGroupNameTextEdit").Text = "Clerks";
+                db.Sql("CREATE TRIGGER refuse BEFORE INSERT ON SecurityLevel BEGIN SELECT RAISE(ABORT, 'refused'); END");
+                Assert.Single(ClosingMessages(() => Call(groups, "btnOk_Click", null, EventArgs.Empty)));
+                Assert.NotEqual(DialogResult.OK, groups.DialogResult);
+
+                db.Sql("DROP TRIGGER refuse");
+                Call(groups, "btnOk_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, groups.DialogResult);
+            }
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SecurityLevel")));
         }
 
         [Fact]

@@ -60,8 +60,9 @@ namespace Normevex
                 securityLevelTableAdapter.Fill(dataSetSecurityLevel.SecurityLevel);
                 SetReadyOnly(this.defaultGroupCheckBox.Checked);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -146,7 +147,8 @@ namespace Normevex
         {
             this.gridView1.CloseEditor();
             this.gridView1.UpdateCurrentRow();
-            this.ApplyChanges();
+            if (!CanSave() || !this.ApplyChanges())
+                return;
 
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
@@ -188,8 +190,9 @@ namespace Normevex
                 this.tableAdapterManager.UpdateAll(this.dataSetSecurityLevel);
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -465,8 +465,9 @@ namespace Normevex
                     Properties.Settings.Default.LoginPass);
                 this.passwordTextEdit.Text = passwd;
             }
-            catch (Exception) 
+            catch (Exception ex) 
             {
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -486,7 +487,8 @@ namespace Normevex
                 this.securityLevelTableAdapter.Connection.Open();
                 this.securityLevelTableAdapter.Fill(this.dataSetSecurityLevel.SecurityLevel);
                 
-            }catch(Exception){
+            }catch(Exception ex){
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }finally{
                 if (this.securityLevelTableAdapter.Connection != null)
                 {
@@ -513,7 +515,8 @@ namespace Normevex
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            ApplyChanges();
+            if (!CanSave() || !ApplyChanges())
+                return;
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
@@ -542,11 +545,10 @@ namespace Normevex
         /// </summary>
         private bool ApplyChanges()
         {
+            // The password is trimmed, so leading and trailing spaces are never stored.
+            String passwd = passwordTextEdit.Text.Trim();
             try
             {
-                // The password is trimmed, so leading and trailing spaces are never stored.
-                String passwd = passwordTextEdit.Text.Trim();
-
                 String encrypted = passwordTextEdit.Text.Trim();
                 encrypted = LansaLorActivationLib.StringAndFileCrypto.Encrypt(encrypted, 
                     Properties.Settings.Default.LoginPass);
@@ -563,13 +565,15 @@ namespace Normevex
                 tableAdapterManager.UpdateAll(this.dataSetUserList);
 
                 // This restores the plaintext so the box stays readable after Apply. If the save
-                // throws, this line is skipped and the box keeps the ciphertext.
+                // throws, the catch restores it, so a retry does not encrypt the ciphertext.
                 this.passwordTextEdit.Text = passwd;
 
                 return true;
             }
-            catch (Exception) 
+            catch (Exception ex) 
             {
+                this.passwordTextEdit.Text = passwd;
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
