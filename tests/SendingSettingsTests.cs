@@ -42,7 +42,7 @@ namespace Normevex.Tests
         }
 
         // Runs the action and closes the message box it shows, giving back the box's text.
-        static string Answer(Action action)
+        internal static string Answer(Action action)
         {
             string text = null;
             Timer timer = new Timer { Interval = 50 };
@@ -114,6 +114,23 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void ReopenedServerShowsItsPasswordWithoutAnErrorAndTheNavigatorSaveKeepsItEncrypted()
+        {
+            using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
+            {
+                Add(dlg, "sMTPServerAddressTextEdit", "smtp1.example.com", "serverPasswordTextEdit", "first-secret");
+            }
+            dlgSMTPServerSettings again = null;
+            Assert.Null(Answer(() => again = Open<dlgSMTPServerSettings>()));
+            using (again)
+            {
+                Assert.Equal("first-secret", Get<TextEdit>(again, "serverPasswordTextEdit").Text);
+                Click(again, "sMTPServersSettingBindingNavigatorSaveItem_Click");
+            }
+            Assert.Equal("first-secret", StringAndFileCrypto.Decrypt((string)db.Sql("SELECT ServerPassword FROM SMTPServersSetting"), Settings.Default.LoginPass));
+        }
+
+        [Fact]
         public void ApplyWithTheServerAddressEmptyWarnsAndSavesNothing()
         {
             using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
@@ -121,9 +138,27 @@ namespace Normevex.Tests
                 Click(dlg, "btnAdd_Click");
                 Get<TextEdit>(dlg, "userNameTextEdit").Text = "ann";
                 Assert.Equal(Resources.SMTPServerAddressRequired, Answer(() => Click(dlg, "btnApply_Click")));
+                Assert.Equal(Resources.SMTPServerAddressRequired, Answer(() => Click(dlg, "btnOk_Click")));
                 Assert.Equal(1, Get<GridView>(dlg, "gridView1").RowCount);
             }
             Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SMTPServersSetting")));
+        }
+
+        [Fact]
+        public void OkWhenTheSaveFailsShowsTheErrorStaysOpenAndKeepsThePasswordPlain()
+        {
+            using (dlgSMTPServerSettings dlg = Open<dlgSMTPServerSettings>())
+            {
+                Add(dlg, "sMTPServerAddressTextEdit", "smtp1.example.com", "serverPasswordTextEdit", "first-secret");
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "missing.bex");
+                Assert.NotNull(Answer(() => Click(dlg, "btnOk_Click")));
+                Assert.True(dlg.Visible);
+                Assert.Equal("first-secret", Get<TextEdit>(dlg, "serverPasswordTextEdit").Text);
+                db.Use();
+                Click(dlg, "btnOk_Click");
+                Assert.False(dlg.Visible);
+            }
+            Assert.Equal("first-secret", StringAndFileCrypto.Decrypt((string)db.Sql("SELECT ServerPassword FROM SMTPServersSetting"), Settings.Default.LoginPass));
         }
 
         [Fact]
@@ -159,6 +194,24 @@ namespace Normevex.Tests
             Assert.Equal(drop, db.Sql("SELECT DirectotyPath FROM PickDirectories WHERE DirectoryName = 'Drop'"));
             Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM PickDirectories")));
             Assert.Empty(Directory.GetFiles(drop));
+        }
+
+        [Fact]
+        public void PickUpFolderOkWithAnEmptyNameOrAFailedSaveWarnsAndStaysOpen()
+        {
+            using (dlgPickUpDirectorySettings dlg = Open<dlgPickUpDirectorySettings>())
+            {
+                Click(dlg, "btnAdd_Click");
+                Assert.Equal(Resources.SMTPServerAddressRequired, Answer(() => Click(dlg, "btnOk_Click")));
+                Get<TextEdit>(dlg, "directoryNameTextEdit").Text = "Drop";
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "missing.bex");
+                Assert.NotNull(Answer(() => Click(dlg, "btnOk_Click")));
+                Assert.True(dlg.Visible);
+                db.Use();
+                Click(dlg, "btnOk_Click");
+                Assert.False(dlg.Visible);
+            }
+            Assert.Equal("Drop", db.Sql("SELECT DirectoryName FROM PickDirectories"));
         }
     }
 }

@@ -480,8 +480,12 @@ namespace Normevex.SendingSettings
 				pickDirectoriesTableAdapter.Connection.Open();
 				pickDirectoriesTableAdapter.Fill(dataSetPickDirectories.PickDirectories);
 			}
-			catch (System.Exception)
+			catch (System.Exception Ex)
 			{
+				MessageBox.Show(this, Ex.Message,
+					Application.ProductName,
+					System.Windows.Forms.MessageBoxButtons.OK,
+					System.Windows.Forms.MessageBoxIcon.Error);
 			}
 			finally
 			{
@@ -589,8 +593,9 @@ namespace Normevex.SendingSettings
 		{
 			gridView1.CloseEditor();
 			gridView1.UpdateCurrentRow();
-			// Saving happens before the dialog result is set and the form closes.
-			ApplyChanges();
+			// The dialog result is set and the form closes only once the current row passes
+			// Apply's check (when a row is left) and the save succeeds.
+			if ((gridView1.RowCount > 0 && !CanSave()) || !ApplyChanges()) return;
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Close();
 		}
@@ -643,7 +648,10 @@ namespace Normevex.SendingSettings
 			}
 			catch (System.Exception Ex)
 			{
-				
+				MessageBox.Show(this, Ex.Message,
+					Application.ProductName,
+					System.Windows.Forms.MessageBoxButtons.OK,
+					System.Windows.Forms.MessageBoxIcon.Error);
 			}
 			finally
 			{

@@ -79,16 +79,15 @@ namespace Normevex.SendingSettings
                         gridView1.SetRowCellValue(i, colServerPassword, StringAndFileCrypto.Decrypt(serverpassraw, Normevex.Properties.Settings.Default.LoginPass));
                     }
 
-                    // The password editor is also decrypted directly, because it shows the current
-                    // row's value through its own binding.
-                    string rawdata = this.serverPasswordTextEdit.Text;                                    
-                    this.serverPasswordTextEdit.Text = StringAndFileCrypto.Decrypt(rawdata, Normevex.Properties.Settings.Default.LoginPass);
+                    // The password editor shows the current row's value through its own binding,
+                    // so it already holds the decrypted text and is not decrypted a second time.
+                    this.serverPasswordTextEdit.Text = gridView1.GetFocusedRowCellDisplayText(colServerPassword);
 
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -106,9 +105,8 @@ namespace Normevex.SendingSettings
 
             private void sMTPServersSettingBindingNavigatorSaveItem_Click(object sender, EventArgs e)
             {
-               this.Validate();
-                this.sMTPServersSettingBindingSource.EndEdit();
-                this.tableAdapterManager.UpdateAll(this.dataSetSMTPServerSetting);
+                // Saved as Apply saves, so the passwords are encrypted before they are written.
+                this.ApplyChanges();
             }
 
         #region BUTTON EVENTEN
@@ -225,12 +223,12 @@ namespace Normevex.SendingSettings
 
             private void btnOk_Click(object sender, EventArgs e)
             {
-                // The open cell edit is committed before the save, and the dialog then closes with
-                // OK.
+                // The open cell edit is committed before the save. The dialog closes with OK only
+                // once the current row passes Apply's check (when a row is left) and the save succeeds.
                 this.gridView1.CloseEditor();
                 this.gridView1.UpdateCurrentRow();
 
-                this.ApplyChanges();
+                if ((gridView1.RowCount > 0 && !CanSave()) || !this.ApplyChanges()) return;
 
                 this.DialogResult = DialogResult.OK;
                 this.Close();               
@@ -313,9 +311,16 @@ namespace Normevex.SendingSettings
 
                     return true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    // The save failed after the encrypt loop, so the rows are decrypted again;
+                    // otherwise the next save would encrypt them twice.
+                    for (int i = 0; i < gridView1.RowCount; i++)
+                    {
+                        gridView1.SetRowCellValue(i, colProxyPassword, StringAndFileCrypto.Decrypt(gridView1.GetRowCellDisplayText(i, colProxyPassword), Normevex.Properties.Settings.Default.LoginPass));
+                        gridView1.SetRowCellValue(i, colServerPassword, StringAndFileCrypto.Decrypt(gridView1.GetRowCellDisplayText(i, colServerPassword), Normevex.Properties.Settings.Default.LoginPass));
+                    }
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
