@@ -95,6 +95,15 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void SettingsSaveThatFailsIsShown()
+        {
+            GlobalStaticVariable.LoadSettings();
+            GlobalStaticVariable.dataSetAdvanceSettings.AdvanceSettings[0].SendingMethod = 1;
+            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ".missing";
+            Assert.NotNull(SendingSettingsTests.Answer(() => Assert.Equal(0, GlobalStaticVariable.SaveSettings())));
+        }
+
+        [Fact]
         public void UpdateContactListAddsToTalliesAndOverwritesTheRest()
         {
             DataSetContactsList contacts = new DataSetContactsList();
@@ -135,6 +144,39 @@ namespace Normevex.Tests
             adapter.Update(users.UserList);
             Assert.Equal(1, GlobalStaticVariable.LoadUserInfo("admin", "s3cret"));
             Assert.Equal(0, GlobalStaticVariable.LoadUserInfo("admin", ""));
+        }
+
+        [Fact]
+        public void DefaultLayoutDialogShowsALoadOrSaveFailureAndStaysOpen()
+        {
+            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ".missing";
+            using (dlgHtmlEmailDefaultLayout dlg = new dlgHtmlEmailDefaultLayout())
+            {
+                Assert.NotNull(SendingSettingsTests.Answer(dlg.Show));
+                Assert.NotNull(SendingSettingsTests.Answer(() => Helpers.Call(dlg, "btnOK_Click", null, EventArgs.Empty)));
+                Assert.True(dlg.Visible);
+            }
+        }
+
+        [Fact]
+        public void GroupsDialogKeepsUnsavedRowsWhenReactivatedAndStaysOpenWhileSavingFails()
+        {
+            string saved = Settings.Default.ConnectionStringBulkemailsDB;
+            using (dlgGroupAddEdit dlg = new dlgGroupAddEdit())
+            {
+                dlg.Show();
+                DataSetContactGroup groups = Helpers.Get<DataSetContactGroup>(dlg, "dataSetContactGroup");
+                groups.ContactGroup.AddContactGroupRow(Guid.NewGuid(), "Clients", "", DateTime.Now);
+                Helpers.Call(dlg, "OnActivated", EventArgs.Empty);
+                Assert.Equal(1, groups.ContactGroup.Count);
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ".missing";
+                Assert.NotNull(SendingSettingsTests.Answer(() => Helpers.Call(dlg, "btnOk_Click", null, EventArgs.Empty)));
+                Assert.True(dlg.Visible);
+                Settings.Default.ConnectionStringBulkemailsDB = saved;
+                Helpers.Call(dlg, "btnOk_Click", null, EventArgs.Empty);
+                Assert.False(dlg.Visible);
+            }
+            Assert.Equal(1, new ContactGroupTableAdapter().Fill(new DataSetContactGroup().ContactGroup));
         }
     }
 }

@@ -66,7 +66,7 @@ namespace Normevex
         /// <summary>
         /// Writes the pending changes in AdvanceSettings back to the database and returns the
         /// number of rows affected. It returns 0 when nothing was loaded, when nothing changed, and
-        /// when any exception occurs, so callers cannot tell those cases apart from the result.
+        /// when any exception occurs; a failure is shown to the user, and the changes stay pending.
         /// </summary>
         public static int SaveSettings()
         {
@@ -86,8 +86,9 @@ namespace Normevex
                 }
                 return 0;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 0;
             }
             finally
@@ -100,9 +101,9 @@ namespace Normevex
         }
 
         /// <summary>
-        /// Loads the AdvanceSettings table. If opening or filling fails, the exception is swallowed
-        /// and the fresh dataset is left with no rows, but it is never null. SaveSettings therefore
-        /// still sees a dataset.
+        /// Loads the AdvanceSettings table. If opening or filling fails, the error is shown and the
+        /// fresh dataset is left with no rows, but it is never null. SaveSettings therefore still
+        /// sees a dataset.
         /// </summary>
         public static void LoadSettings()
         {
@@ -121,8 +122,9 @@ namespace Normevex
                 adapter.Connection.Open();
                 adapter.Fill(dataSetAdvanceSettings.AdvanceSettings);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -134,8 +136,8 @@ namespace Normevex
         }
 
         /// <summary>
-        /// Same pattern as LoadSettings: on any failure the exception is swallowed and the new
-        /// dataset stays empty.
+        /// Same pattern as LoadSettings: on any failure the error is shown and the new dataset
+        /// stays empty.
         /// </summary>
         public static void LoadPickUpDirectoriesSettings()
         {
@@ -150,8 +152,9 @@ namespace Normevex
                 adapter1.Connection.Open();
                 adapter1.Fill(dataSetPickDirectories.PickDirectories);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -172,8 +175,9 @@ namespace Normevex
                 adapter1.Connection.Open();
                 adapter1.Fill(dataSetCustomHeader.CutomHeader);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -194,8 +198,9 @@ namespace Normevex
                 adapter1.Connection.Open();
                 adapter1.Fill(dataSetSMTPServerSetting.SMTPServersSetting);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -8,6 +8,8 @@ namespace Normevex
 {
     public partial class dlgGroupAddEdit : DevExpress.XtraEditors.XtraForm
     {
+        private bool loaded;
+
         public dlgGroupAddEdit()
         {
             InitializeComponent();
@@ -17,14 +19,19 @@ namespace Normevex
         {
             base.OnActivated(e);
 
-            // Runs on every activation, and ClearBeforeFill is set, so returning to this dialog
-            // reloads the table and drops unsaved grid edits.
+            // Runs on every activation, and ClearBeforeFill is set, so the table is filled only
+            // the first time; returning to this dialog keeps unsaved grid edits.
+            if (this.loaded) return;
+            this.loaded = true;
             try
             {
                 //Fill the group grid
                 this.contactGroupTableAdapter.Fill(this.dataSetContactGroup.ContactGroup);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         // Mono raises no Activated without a window manager, so the first fill also runs when shown.
@@ -48,22 +55,29 @@ namespace Normevex
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            bool saved = false;
             try
             {
                 //Insert new group
-                this.Save();
+                saved = this.Save();
             }
             catch { }
             finally
             {
-                // The dialog closes with OK even when saving fails, because every exception is
-                // swallowed above.
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
-                this.Close();
+                // The dialog closes with OK only when saving succeeds; a failed save has shown
+                // its error and leaves the dialog open.
+                if (saved)
+                {
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    this.Close();
+                }
             }
         }
 
-        private void Save()
+        /// <summary>
+        /// Returns true when the groups are saved; on failure the error is shown and false returned.
+        /// </summary>
+        private bool Save()
         {
             try
             {
@@ -75,12 +89,17 @@ namespace Normevex
                 // The binding source edit must end before UpdateAll, or the row still being edited
                 // is left out of the save.
                 this.tableAdapterManager.UpdateAll(this.dataSetContactGroup);
+                return true;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 if (this.tableAdapterManager.Connection != null) this.tableAdapterManager.Connection.Close();
             }
+            return false;
         }
 
         private void contactGroupGridControl_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)

@@ -34,9 +34,9 @@ namespace Normevex
                 this.defaultEmailLayoutTableAdapter.Fill(this.dataSetDefaultEmailLayout.DefaultEmailLayout);
                 
             }
-            catch
+            catch (Exception ex)
             {
-               
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -119,7 +119,10 @@ namespace Normevex
             memoEdit1.Text=text;
         }
 
-        private void Save()
+        /// <summary>
+        /// Returns true when the layout is saved; on failure the error is shown and false returned.
+        /// </summary>
+        private bool Save()
         {
             try
             {
@@ -132,9 +135,11 @@ namespace Normevex
                 // closes.
                 tableAdapterManager.Connection.Open();
                 this.tableAdapterManager.UpdateAll(this.dataSetDefaultEmailLayout);
+                return true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -143,11 +148,12 @@ namespace Normevex
                     this.tableAdapterManager.Connection.Close();
                 }
             }
+            return false;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            Save();
+            if (!Save()) return;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
