@@ -87,6 +87,7 @@ namespace Normevex
                         {
                             UpdateContactList(ref myResultSet, ftu);
                         }
+                        myResultSet.Dispose();
                     }
 
                 }

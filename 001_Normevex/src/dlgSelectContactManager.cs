@@ -185,9 +185,9 @@ namespace Normevex {
                 // of appending duplicates.
                 managersListTableAdapter.Fill(dataSetManagersList.ManagersList);
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
