@@ -183,6 +183,25 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void GroupEditingFollowsCreateGroupAndMembershipFollowsAddToGroups()
+        {
+            SecurityLevelStaticVariable.CreateGroup = false;
+            try
+            {
+                using (UserControlContactsList list = new UserControlContactsList(LISTTYPE.CONTACTLIST_FOR_SENDING))
+                {
+                    list.ApplySecurityLevel();
+                    Assert.False(list.iToolAddOrEditGroup.Enabled);
+                    Assert.True(list.iToolAddSelectedToGroups.Enabled);
+                }
+            }
+            finally
+            {
+                SecurityLevelStaticVariable.CreateGroup = true;
+            }
+        }
+
+        [Fact]
         public void ActiveOnlyListLeavesOutDisabledContactsAndABlacklistedContactMovesToTheBlacklist()
         {
             db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");

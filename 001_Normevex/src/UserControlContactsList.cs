@@ -137,8 +137,8 @@ namespace Normevex
         }
         /// <summary>
         /// This enables or disables the toolbar and navigator actions from the static permission
-        /// flags. The group add/edit button is set twice, and the AddContactsToGroups assignment
-        /// wins because it comes last.
+        /// flags. The group add/edit button follows CreateGroup; the add-to-groups and
+        /// remove-from-groups buttons follow AddContactsToGroups.
         /// </summary>
         public void ApplySecurityLevel()
         {
@@ -148,7 +148,6 @@ namespace Normevex
           
             iToolFieldsEdit.Enabled = SecurityLevelStaticVariable.EditFieldNames;
             
-            iToolAddOrEditGroup.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             iToolAddSelectedToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             iToolAddAllToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             IToolRemoveSelectedContactFromGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
