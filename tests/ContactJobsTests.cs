@@ -74,6 +74,18 @@ namespace Normevex.Tests
             return list;
         }
 
+        // Ticks every group and loads the list by the given option (1 by groups, 2 by groups and manager).
+        static void LoadByGroups(UserControlContactsList list, int option)
+        {
+            list.LoadGroups();
+            CheckedListBoxControl groups = Get<CheckedListBoxControl>(list, "checkedListBoxControl1");
+            for (int i = 0; i < groups.ItemCount; i++)
+            {
+                groups.SetItemChecked(i, true);
+            }
+            list.radioGroupLoadingOptions.SelectedIndex = option;
+        }
+
         [Fact]
         public void SaveAndAddStoresTheContactWithItsGroupThenTheNextContact()
         {
@@ -199,6 +211,36 @@ namespace Normevex.Tests
             {
                 SecurityLevelStaticVariable.CreateGroup = true;
             }
+        }
+
+        [Fact]
+        public void ByGroupsAndManagerTheSendingListLeavesOutBlacklistedContactsAndStoresUncheckAll()
+        {
+            Guid clients = Guid.NewGuid(), friends = Guid.NewGuid();
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", clients);
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Friends')", friends);
+            // Ann is blacklisted and in both groups, Bob only in the second.
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('ann@example.com', 1)");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('bob@example.org')");
+            db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, 'ann@example.com')", clients);
+            db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, 'ann@example.com')", friends);
+            db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, 'bob@example.org')", friends);
+            using (Form form = new Form())
+            {
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 1);
+                LoadByGroups(list, 2);
+                Assert.Equal(1, list.gridViewContactList.RowCount);
+                Assert.Equal("bob@example.org", list.gridViewContactList.GetRowCellDisplayText(0, list.colEmailAddress));
+
+                Answering(delegate
+                {
+                    Call(list, "iUnsubscribeAll_ItemClick", null, null);
+                    Pump(() => messages.Count == 1);
+                });
+            }
+
+            Assert.Equal(new[] { Resources.Done }, messages);
+            Assert.Equal(false, db.Sql("SELECT IsCheckedForSend FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
         }
 
         [Fact]

@@ -129,7 +129,7 @@ namespace Normevex
             strSql += "ContactsList.BounceBackTotal, ContactsList.TotalSent, ContactsList.TotalOpens, ContactsList.LastDateSend, ContactsList.TotalClicks, ContactsList.SendingMethod, ContactsList.SendingStatus, ContactsList.Title, ContactsList.FullName, ContactsList.ManagerId, ContactsList.UseManagerForThatContact, ";
             strSql += "ContactsList.MessageToSend, ContactsList.CustomMessagePath, ContactsList.SaveCustomMSGInDB, ContactsList.CustomTemplateId, ContactsList.InfoToUseAsName, ContactsList.OrganizationName ";
             strSql += "FROM ContactByGroup INNER JOIN ";
-            strSql += "ContactsList ON ContactByGroup.EmailAddress = ContactsList.EmailAddress  WHERE (";
+            strSql += "ContactsList ON ContactByGroup.EmailAddress = ContactsList.EmailAddress  WHERE ((";
 
             // counter only finds the last checked item, so no trailing " OR " is added after it.
             int counter = 0;
@@ -141,9 +141,10 @@ namespace Normevex
                 {
                     // The parameter suffix is groupIds.Count read before the Add below, so the
                     // names run @GroupId0, @GroupId1, … in step with the loop that binds them.
-                    // With three groups checked this gives "(… = @GroupId0) OR (… = @GroupId1) OR
-                    // (… = @GroupId2)".
-                    strSql += string.Format("(ContactByGroup.GroupId = @GroupId{0})", groupIds.Count);
+                    // With three groups checked this gives "((… = @GroupId0) OR (… = @GroupId1) OR
+                    // (… = @GroupId2))": the last term closes the group of ORs, so the filters
+                    // added below apply to every checked group.
+                    strSql += string.Format("(ContactByGroup.GroupId = @GroupId{0}))", groupIds.Count);
                 }
                 else
                 {
@@ -584,15 +585,15 @@ namespace Normevex
 
         /// <summary>
         /// allContact picks every visible row or only the selected ones. checkItem is the value
-        /// written. In "by group" mode the database is also written row by row through
-        /// UpdateGroupsColumns.
+        /// written. In the two group modes the grid shows datasetGroups, so the database is also
+        /// written row by row through UpdateGroupsColumns.
         /// </summary>
         void CheckOrUncheckContacts(object sender, bool allContact, bool checkItem, ENUMCheckOrUncheckContact checkOption, string managerId)
         {
             // Sorting is cleared before the writes. Changing a value in a sorted column could
             // reorder rows and shift the row handles being walked.
             this.gridViewContactList.ClearSorting();
-            if (radioGroupLoadingOptions.SelectedIndex == 1)
+            if (radioGroupLoadingOptions.SelectedIndex == 1 || radioGroupLoadingOptions.SelectedIndex == 2)
             {
                 UpdateGroupsColumns(allContact, checkItem, ref checkOption, managerId);
             }
@@ -699,7 +700,7 @@ namespace Normevex
         { }
 
         /// <summary>
-        /// The save runs here, after the worker is done. In "by group" mode rows were already
+        /// The save runs here, after the worker is done. In the two group modes rows were already
         /// written directly, so the table adapter is skipped.
         /// </summary>
         void checkAllContactBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -708,7 +709,7 @@ namespace Normevex
             worker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(checkAllContactBW_RunWorkerCompleted);
             worker.ProgressChanged -= new ProgressChangedEventHandler(checkAllContactBW_ProgressChanged);
             worker.DoWork -= new DoWorkEventHandler(checkAllContactBW_DoWork);
-            if (radioGroupLoadingOptions.SelectedIndex != 1)
+            if (radioGroupLoadingOptions.SelectedIndex != 1 && radioGroupLoadingOptions.SelectedIndex != 2)
             {
                 // Validate commits any open cell edit so UpdateAll saves it too.
                 this.Validate();
