@@ -38,8 +38,9 @@ namespace Normevex.Tests
             db.Dispose();
         }
 
-        // Runs the action while a timer closes each message box (its text goes to messages) and gives the other windows to answer.
-        void Answering(Action action, Func<Form, bool> answer = null)
+        // Runs the action while a timer closes each message box (its text goes to messages; with yes, answered Yes) and gives
+        // the other windows to answer.
+        void Answering(Action action, Func<Form, bool> answer = null, bool yes = false)
         {
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
@@ -51,7 +52,7 @@ namespace Normevex.Tests
                         if (text != null)
                         {
                             messages.Add((string)text.GetValue(f));
-                            f.Close();
+                            if (yes) f.DialogResult = DialogResult.Yes; else f.Close();
                         }
                         else if (answer != null && f.Visible)
                         {
@@ -241,6 +242,44 @@ namespace Normevex.Tests
 
             Assert.Equal(new[] { Resources.Done }, messages);
             Assert.Equal(false, db.Sql("SELECT IsCheckedForSend FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
+        }
+
+        [Fact]
+        public void SavingDeletingAndUncheckingShowTheErrorWhenTheDatabaseIsGone()
+        {
+            Guid clients = Guid.NewGuid();
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", clients);
+            foreach (string email in new[] { "ann@example.com", "bob@example.org" })
+            {
+                db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES (@v0)", email);
+                db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, @v1)", clients, email);
+            }
+            string gone = file + ".gone";
+            using (Form form = new Form())
+            {
+                // The whole list: the delete's save fails.
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 2);
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + gone;
+                Answering(list.DeleteSelectedContacts, yes: true);
+
+                // By groups: unchecking fails, then the delete fails and so does the reload after it.
+                db.Use();
+                LoadByGroups(list, 1);
+                Assert.Equal(2, list.gridViewContactList.RowCount);
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + gone;
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Answering(delegate
+                {
+                    Call(list, "iUnsubscribeAll_ItemClick", null, null);
+                    Pump(() => messages.Count == 3);
+                    list.DeleteSelectedContacts();
+                }, yes: true);
+            }
+
+            Assert.Equal(4, messages.Count(m => m.Contains(gone)));
+            Assert.DoesNotContain(Resources.Done, messages);
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE IsCheckedForSend = 1")));
         }
 
         [Fact]

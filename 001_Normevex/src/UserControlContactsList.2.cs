@@ -233,7 +233,7 @@ namespace Normevex
                 }
                 catch (Exception excSql)
                 {
-                    string strMessage = excSql.Message;
+                    MessageBox.Show(this, excSql.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -301,7 +301,9 @@ namespace Normevex
                 }
                 catch (Exception exDelContacts)
                 {
-                    string strMessage = exDelContacts.Message;
+                    MessageBox.Show(this, exDelContacts.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // A failed delete ends the job as a cancel does, so the list is reloaded.
+                    jobCancelled = true;
                 }
                 finally
                 {
@@ -346,7 +348,10 @@ namespace Normevex
                     this.Validate();
                     tableAdapterManager.UpdateAll(this.dataSetContactsList);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 finally
                 {
                     if (tableAdapterManager.Connection != null)
@@ -420,9 +425,9 @@ namespace Normevex
         }
 
         /// <summary>
-        /// On cancel, the database may hold fewer rows than the grid, so the list is reloaded.
-        /// Otherwise the selected rows are removed from the grid to match the rows deleted in the
-        /// database.
+        /// On cancel or a failed delete, the database may hold other rows than the grid, so the
+        /// list is reloaded. Otherwise the selected rows are removed from the grid to match the
+        /// rows deleted in the database.
         /// </summary>
         private void DeletingSelectCnntactsBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -701,7 +706,8 @@ namespace Normevex
 
         /// <summary>
         /// The save runs here, after the worker is done. In the two group modes rows were already
-        /// written directly, so the table adapter is skipped.
+        /// written directly, so the table adapter is skipped. A failed write shows its error
+        /// instead of Done.
         /// </summary>
         void checkAllContactBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -715,13 +721,22 @@ namespace Normevex
                 this.Validate();
                 tableAdapterManager.UpdateAll(dataSetContactsList);                
             }
-            MessageBox.Show(this, Properties.Resources.Done, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (e.Error != null)
+            {
+                // The error comes through Invoke, which may wrap it; the message is the cause's.
+                MessageBox.Show(this, e.Error.GetBaseException().Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                MessageBox.Show(this, Properties.Resources.Done, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             Cursor.Current = Cursors.Default;
         }
 
         /// <summary>
         /// Writes each affected row's change both to the grid and, through an updatable TableDirect
-        /// result set on PK_ContactsList, to ContactsList, matched by the row's e-mail text.
+        /// result set on PK_ContactsList, to ContactsList, matched by the row's e-mail text. An
+        /// error is left to the worker, whose completion shows it.
         /// </summary>
         void UpdateGroupsColumns(bool allContact, bool checkItem, ref ENUMCheckOrUncheckContact checkOption, string  managerId)
         {            
@@ -762,9 +777,6 @@ namespace Normevex
                         }//else 
 
                     }
-                }
-                catch
-                {
                 }
                 finally
                 {
