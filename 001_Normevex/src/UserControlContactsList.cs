@@ -225,9 +225,9 @@ namespace Normevex
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                   
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally 
                 {
@@ -404,10 +404,10 @@ namespace Normevex
 
                                         // Converts the 1-based page number into a 0-based row
                                         // offset. For example, page 3 with 50 rows per page gives
-                                        // offset 100. If the page text fails to parse, the page
-                                        // becomes 0 and the offset goes negative: (0 - 1) * 50 =
-                                        // -50.
-                                        curentPage = (curentPage - 1) * howmany;
+                                        // offset 100. A page text that fails to parse gives 0,
+                                        // which is read as page 1, so the offset never goes
+                                        // negative.
+                                        curentPage = (Math.Max(curentPage, 1) - 1) * howmany;
                                         // The last entry in the page list is the final page. That
                                         // page is fetched from the end of the table so it holds
                                         // exactly the remainder. For example, 1234 contacts at 500
@@ -485,7 +485,7 @@ namespace Normevex
                         int currentpage = 0;
                         string strMany = spinEdit1.Text.Replace("\u00A0", "");
                         // If the rows-per-page text does not parse, rowPerPage becomes 0 and the
-                        // division below throws. The empty catch then swallows it, so the page
+                        // division below throws. The catch then shows the error, and the page
                         // list and totals are left unchanged.
                         int.TryParse(strMany, out rowPerPage);
                         int.TryParse(cbCurentPage.Text, out currentpage);
@@ -541,8 +541,9 @@ namespace Normevex
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
