@@ -245,6 +245,22 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void EditInTheTestContactsListIsSaved()
+        {
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsForTestOnly) VALUES ('ann@example.com', 1)");
+            using (Form form = new Form())
+            {
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 1);
+                list.radioGroupLoadingOptions.SelectedIndex = 4;
+                Pump(() => list.gridViewContactList.RowCount == 1);
+                Get<DataSetContactsList>(list, "dataSetContactsList").ContactsList[0].IsActive = false;
+                list.SaveChanges();
+            }
+
+            Assert.Equal(false, db.Sql("SELECT IsActive FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
+        }
+
+        [Fact]
         public void SavingDeletingAndUncheckingShowTheErrorWhenTheDatabaseIsGone()
         {
             Guid clients = Guid.NewGuid();

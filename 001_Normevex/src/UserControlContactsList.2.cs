@@ -332,12 +332,12 @@ namespace Normevex
         }
 
         /// <summary>
-        /// Pushes pending edits in dataSetContactsList to the database, only when "load all" is
-        /// active. The other modes bind the grid to a different data set.
+        /// Pushes pending edits in dataSetContactsList to the database, in every option but the
+        /// two group modes, which bind the grid to a different data set.
         /// </summary>
         public void SaveChanges()
         {
-            if (radioGroupLoadingOptions.SelectedIndex == 0)
+            if (radioGroupLoadingOptions.SelectedIndex != 1 && radioGroupLoadingOptions.SelectedIndex != 2)
             {
                 try
                 {
