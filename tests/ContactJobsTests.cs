@@ -38,8 +38,9 @@ namespace Normevex.Tests
             db.Dispose();
         }
 
-        // Runs the action while a timer closes each message box (its text goes to messages) and gives the other windows to answer.
-        void Answering(Action action, Func<Form, bool> answer = null)
+        // Runs the action while a timer closes each message box (its text goes to messages; with yes, answered Yes) and gives
+        // the other windows to answer.
+        void Answering(Action action, Func<Form, bool> answer = null, bool yes = false)
         {
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
@@ -51,7 +52,7 @@ namespace Normevex.Tests
                         if (text != null)
                         {
                             messages.Add((string)text.GetValue(f));
-                            f.Close();
+                            if (yes) f.DialogResult = DialogResult.Yes; else f.Close();
                         }
                         else if (answer != null && f.Visible)
                         {
@@ -72,6 +73,18 @@ namespace Normevex.Tests
             list.LoadList();
             Pump(() => list.gridViewContactList.RowCount == rows);
             return list;
+        }
+
+        // Ticks every group and loads the list by the given option (1 by groups, 2 by groups and manager).
+        static void LoadByGroups(UserControlContactsList list, int option)
+        {
+            list.LoadGroups();
+            CheckedListBoxControl groups = Get<CheckedListBoxControl>(list, "checkedListBoxControl1");
+            for (int i = 0; i < groups.ItemCount; i++)
+            {
+                groups.SetItemChecked(i, true);
+            }
+            list.radioGroupLoadingOptions.SelectedIndex = option;
         }
 
         [Fact]
@@ -180,6 +193,109 @@ namespace Normevex.Tests
             Assert.Equal(manager.ToString(), db.Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'ann@example.com'").ToString());
             Assert.Equal(true, db.Sql("SELECT UseManagerForThatContact FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
             Assert.Equal(DBNull.Value, db.Sql("SELECT ManagerId FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
+        }
+
+        [Fact]
+        public void GroupEditingFollowsCreateGroupAndMembershipFollowsAddToGroups()
+        {
+            SecurityLevelStaticVariable.CreateGroup = false;
+            try
+            {
+                using (UserControlContactsList list = new UserControlContactsList(LISTTYPE.CONTACTLIST_FOR_SENDING))
+                {
+                    list.ApplySecurityLevel();
+                    Assert.False(list.iToolAddOrEditGroup.Enabled);
+                    Assert.True(list.iToolAddSelectedToGroups.Enabled);
+                }
+            }
+            finally
+            {
+                SecurityLevelStaticVariable.CreateGroup = true;
+            }
+        }
+
+        [Fact]
+        public void ByGroupsAndManagerTheSendingListLeavesOutBlacklistedContactsAndStoresUncheckAll()
+        {
+            Guid clients = Guid.NewGuid(), friends = Guid.NewGuid();
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", clients);
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Friends')", friends);
+            // Ann is blacklisted and in both groups, Bob only in the second.
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('ann@example.com', 1)");
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('bob@example.org')");
+            db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, 'ann@example.com')", clients);
+            db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, 'ann@example.com')", friends);
+            db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, 'bob@example.org')", friends);
+            using (Form form = new Form())
+            {
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 1);
+                LoadByGroups(list, 2);
+                Assert.Equal(1, list.gridViewContactList.RowCount);
+                Assert.Equal("bob@example.org", list.gridViewContactList.GetRowCellDisplayText(0, list.colEmailAddress));
+
+                Answering(delegate
+                {
+                    Call(list, "iUnsubscribeAll_ItemClick", null, null);
+                    Pump(() => messages.Count == 1);
+                });
+            }
+
+            Assert.Equal(new[] { Resources.Done }, messages);
+            Assert.Equal(false, db.Sql("SELECT IsCheckedForSend FROM ContactsList WHERE EmailAddress = 'bob@example.org'"));
+        }
+
+        [Fact]
+        public void EditInTheTestContactsListIsSaved()
+        {
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsForTestOnly) VALUES ('ann@example.com', 1)");
+            using (Form form = new Form())
+            {
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 1);
+                list.radioGroupLoadingOptions.SelectedIndex = 4;
+                Pump(() => list.gridViewContactList.RowCount == 1);
+                Get<DataSetContactsList>(list, "dataSetContactsList").ContactsList[0].IsActive = false;
+                list.SaveChanges();
+            }
+
+            Assert.Equal(false, db.Sql("SELECT IsActive FROM ContactsList WHERE EmailAddress = 'ann@example.com'"));
+        }
+
+        [Fact]
+        public void SavingDeletingAndUncheckingShowTheErrorWhenTheDatabaseIsGone()
+        {
+            Guid clients = Guid.NewGuid();
+            db.Sql("INSERT INTO ContactGroup (GroupId, GroupName) VALUES (@v0, 'Clients')", clients);
+            foreach (string email in new[] { "ann@example.com", "bob@example.org" })
+            {
+                db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES (@v0)", email);
+                db.Sql("INSERT INTO ContactByGroup (GroupId, EmailAddress) VALUES (@v0, @v1)", clients, email);
+            }
+            string gone = file + ".gone";
+            using (Form form = new Form())
+            {
+                // The whole list: the delete's save fails.
+                UserControlContactsList list = ShowList(form, LISTTYPE.CONTACTLIST_FOR_SENDING, 2);
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + gone;
+                Answering(list.DeleteSelectedContacts, yes: true);
+
+                // By groups: unchecking fails, then the delete fails and so does the reload after it.
+                db.Use();
+                LoadByGroups(list, 1);
+                Assert.Equal(2, list.gridViewContactList.RowCount);
+                Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + gone;
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Answering(delegate
+                {
+                    Call(list, "iUnsubscribeAll_ItemClick", null, null);
+                    Pump(() => messages.Count == 3);
+                    list.DeleteSelectedContacts();
+                }, yes: true);
+            }
+
+            Assert.Equal(4, messages.Count(m => m.Contains(gone)));
+            Assert.DoesNotContain(Resources.Done, messages);
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE IsCheckedForSend = 1")));
         }
 
         [Fact]

@@ -129,7 +129,7 @@ namespace Normevex
             strSql += "ContactsList.BounceBackTotal, ContactsList.TotalSent, ContactsList.TotalOpens, ContactsList.LastDateSend, ContactsList.TotalClicks, ContactsList.SendingMethod, ContactsList.SendingStatus, ContactsList.Title, ContactsList.FullName, ContactsList.ManagerId, ContactsList.UseManagerForThatContact, ";
             strSql += "ContactsList.MessageToSend, ContactsList.CustomMessagePath, ContactsList.SaveCustomMSGInDB, ContactsList.CustomTemplateId, ContactsList.InfoToUseAsName, ContactsList.OrganizationName ";
             strSql += "FROM ContactByGroup INNER JOIN ";
-            strSql += "ContactsList ON ContactByGroup.EmailAddress = ContactsList.EmailAddress  WHERE (";
+            strSql += "ContactsList ON ContactByGroup.EmailAddress = ContactsList.EmailAddress  WHERE ((";
 
             // counter only finds the last checked item, so no trailing " OR " is added after it.
             int counter = 0;
@@ -141,9 +141,10 @@ namespace Normevex
                 {
                     // The parameter suffix is groupIds.Count read before the Add below, so the
                     // names run @GroupId0, @GroupId1, … in step with the loop that binds them.
-                    // With three groups checked this gives "(… = @GroupId0) OR (… = @GroupId1) OR
-                    // (… = @GroupId2)".
-                    strSql += string.Format("(ContactByGroup.GroupId = @GroupId{0})", groupIds.Count);
+                    // With three groups checked this gives "((… = @GroupId0) OR (… = @GroupId1) OR
+                    // (… = @GroupId2))": the last term closes the group of ORs, so the filters
+                    // added below apply to every checked group.
+                    strSql += string.Format("(ContactByGroup.GroupId = @GroupId{0}))", groupIds.Count);
                 }
                 else
                 {
@@ -232,7 +233,7 @@ namespace Normevex
                 }
                 catch (Exception excSql)
                 {
-                    string strMessage = excSql.Message;
+                    MessageBox.Show(this, excSql.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -300,7 +301,9 @@ namespace Normevex
                 }
                 catch (Exception exDelContacts)
                 {
-                    string strMessage = exDelContacts.Message;
+                    MessageBox.Show(this, exDelContacts.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // A failed delete ends the job as a cancel does, so the list is reloaded.
+                    jobCancelled = true;
                 }
                 finally
                 {
@@ -329,12 +332,12 @@ namespace Normevex
         }
 
         /// <summary>
-        /// Pushes pending edits in dataSetContactsList to the database, only when "load all" is
-        /// active. The other modes bind the grid to a different data set.
+        /// Pushes pending edits in dataSetContactsList to the database, in every option but the
+        /// two group modes, which bind the grid to a different data set.
         /// </summary>
         public void SaveChanges()
         {
-            if (radioGroupLoadingOptions.SelectedIndex == 0)
+            if (radioGroupLoadingOptions.SelectedIndex != 1 && radioGroupLoadingOptions.SelectedIndex != 2)
             {
                 try
                 {
@@ -345,7 +348,10 @@ namespace Normevex
                     this.Validate();
                     tableAdapterManager.UpdateAll(this.dataSetContactsList);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 finally
                 {
                     if (tableAdapterManager.Connection != null)
@@ -419,9 +425,9 @@ namespace Normevex
         }
 
         /// <summary>
-        /// On cancel, the database may hold fewer rows than the grid, so the list is reloaded.
-        /// Otherwise the selected rows are removed from the grid to match the rows deleted in the
-        /// database.
+        /// On cancel or a failed delete, the database may hold other rows than the grid, so the
+        /// list is reloaded. Otherwise the selected rows are removed from the grid to match the
+        /// rows deleted in the database.
         /// </summary>
         private void DeletingSelectCnntactsBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -584,15 +590,15 @@ namespace Normevex
 
         /// <summary>
         /// allContact picks every visible row or only the selected ones. checkItem is the value
-        /// written. In "by group" mode the database is also written row by row through
-        /// UpdateGroupsColumns.
+        /// written. In the two group modes the grid shows datasetGroups, so the database is also
+        /// written row by row through UpdateGroupsColumns.
         /// </summary>
         void CheckOrUncheckContacts(object sender, bool allContact, bool checkItem, ENUMCheckOrUncheckContact checkOption, string managerId)
         {
             // Sorting is cleared before the writes. Changing a value in a sorted column could
             // reorder rows and shift the row handles being walked.
             this.gridViewContactList.ClearSorting();
-            if (radioGroupLoadingOptions.SelectedIndex == 1)
+            if (radioGroupLoadingOptions.SelectedIndex == 1 || radioGroupLoadingOptions.SelectedIndex == 2)
             {
                 UpdateGroupsColumns(allContact, checkItem, ref checkOption, managerId);
             }
@@ -699,8 +705,9 @@ namespace Normevex
         { }
 
         /// <summary>
-        /// The save runs here, after the worker is done. In "by group" mode rows were already
-        /// written directly, so the table adapter is skipped.
+        /// The save runs here, after the worker is done. In the two group modes rows were already
+        /// written directly, so the table adapter is skipped. A failed write shows its error
+        /// instead of Done.
         /// </summary>
         void checkAllContactBW_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -708,19 +715,28 @@ namespace Normevex
             worker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(checkAllContactBW_RunWorkerCompleted);
             worker.ProgressChanged -= new ProgressChangedEventHandler(checkAllContactBW_ProgressChanged);
             worker.DoWork -= new DoWorkEventHandler(checkAllContactBW_DoWork);
-            if (radioGroupLoadingOptions.SelectedIndex != 1)
+            if (radioGroupLoadingOptions.SelectedIndex != 1 && radioGroupLoadingOptions.SelectedIndex != 2)
             {
                 // Validate commits any open cell edit so UpdateAll saves it too.
                 this.Validate();
                 tableAdapterManager.UpdateAll(dataSetContactsList);                
             }
-            MessageBox.Show(this, Properties.Resources.Done, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (e.Error != null)
+            {
+                // The error comes through Invoke, which may wrap it; the message is the cause's.
+                MessageBox.Show(this, e.Error.GetBaseException().Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                MessageBox.Show(this, Properties.Resources.Done, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             Cursor.Current = Cursors.Default;
         }
 
         /// <summary>
         /// Writes each affected row's change both to the grid and, through an updatable TableDirect
-        /// result set on PK_ContactsList, to ContactsList, matched by the row's e-mail text.
+        /// result set on PK_ContactsList, to ContactsList, matched by the row's e-mail text. An
+        /// error is left to the worker, whose completion shows it.
         /// </summary>
         void UpdateGroupsColumns(bool allContact, bool checkItem, ref ENUMCheckOrUncheckContact checkOption, string  managerId)
         {            
@@ -761,9 +777,6 @@ namespace Normevex
                         }//else 
 
                     }
-                }
-                catch
-                {
                 }
                 finally
                 {

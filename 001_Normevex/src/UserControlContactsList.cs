@@ -137,8 +137,8 @@ namespace Normevex
         }
         /// <summary>
         /// This enables or disables the toolbar and navigator actions from the static permission
-        /// flags. The group add/edit button is set twice, and the AddContactsToGroups assignment
-        /// wins because it comes last.
+        /// flags. The group add/edit button follows CreateGroup; the add-to-groups and
+        /// remove-from-groups buttons follow AddContactsToGroups.
         /// </summary>
         public void ApplySecurityLevel()
         {
@@ -148,7 +148,6 @@ namespace Normevex
           
             iToolFieldsEdit.Enabled = SecurityLevelStaticVariable.EditFieldNames;
             
-            iToolAddOrEditGroup.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             iToolAddSelectedToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             iToolAddAllToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             IToolRemoveSelectedContactFromGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
@@ -226,9 +225,9 @@ namespace Normevex
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                   
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally 
                 {
@@ -405,10 +404,10 @@ namespace Normevex
 
                                         // Converts the 1-based page number into a 0-based row
                                         // offset. For example, page 3 with 50 rows per page gives
-                                        // offset 100. If the page text fails to parse, the page
-                                        // becomes 0 and the offset goes negative: (0 - 1) * 50 =
-                                        // -50.
-                                        curentPage = (curentPage - 1) * howmany;
+                                        // offset 100. A page text that fails to parse gives 0,
+                                        // which is read as page 1, so the offset never goes
+                                        // negative.
+                                        curentPage = (Math.Max(curentPage, 1) - 1) * howmany;
                                         // The last entry in the page list is the final page. That
                                         // page is fetched from the end of the table so it holds
                                         // exactly the remainder. For example, 1234 contacts at 500
@@ -486,7 +485,7 @@ namespace Normevex
                         int currentpage = 0;
                         string strMany = spinEdit1.Text.Replace("\u00A0", "");
                         // If the rows-per-page text does not parse, rowPerPage becomes 0 and the
-                        // division below throws. The empty catch then swallows it, so the page
+                        // division below throws. The catch then shows the error, and the page
                         // list and totals are left unchanged.
                         int.TryParse(strMany, out rowPerPage);
                         int.TryParse(cbCurentPage.Text, out currentpage);
@@ -542,8 +541,9 @@ namespace Normevex
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
