@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -19,12 +20,14 @@ namespace Normevex.Tests
     {
         const string Maildir = "/home/normevex/Maildir/";
         readonly string tag = Guid.NewGuid().ToString("N");
+        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
         readonly TestDatabase db;
+        readonly List<string> messages = new List<string>();
 
         public SubscriptionTests()
         {
             Helpers.StartMailServers();
-            db = new TestDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex"));
+            db = new TestDatabase(file);
         }
 
         public void Dispose()
@@ -61,8 +64,9 @@ namespace Normevex.Tests
         }
 
         // Stores the mailbox account as the control saves it, shows the control, runs GetTheEmails as
-        // the download buttons do and pumps messages (closing the "Done" box) until the run ends.
-        void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups)
+        // the download buttons do (after started, if given) and pumps messages until the run ends,
+        // closing each message box and keeping its text in messages.
+        void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups, Action<userControlSubscriptionSettings> started = null)
         {
             db.Sql("INSERT INTO SubscriptionsSetting (EmailId, EmailAddress, Pop3Server, UserName, Password, ServerType, Port, KeepCopyOnServer, " +
                 "DefaultSubsctipionSubject, DefaultUnsubscriptionSubject, GetAllEmails, DownloadType, SettingIsFor, ProcessHardBounces, ProcessSoftBounces) " +
@@ -80,6 +84,11 @@ namespace Normevex.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
                     {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text != null)
+                        {
+                            messages.Add((string)text.GetValue(f));
+                        }
                         f.Close();
                     }
                 };
@@ -88,6 +97,10 @@ namespace Normevex.Tests
                 BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
                 type.GetField("isSubscription", flags).SetValue(control, subscription);
                 type.GetField("theGroups", flags).SetValue(control, groups);
+                if (started != null)
+                {
+                    started(control);
+                }
                 type.GetMethod("GetTheEmails", flags).Invoke(control, null);
                 Label status = (Label)type.GetField("labelStatus", flags).GetValue(control);
                 Stopwatch watch = Stopwatch.StartNew();
@@ -177,6 +190,21 @@ namespace Normevex.Tests
 
             Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
             Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
+        }
+
+        [Fact]
+        public void AReportNamingTwoRecipientsIsRemovedOnceAndTheNextReportIsStillCounted()
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            string first = Put(1, Report("5.1.1"));
+            string second = Put(2, Report("5.1.1"));
+
+            Download(0, true, true, false, false, null);
+
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+            Assert.Empty(Files(first));
+            Assert.Empty(Files(second));
         }
 
         [Fact]

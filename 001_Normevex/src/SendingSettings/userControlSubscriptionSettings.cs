@@ -1264,6 +1264,7 @@ namespace Normevex.SendingSettings
             string theAddress = "";
 
             bool returnResult = false;
+            bool messageDeleted = false;
             if (r != null)
             {
                 if (r.OriginalMessage != null)
@@ -1313,10 +1314,12 @@ namespace Normevex.SendingSettings
                         }
                     }
                     currentRow++;
-                    if (returnResult)
+                    // A report naming several recipients is deleted once; POP3 refuses a second DELE.
+                    if (returnResult && !messageDeleted)
                     {
                         if (!keepCopyOnServerCheckEdit.Checked)
                         {
+                            messageDeleted = true;
                             if (serverTypeComboBoxEdit.SelectedIndex == 0)
                             {
                                 this.pop.DeleteMessage(theMSG.IndexOnServer);
