@@ -137,6 +137,17 @@ namespace Normevex.Tests
             Assert.NotEmpty(Files(other));
         }
 
+        [Fact]
+        public void AnImportThatCannotOpenTheDatabaseReportsTheErrorInsteadOfDone()
+        {
+            Put(1, "From: " + Address("ann") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+
+            Download(0, false, true, true, false, null, c => File.Move(file, file + ".away"));
+            File.Move(file + ".away", file);
+
+            Assert.Contains(file, Assert.Single(messages));
+        }
+
         [Theory]
         [InlineData(0)]
         [InlineData(1)]

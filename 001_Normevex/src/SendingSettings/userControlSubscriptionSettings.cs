@@ -912,6 +912,7 @@ namespace Normevex.SendingSettings
             int totalDuplicates = 0;
             int currentRow = 0;
             bool returnResult = false;
+            string error = null;
             string[] SplittedexcludeEmailWithKeywordsList = null;
             if (!string.IsNullOrEmpty(excludeEmailWithKeywordsMemoEdit.Text))
             {
@@ -1197,14 +1198,15 @@ namespace Normevex.SendingSettings
                     }
                 }
 
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
+                    error = ex.Message;
                 }
                 finally
                 {
                     // Runs after completion, abort or error. It closes the database, shows 100 %,
                     // then disconnects and disposes the POP3 client so the next run creates a new
-                    // one, and finally reports Done.
+                    // one, and finally reports Done, or the error that ended the import.
                     if (connection != null)
                     {
                         connection.Close();
@@ -1224,7 +1226,7 @@ namespace Normevex.SendingSettings
                         pop.Dispose();
                         pop = null;
                     }
-                    this.Invoke(new ShowMessageDelegate(ShowMessage), Normevex.Properties.Resources.Done, Application.ProductName, MessageBoxIcon.Asterisk);
+                    this.Invoke(new ShowMessageDelegate(ShowMessage), error ?? Normevex.Properties.Resources.Done, Application.ProductName, error == null ? MessageBoxIcon.Asterisk : MessageBoxIcon.Exclamation);
                 }
             }
         }
