@@ -203,6 +203,28 @@ namespace Normevex.Tests
             Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
         }
 
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void StopDuringABounceBackRunLeavesTheNextReportUnprocessed(int serverType)
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            Put(1, Report("5.1.1"));
+            Put(2, Report("5.1.1"));
+
+            // Stop is clicked once the first report has counted both contacts.
+            Download(serverType, true, true, true, false, null, c => Helpers.Get<Label>(c, "lblTotalAdd").TextChanged += delegate
+            {
+                if (Helpers.Get<Label>(c, "lblTotalAdd").Text.EndsWith(": 2"))
+                {
+                    Helpers.Call(c, "btnUnsubscription_Click", null, EventArgs.Empty);
+                }
+            });
+
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+        }
+
         [Fact]
         public void AReportNamingTwoRecipientsIsRemovedOnceAndTheNextReportIsStillCounted()
         {

@@ -1038,6 +1038,11 @@ namespace Normevex.SendingSettings
                                 }
                                 else
                                 {
+                                    // Stop is checked before each bounce message.
+                                    if (this.aborted)
+                                    {
+                                        return;
+                                    }
                                     MailMessage theMSG = theMessage;
                                     // By now the session may be closed, so it is reopened and
                                     // logged in again. A failure here is swallowed and then
@@ -1147,6 +1152,10 @@ namespace Normevex.SendingSettings
                                 }
                                 else
                                 {
+                                    if (this.aborted)
+                                    {
+                                        break;
+                                    }
                                     MailMessage theMSG = null;
 
                                     // If the session is closed it is reopened. A connect or login
