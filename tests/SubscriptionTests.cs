@@ -63,9 +63,32 @@ namespace Normevex.Tests
             db.Sql("INSERT INTO ContactsList (EmailAddress, Field3) VALUES (@v0, @v0)", email);
         }
 
+        // Shows the control on host and starts closer, which closes every other window and keeps the
+        // text of each message box in messages.
+        userControlSubscriptionSettings Show(Form host, System.Windows.Forms.Timer closer, bool bounce)
+        {
+            userControlSubscriptionSettings control = new userControlSubscriptionSettings(bounce);
+            host.Controls.Add(control);
+            host.Show();
+            Application.DoEvents();
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                    {
+                        messages.Add((string)text.GetValue(f));
+                    }
+                    f.Close();
+                }
+            };
+            closer.Start();
+            return control;
+        }
+
         // Stores the mailbox account as the control saves it, shows the control, runs GetTheEmails as
-        // the download buttons do (after started, if given) and pumps messages until the run ends,
-        // closing each message box and keeping its text in messages.
+        // the download buttons do (after started, if given) and pumps messages until the run ends.
         void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups, Action<userControlSubscriptionSettings> started = null)
         {
             db.Sql("INSERT INTO SubscriptionsSetting (EmailId, EmailAddress, Pop3Server, UserName, Password, ServerType, Port, KeepCopyOnServer, " +
@@ -76,23 +99,7 @@ namespace Normevex.Tests
             using (Form host = new Form())
             using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                userControlSubscriptionSettings control = new userControlSubscriptionSettings(bounce);
-                host.Controls.Add(control);
-                host.Show();
-                Application.DoEvents();
-                closer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
-                    {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (text != null)
-                        {
-                            messages.Add((string)text.GetValue(f));
-                        }
-                        f.Close();
-                    }
-                };
-                closer.Start();
+                userControlSubscriptionSettings control = Show(host, closer, bounce);
                 Type type = typeof(userControlSubscriptionSettings);
                 BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
                 type.GetField("isSubscription", flags).SetValue(control, subscription);
@@ -260,6 +267,26 @@ namespace Normevex.Tests
             }
 
             Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SubscriptionsSetting WHERE EmailAddress IN (@v0, @v1) AND SettingIsFor = 0", Address("first"), Address("second"))));
+        }
+
+        [Fact]
+        public void AnApplyThatCannotSaveShowsWhyAndTheNextApplySavesThePasswordEncryptedOnce()
+        {
+            using (Form host = new Form())
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                userControlSubscriptionSettings control = Show(host, closer, false);
+                Helpers.Call(control, "btnAdd_Click", null, EventArgs.Empty);
+                control.emailAddressTextEdit.Text = Address("first");
+                control.passwordTextEdit.Text = "secret";
+                File.Move(file, file + ".away");
+                Helpers.Call(control, "btnApply_Click", null, EventArgs.Empty);
+                File.Move(file + ".away", file);
+                Helpers.Call(control, "btnApply_Click", null, EventArgs.Empty);
+            }
+
+            Assert.Contains(file, Assert.Single(messages));
+            Assert.Equal("secret", StringAndFileCrypto.Decrypt((string)db.Sql("SELECT Password FROM SubscriptionsSetting WHERE EmailAddress = @v0", Address("first")), Settings.Default.LoginPass));
         }
     }
 }

@@ -364,9 +364,9 @@ namespace Normevex.SendingSettings
         /// <summary>
         /// Saves every account row. The stored Password is encrypted while rows in memory hold
         /// plain text, so every row is encrypted just before UpdateAll and decrypted right after
-        /// it. Without the first loop plain text would be written; without the second the editors
-        /// used for login would show cipher text. Returns true only when the whole sequence
-        /// completes; any exception is swallowed and yields false.
+        /// it, whether or not the save succeeded. Without the first loop plain text would be
+        /// written; without the second the editors used for login would show cipher text. Returns
+        /// true only when the whole sequence completes; any exception is shown and yields false.
         /// </summary>
         public bool ApplyChanges()
         {
@@ -383,26 +383,31 @@ namespace Normevex.SendingSettings
                     this.gridView1.SetRowCellValue(i, this.colPassword, thePassword);
                 }
 
-                this.subscriptionsSettingBindingSource.EndEdit();
-
-                this.tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
-                this.tableAdapterManager.Connection.Open();
-
-                this.tableAdapterManager.UpdateAll(this.dataSetSubcriptionsSetting);
-
-                //decrypt the password
-                for (int i = 0; i < this.gridView1.RowCount; i++)
+                try
                 {
-                    string thePassword = gridView1.GetRowCellDisplayText(i, this.colPassword);
-                    thePassword = StringAndFileCrypto.Decrypt(thePassword, Normevex.Properties.Settings.Default.LoginPass);
-                    this.gridView1.SetRowCellValue(i, this.colPassword, thePassword);
+                    this.subscriptionsSettingBindingSource.EndEdit();
+
+                    this.tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
+                    this.tableAdapterManager.Connection.Open();
+
+                    this.tableAdapterManager.UpdateAll(this.dataSetSubcriptionsSetting);
+                }
+                finally
+                {
+                    //decrypt the password, also when the save failed
+                    for (int i = 0; i < this.gridView1.RowCount; i++)
+                    {
+                        string thePassword = gridView1.GetRowCellDisplayText(i, this.colPassword);
+                        thePassword = StringAndFileCrypto.Decrypt(thePassword, Normevex.Properties.Settings.Default.LoginPass);
+                        this.gridView1.SetRowCellValue(i, this.colPassword, thePassword);
+                    }
                 }
 
                 return true;
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
