@@ -145,6 +145,18 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void ExcludedKeywordsSkipTheirSendersWhateverTheCaseSpacesOrTrailingSeparator()
+        {
+            Put(1, "From: " + Address("ann") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+            Put(2, "From: " + Address("bob") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+
+            Download(0, false, true, true, false, null, c => Helpers.Get<Control>(c, "excludeEmailWithKeywordsMemoEdit").Text = "Spam, BOB." + tag.ToUpper() + " ;");
+
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("ann"))));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("bob"))));
+        }
+
+        [Fact]
         public void AnImportThatCannotOpenTheDatabaseReportsTheErrorInsteadOfDone()
         {
             Put(1, "From: " + Address("ann") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");

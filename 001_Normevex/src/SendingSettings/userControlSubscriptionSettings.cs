@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MailBee;
 using MailBee.Mime;
@@ -921,9 +922,9 @@ namespace Normevex.SendingSettings
             string[] SplittedexcludeEmailWithKeywordsList = null;
             if (!string.IsNullOrEmpty(excludeEmailWithKeywordsMemoEdit.Text))
             {
-                // Keywords may be separated by ';' or ','. Each is matched as a substring of the
-                // lower-cased sender address.
-                SplittedexcludeEmailWithKeywordsList = excludeEmailWithKeywordsMemoEdit.Text.Split(new char[] { ';', ',' });
+                // Keywords may be separated by ';' or ','. Each is trimmed and lower-cased, empty ones
+                // are dropped, and each is matched as a substring of the lower-cased sender address.
+                SplittedexcludeEmailWithKeywordsList = excludeEmailWithKeywordsMemoEdit.Text.ToLower().Split(new char[] { ';', ',' }).Select(k => k.Trim()).Where(k => k.Length > 0).ToArray();
             }
             string subject = (isSubscription ? defaultSubsctipionSubjectTextEdit : defaultUnsubscriptionSubjectTextEdit).Text.Trim().ToLower();
 
