@@ -1164,8 +1164,8 @@ namespace Normevex.SendingSettings
                                     }
                                     MailMessage theMSG = null;
 
-                                    // If the session is closed it is reopened. A connect or login
-                                    // failure skips this message without counting it.
+                                    // If the session is closed it is reopened and Inbox selected
+                                    // again. A failure skips this message without counting it.
                                     InitializeMailBee();
                                     if (!imp.IsConnected)
                                     {
@@ -1176,6 +1176,7 @@ namespace Normevex.SendingSettings
                                             imp.Connect(pop3ServerTextEdit.Text, portNumber);
                                             AuthenticationMethods authenticationMethod = isSSLCheckEdit.Checked ? AuthenticationMethods.Auto : AuthenticationMethods.Regular;
                                             bool loginSuccess = imp.Login(this.userNameTextEdit.Text, this.passwordTextEdit.Text, authenticationMethod);
+                                            imp.SelectFolder("Inbox");
                                         }
                                         catch
                                         {
