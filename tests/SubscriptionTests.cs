@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -19,12 +20,14 @@ namespace Normevex.Tests
     {
         const string Maildir = "/home/normevex/Maildir/";
         readonly string tag = Guid.NewGuid().ToString("N");
+        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex");
         readonly TestDatabase db;
+        readonly List<string> messages = new List<string>();
 
         public SubscriptionTests()
         {
             Helpers.StartMailServers();
-            db = new TestDatabase(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bex"));
+            db = new TestDatabase(file);
         }
 
         public void Dispose()
@@ -60,9 +63,33 @@ namespace Normevex.Tests
             db.Sql("INSERT INTO ContactsList (EmailAddress, Field3) VALUES (@v0, @v0)", email);
         }
 
+        // Shows the control on host and starts closer, which closes every other window and keeps the
+        // text of each message box in messages.
+        userControlSubscriptionSettings Show(Form host, System.Windows.Forms.Timer closer, bool bounce)
+        {
+            userControlSubscriptionSettings control = new userControlSubscriptionSettings(bounce);
+            host.Controls.Add(control);
+            host.Show();
+            Application.DoEvents();
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                    {
+                        messages.Add((string)text.GetValue(f));
+                    }
+                    f.Close();
+                }
+            };
+            closer.Start();
+            return control;
+        }
+
         // Stores the mailbox account as the control saves it, shows the control, runs GetTheEmails as
-        // the download buttons do and pumps messages (closing the "Done" box) until the run ends.
-        void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups)
+        // the download buttons do (after started, if given) and pumps messages until the run ends.
+        void Download(int serverType, bool bounce, bool subscription, bool keepCopy, bool processHard, string[] groups, Action<userControlSubscriptionSettings> started = null)
         {
             db.Sql("INSERT INTO SubscriptionsSetting (EmailId, EmailAddress, Pop3Server, UserName, Password, ServerType, Port, KeepCopyOnServer, " +
                 "DefaultSubsctipionSubject, DefaultUnsubscriptionSubject, GetAllEmails, DownloadType, SettingIsFor, ProcessHardBounces, ProcessSoftBounces) " +
@@ -72,22 +99,15 @@ namespace Normevex.Tests
             using (Form host = new Form())
             using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                userControlSubscriptionSettings control = new userControlSubscriptionSettings(bounce);
-                host.Controls.Add(control);
-                host.Show();
-                Application.DoEvents();
-                closer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
-                    {
-                        f.Close();
-                    }
-                };
-                closer.Start();
+                userControlSubscriptionSettings control = Show(host, closer, bounce);
                 Type type = typeof(userControlSubscriptionSettings);
                 BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
                 type.GetField("isSubscription", flags).SetValue(control, subscription);
                 type.GetField("theGroups", flags).SetValue(control, groups);
+                if (started != null)
+                {
+                    started(control);
+                }
                 type.GetMethod("GetTheEmails", flags).Invoke(control, null);
                 Label status = (Label)type.GetField("labelStatus", flags).GetValue(control);
                 Stopwatch watch = Stopwatch.StartNew();
@@ -122,6 +142,29 @@ namespace Normevex.Tests
             Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
             Assert.Empty(Files(joined));
             Assert.NotEmpty(Files(other));
+        }
+
+        [Fact]
+        public void ExcludedKeywordsSkipTheirSendersWhateverTheCaseSpacesOrTrailingSeparator()
+        {
+            Put(1, "From: " + Address("ann") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+            Put(2, "From: " + Address("bob") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+
+            Download(0, false, true, true, false, null, c => Helpers.Get<Control>(c, "excludeEmailWithKeywordsMemoEdit").Text = "Spam, BOB." + tag.ToUpper() + " ;");
+
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("ann"))));
+            Assert.Equal(0, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList WHERE EmailAddress = @v0", Address("bob"))));
+        }
+
+        [Fact]
+        public void AnImportThatCannotOpenTheDatabaseReportsTheErrorInsteadOfDone()
+        {
+            Put(1, "From: " + Address("ann") + "\nTo: normevex@localhost\nSubject: Join " + tag + "\n\nAdd me\n");
+
+            Download(0, false, true, true, false, null, c => File.Move(file, file + ".away"));
+            File.Move(file + ".away", file);
+
+            Assert.Contains(file, Assert.Single(messages));
         }
 
         [Theory]
@@ -179,6 +222,63 @@ namespace Normevex.Tests
             Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackLastStatus FROM ContactsList WHERE EmailAddress = @v0", Address("dan"))));
         }
 
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void StopDuringABounceBackRunLeavesTheNextReportUnprocessed(int serverType)
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            Put(1, Report("5.1.1"));
+            Put(2, Report("5.1.1"));
+
+            // Stop is clicked once the first report has counted both contacts.
+            Download(serverType, true, true, true, false, null, c => Helpers.Get<Label>(c, "lblTotalAdd").TextChanged += delegate
+            {
+                if (Helpers.Get<Label>(c, "lblTotalAdd").Text.EndsWith(": 2"))
+                {
+                    Helpers.Call(c, "btnUnsubscription_Click", null, EventArgs.Empty);
+                }
+            });
+
+            Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+        }
+
+        [Fact]
+        public void AnImapBounceBackRunWhoseSessionDropsReconnectsToInboxAndGoesOn()
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            Put(1, Report("5.1.1"));
+            Put(2, Report("5.1.1"));
+
+            // The session is closed once the first report has counted both contacts.
+            Download(1, true, true, true, false, null, c => Helpers.Get<Label>(c, "lblTotalAdd").TextChanged += delegate
+            {
+                if (Helpers.Get<Label>(c, "lblTotalAdd").Text.EndsWith(": 2"))
+                {
+                    Helpers.Get<MailBee.ImapMail.Imap>(c, "imp").Disconnect();
+                }
+            });
+
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+        }
+
+        [Fact]
+        public void AReportNamingTwoRecipientsIsRemovedOnceAndTheNextReportIsStillCounted()
+        {
+            AddContact(Address("carol"));
+            AddContact(Address("dan"));
+            string first = Put(1, Report("5.1.1"));
+            string second = Put(2, Report("5.1.1"));
+
+            Download(0, true, true, false, false, null);
+
+            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
+            Assert.Empty(Files(first));
+            Assert.Empty(Files(second));
+        }
+
         [Fact]
         public void ASecondMailboxAddedBesideTheFirstIsSavedAndBothAreKept()
         {
@@ -199,6 +299,26 @@ namespace Normevex.Tests
             }
 
             Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM SubscriptionsSetting WHERE EmailAddress IN (@v0, @v1) AND SettingIsFor = 0", Address("first"), Address("second"))));
+        }
+
+        [Fact]
+        public void AnApplyThatCannotSaveShowsWhyAndTheNextApplySavesThePasswordEncryptedOnce()
+        {
+            using (Form host = new Form())
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                userControlSubscriptionSettings control = Show(host, closer, false);
+                Helpers.Call(control, "btnAdd_Click", null, EventArgs.Empty);
+                control.emailAddressTextEdit.Text = Address("first");
+                control.passwordTextEdit.Text = "secret";
+                File.Move(file, file + ".away");
+                Helpers.Call(control, "btnApply_Click", null, EventArgs.Empty);
+                File.Move(file + ".away", file);
+                Helpers.Call(control, "btnApply_Click", null, EventArgs.Empty);
+            }
+
+            Assert.Contains(file, Assert.Single(messages));
+            Assert.Equal("secret", StringAndFileCrypto.Decrypt((string)db.Sql("SELECT Password FROM SubscriptionsSetting WHERE EmailAddress = @v0", Address("first")), Settings.Default.LoginPass));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MailBee;
 using MailBee.Mime;
@@ -364,9 +365,9 @@ namespace Normevex.SendingSettings
         /// <summary>
         /// Saves every account row. The stored Password is encrypted while rows in memory hold
         /// plain text, so every row is encrypted just before UpdateAll and decrypted right after
-        /// it. Without the first loop plain text would be written; without the second the editors
-        /// used for login would show cipher text. Returns true only when the whole sequence
-        /// completes; any exception is swallowed and yields false.
+        /// it, whether or not the save succeeded. Without the first loop plain text would be
+        /// written; without the second the editors used for login would show cipher text. Returns
+        /// true only when the whole sequence completes; any exception is shown and yields false.
         /// </summary>
         public bool ApplyChanges()
         {
@@ -383,26 +384,31 @@ namespace Normevex.SendingSettings
                     this.gridView1.SetRowCellValue(i, this.colPassword, thePassword);
                 }
 
-                this.subscriptionsSettingBindingSource.EndEdit();
-
-                this.tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
-                this.tableAdapterManager.Connection.Open();
-
-                this.tableAdapterManager.UpdateAll(this.dataSetSubcriptionsSetting);
-
-                //decrypt the password
-                for (int i = 0; i < this.gridView1.RowCount; i++)
+                try
                 {
-                    string thePassword = gridView1.GetRowCellDisplayText(i, this.colPassword);
-                    thePassword = StringAndFileCrypto.Decrypt(thePassword, Normevex.Properties.Settings.Default.LoginPass);
-                    this.gridView1.SetRowCellValue(i, this.colPassword, thePassword);
+                    this.subscriptionsSettingBindingSource.EndEdit();
+
+                    this.tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
+                    this.tableAdapterManager.Connection.Open();
+
+                    this.tableAdapterManager.UpdateAll(this.dataSetSubcriptionsSetting);
+                }
+                finally
+                {
+                    //decrypt the password, also when the save failed
+                    for (int i = 0; i < this.gridView1.RowCount; i++)
+                    {
+                        string thePassword = gridView1.GetRowCellDisplayText(i, this.colPassword);
+                        thePassword = StringAndFileCrypto.Decrypt(thePassword, Normevex.Properties.Settings.Default.LoginPass);
+                        this.gridView1.SetRowCellValue(i, this.colPassword, thePassword);
+                    }
                 }
 
                 return true;
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -912,12 +918,13 @@ namespace Normevex.SendingSettings
             int totalDuplicates = 0;
             int currentRow = 0;
             bool returnResult = false;
+            string error = null;
             string[] SplittedexcludeEmailWithKeywordsList = null;
             if (!string.IsNullOrEmpty(excludeEmailWithKeywordsMemoEdit.Text))
             {
-                // Keywords may be separated by ';' or ','. Each is matched as a substring of the
-                // lower-cased sender address.
-                SplittedexcludeEmailWithKeywordsList = excludeEmailWithKeywordsMemoEdit.Text.Split(new char[] { ';', ',' });
+                // Keywords may be separated by ';' or ','. Each is trimmed and lower-cased, empty ones
+                // are dropped, and each is matched as a substring of the lower-cased sender address.
+                SplittedexcludeEmailWithKeywordsList = excludeEmailWithKeywordsMemoEdit.Text.ToLower().Split(new char[] { ';', ',' }).Select(k => k.Trim()).Where(k => k.Length > 0).ToArray();
             }
             string subject = (isSubscription ? defaultSubsctipionSubjectTextEdit : defaultUnsubscriptionSubjectTextEdit).Text.Trim().ToLower();
 
@@ -1037,6 +1044,11 @@ namespace Normevex.SendingSettings
                                 }
                                 else
                                 {
+                                    // Stop is checked before each bounce message.
+                                    if (this.aborted)
+                                    {
+                                        return;
+                                    }
                                     MailMessage theMSG = theMessage;
                                     // By now the session may be closed, so it is reopened and
                                     // logged in again. A failure here is swallowed and then
@@ -1146,10 +1158,14 @@ namespace Normevex.SendingSettings
                                 }
                                 else
                                 {
+                                    if (this.aborted)
+                                    {
+                                        break;
+                                    }
                                     MailMessage theMSG = null;
 
-                                    // If the session is closed it is reopened. A connect or login
-                                    // failure skips this message without counting it.
+                                    // If the session is closed it is reopened and Inbox selected
+                                    // again. A failure skips this message without counting it.
                                     InitializeMailBee();
                                     if (!imp.IsConnected)
                                     {
@@ -1160,6 +1176,7 @@ namespace Normevex.SendingSettings
                                             imp.Connect(pop3ServerTextEdit.Text, portNumber);
                                             AuthenticationMethods authenticationMethod = isSSLCheckEdit.Checked ? AuthenticationMethods.Auto : AuthenticationMethods.Regular;
                                             bool loginSuccess = imp.Login(this.userNameTextEdit.Text, this.passwordTextEdit.Text, authenticationMethod);
+                                            imp.SelectFolder("Inbox");
                                         }
                                         catch
                                         {
@@ -1197,14 +1214,15 @@ namespace Normevex.SendingSettings
                     }
                 }
 
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
+                    error = ex.Message;
                 }
                 finally
                 {
                     // Runs after completion, abort or error. It closes the database, shows 100 %,
                     // then disconnects and disposes the POP3 client so the next run creates a new
-                    // one, and finally reports Done.
+                    // one, and finally reports Done, or the error that ended the import.
                     if (connection != null)
                     {
                         connection.Close();
@@ -1224,7 +1242,7 @@ namespace Normevex.SendingSettings
                         pop.Dispose();
                         pop = null;
                     }
-                    this.Invoke(new ShowMessageDelegate(ShowMessage), Normevex.Properties.Resources.Done, Application.ProductName, MessageBoxIcon.Asterisk);
+                    this.Invoke(new ShowMessageDelegate(ShowMessage), error ?? Normevex.Properties.Resources.Done, Application.ProductName, error == null ? MessageBoxIcon.Asterisk : MessageBoxIcon.Exclamation);
                 }
             }
         }
@@ -1264,6 +1282,7 @@ namespace Normevex.SendingSettings
             string theAddress = "";
 
             bool returnResult = false;
+            bool messageDeleted = false;
             if (r != null)
             {
                 if (r.OriginalMessage != null)
@@ -1313,10 +1332,12 @@ namespace Normevex.SendingSettings
                         }
                     }
                     currentRow++;
-                    if (returnResult)
+                    // A report naming several recipients is deleted once; POP3 refuses a second DELE.
+                    if (returnResult && !messageDeleted)
                     {
                         if (!keepCopyOnServerCheckEdit.Checked)
                         {
+                            messageDeleted = true;
                             if (serverTypeComboBoxEdit.SelectedIndex == 0)
                             {
                                 this.pop.DeleteMessage(theMSG.IndexOnServer);
