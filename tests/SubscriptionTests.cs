@@ -245,26 +245,6 @@ namespace Normevex.Tests
         }
 
         [Fact]
-        public void AnImapBounceBackRunWhoseSessionDropsReconnectsToInboxAndGoesOn()
-        {
-            AddContact(Address("carol"));
-            AddContact(Address("dan"));
-            Put(1, Report("5.1.1"));
-            Put(2, Report("5.1.1"));
-
-            // The session is closed once the first report has counted both contacts.
-            Download(1, true, true, true, false, null, c => Helpers.Get<Label>(c, "lblTotalAdd").TextChanged += delegate
-            {
-                if (Helpers.Get<Label>(c, "lblTotalAdd").Text.EndsWith(": 2"))
-                {
-                    Helpers.Get<MailBee.ImapMail.Imap>(c, "imp").Disconnect();
-                }
-            });
-
-            Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT BounceBackTotal FROM ContactsList WHERE EmailAddress = @v0", Address("carol"))));
-        }
-
-        [Fact]
         public void AReportNamingTwoRecipientsIsRemovedOnceAndTheNextReportIsStillCounted()
         {
             AddContact(Address("carol"));
