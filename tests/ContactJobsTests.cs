@@ -252,5 +252,78 @@ namespace Normevex.Tests
             Assert.Contains(lines, l => l.StartsWith("ann@example.com;"));
             Assert.Contains(lines, l => l.StartsWith("bob@example.org;"));
         }
+
+        static void Navigator(UserControlContactsList list, string button)
+        {
+            list.contactsListGridControl.EmbeddedNavigator.Items.Cast<ToolStripItem>().First(i => i.Text == button).PerformClick();
+        }
+
+        [Fact]
+        public void NavigatorAppendWithoutTheAddPermissionIsRefused()
+        {
+            List<Form> editors = new List<Form>();
+            using (frmMain main = new frmMain("en"))
+            {
+                db.Use();
+                main.Show();
+                SecurityLevelStaticVariable.AddAndEditContact = false;
+                try
+                {
+                    Answering(() => Navigator(Get<UserControlContactsList>(main, "userControlContactsList1"), "+"), f =>
+                    {
+                        if (!(f is dlgContactEdit)) return false;
+                        editors.Add(f);
+                        f.Close();
+                        return true;
+                    });
+                }
+                finally
+                {
+                    SecurityLevelStaticVariable.AddAndEditContact = true;
+                }
+            }
+
+            Assert.Equal(new[] { Resources.CanPerfomOperation }, messages);
+            Assert.Empty(editors);
+        }
+
+        [Fact]
+        public void DeleteKeyAndNavigatorRemoveOnTheBlacklistDeleteItsSelectedContacts()
+        {
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('bob@example.org', 1)");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('cy@example.net', 1)");
+            using (frmMain main = new frmMain("en"))
+            using (System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                db.Use();
+                main.Show();
+                UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
+                list.LoadList();
+                Pump(() => list.gridViewContactList.RowCount == 1);
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Call(main, "LoadContactListUSerControl", LISTTYPE.BLACKLISTEDLIST);
+                UserControlContactsList black = Get<UserControlContactsList>(main, "userControlContactsListBlack1");
+                black.LoadList();
+                Pump(() => black.gridViewContactList.RowCount == 2);
+
+                // Every message box is answered Yes, so each confirmed delete goes through.
+                yes.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (f.GetType().GetField("msgbox_text", Flags) != null) f.DialogResult = DialogResult.Yes;
+                    }
+                };
+                yes.Start();
+                black.gridViewContactList.FocusedRowHandle = 0;
+                Call(main, "gridViewContactList_KeyDown", black.gridViewContactList, new KeyEventArgs(Keys.Delete));
+                Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
+                black.gridViewContactList.FocusedRowHandle = 0;
+                Navigator(black, "-");
+            }
+
+            Assert.Equal("ann@example.com", db.Sql("SELECT group_concat(EmailAddress) FROM ContactsList"));
+        }
     }
 }

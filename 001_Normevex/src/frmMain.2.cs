@@ -510,7 +510,8 @@ namespace Normevex
 
         /// <summary>
         /// Delete and Insert on the grid act as shortcuts for delete and add. Delete requires the
-        /// DeleteContacts permission, Insert the AddAndEditContact permission.
+        /// DeleteContacts permission and deletes from the list whose grid was pressed (the sending
+        /// list or the blacklist), Insert the AddAndEditContact permission.
         /// </summary>
         void gridViewContactList_KeyDown(object sender, KeyEventArgs e)
         {
@@ -518,7 +519,7 @@ namespace Normevex
             {
                 if (SecurityLevelStaticVariable.DeleteContacts)
                 {
-                    userControlContactsList1.DeleteSelectedContacts();
+                    (userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.gridViewContactList ? userControlContactsListBlack1 : userControlContactsList1).DeleteSelectedContacts();
                 }
                 else
                 {
@@ -542,20 +543,29 @@ namespace Normevex
 
         /// <summary>
         /// Setting Handled stops the grid navigator's built-in append and remove. Rows are only
-        /// added through the contact dialog and removed through DeleteSelectedContacts.
+        /// added through the contact dialog, with the AddAndEditContact permission as for the
+        /// Insert key, and removed through DeleteSelectedContacts of the list whose navigator was
+        /// clicked.
         /// </summary>
         private void EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Append)
             {
-                OpenCOntactEditBox(null, true);
+                if (SecurityLevelStaticVariable.AddAndEditContact)
+                {
+                    OpenCOntactEditBox(null, true);
+                }
+                else
+                {
+                    AccesDeniedMSG();
+                }
                 e.Handled = true;
             }
             else if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
             {
                 if (SecurityLevelStaticVariable.DeleteContacts)
                 {
-                    userControlContactsList1.DeleteSelectedContacts();
+                    (userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.contactsListGridControl.EmbeddedNavigator ? userControlContactsListBlack1 : userControlContactsList1).DeleteSelectedContacts();
                 }
                 e.Handled = true;
             }
