@@ -325,5 +325,35 @@ namespace Normevex.Tests
 
             Assert.Equal("ann@example.com", db.Sql("SELECT group_concat(EmailAddress) FROM ContactsList"));
         }
+
+        [Fact]
+        public void ExportToAnExistingFileOfAnotherTypeKeepsThatFile()
+        {
+            string existing = Path.ChangeExtension(file, ".xml");
+            File.WriteAllText(existing, "<contacts/>");
+            using (frmMain main = new frmMain("en"))
+            {
+                db.Use();
+                main.Show();
+                Answering(() => Call(main, "iExportLoaded_ItemClick", null, null), f =>
+                {
+                    if (f.GetType().DeclaringType != typeof(CommonDialog))
+                    {
+                        return false;
+                    }
+                    // Mono's save dialog: the name typed into its box, then its Save button, with no
+                    // question on replacing the file (as if answered yes).
+                    FileDialog save = HtmlEditor.AllForms.m_dlgSave;
+                    ((SaveFileDialog)save).OverwritePrompt = false;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = existing;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+                    return true;
+                });
+            }
+
+            string text = File.Exists(existing) ? File.ReadAllText(existing) : null;
+            File.Delete(existing);
+            Assert.Equal("<contacts/>", text);
+        }
     }
 }

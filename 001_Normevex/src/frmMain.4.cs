@@ -169,15 +169,16 @@ namespace Normevex
             {
                 string fileName = AllForms.m_dlgSave.FileName;
                 // The existing file is deleted first, so an export that is cancelled or fails
-                // leaves no file behind, and an unknown extension or ".xml" still deletes the file
-                // without writing a new one.
-                if (File.Exists(fileName))
+                // leaves no file behind. An unknown extension or ".xml" writes no export, so its
+                // file is kept.
+                if (File.Exists(fileName) && Array.IndexOf(new string[] { ".pdf", ".txt", ".rtf", ".xls", ".xlsx", ".html", ".htm" }, Path.GetExtension(fileName).ToLower()) >= 0)
                 {
                     File.Delete(fileName);
                 }
                 FileInfo fileInfo = new FileInfo(fileName);
-                // A new handler is added on every export and never removed, so the handler runs
-                // once per earlier export.
+                // The handler is removed before it is added, so it stays subscribed once however
+                // often the list is exported.
+                userControlContactsList1.gridViewContactList.PrintExportProgress -= new ProgressChangedEventHandler(gridViewContactList_PrintExportProgress);
                 userControlContactsList1.gridViewContactList.PrintExportProgress += new ProgressChangedEventHandler(gridViewContactList_PrintExportProgress);
                 switch (fileInfo.Extension.ToLower())
                 {
