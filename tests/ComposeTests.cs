@@ -4,10 +4,12 @@ using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using HtmlEditor;
 using LansaLorActivationLib;
+using Normevex.Properties;
 using Xunit;
 using static Normevex.Tests.Helpers;
 
@@ -47,7 +49,8 @@ namespace Normevex.Tests
 
         userControlHTMLeditor Editor { get { return Get<userControlHTMLeditor>(main, "userControlHTMLeditor1"); } }
 
-        // Runs the action; each window it opens is given to answer (closed by default). Returns their type names.
+        // Runs the action; a template list or file dialog it opens is given to answer, other windows are closed (all
+        // are when no answer is given). Returns their type names.
         static List<string> Answering(Action action, Action<Form> answer = null)
         {
             List<string> shown = new List<string>();
@@ -59,7 +62,7 @@ namespace Normevex.Tests
                     {
                         if (f is frmMain || f.IsDisposed || !f.Visible) continue;
                         shown.Add(f.GetType().Name);
-                        if (answer != null && f is dlgTemplatesList) answer(f); else f.Close();
+                        if (answer != null && (f is dlgTemplatesList || f.GetType().DeclaringType == typeof(CommonDialog))) answer(f); else f.Close();
                     }
                 };
                 timer.Start();
@@ -71,6 +74,17 @@ namespace Normevex.Tests
         static Action<Form> Choose(string file)
         {
             return f => { ((dlgTemplatesList)f).SeletedFile = file; f.DialogResult = DialogResult.OK; };
+        }
+
+        // Mono's save dialog: the name typed into its box, then its Save button.
+        static Action<Form> SaveAs(string file)
+        {
+            return f =>
+            {
+                FileDialog save = AllForms.m_dlgSave;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = file;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+            };
         }
 
         static MailBee.Mime.MailMessage Load(string file)
@@ -185,6 +199,49 @@ namespace Normevex.Tests
             SecurityLevelStaticVariable.AddAndEditSenderEmails = true;
             Call(main, "cbFromEmail_ProcessNewValue", null, new ProcessNewValueEventArgs("new@example.com"));
             Assert.Equal(1, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM YourEmailAddresses WHERE EmailAddress = 'new@example.com'")));
+        }
+
+        [Fact]
+        public void SavingOverAFileWithAnUpperCaseOrOtherExtensionWritesTheMessage()
+        {
+            Editor.LoadHTMLCodeIntoEditor("<p>Body</p>", "");
+            foreach (string name in new[] { "note.TXT", "note.text" })
+            {
+                string file = Path.Combine(folder, name);
+                File.WriteAllText(file, "old");
+                Answering(() => Call(main, "SaveEmail", file, false, false));
+                Assert.Equal("<p>Body</p>", File.ReadAllText(file));
+            }
+        }
+
+        [Fact]
+        public void PlainSaveAfterSavingATemplateAsksForANameAndLeavesTheTemplate()
+        {
+            string template = Path.Combine(folder, "offer.eml");
+            Editor.LoadHTMLCodeIntoEditor("<p>Template body</p>", "");
+            Answering(() => Call(main, "iToolSaveAsTemplate_ItemClick", null, null), SaveAs(template));
+            Editor.LoadHTMLCodeIntoEditor("<p>Changed</p>", "");
+            List<string> shown = Answering(() => Call(main, "iToolSaveAs_ItemClick", null, new ItemClickEventArgs(Get<BarItem>(main, "iFIleSaveHTMLMessage"), null)));
+            Assert.Equal(new[] { "DialogForm" }, shown);
+            using (MailBee.Mime.MailMessage m = Load(template))
+            {
+                Assert.Contains("<p>Template body</p>", m.BodyParts.Html.Text);
+            }
+        }
+
+        [Fact]
+        public void MessageAndAttachmentsThatCannotBeSavedShowTheError()
+        {
+            Get<TextEdit>(main, "txtSubject").Text = "Spring news";
+            Get<DataSet>(main, "dataSetAttachments").Tables["Attachments"].Rows.Add(Guid.NewGuid(), "prices.txt");
+            // The database file has gone meanwhile, as when it was moved.
+            Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + Path.Combine(folder, "moved.bex");
+            List<string> shown = Answering(delegate
+            {
+                Call(main, "btnRemoveAttachment_Click", null, EventArgs.Empty);
+                Call(main, "frmMain_FormClosing", null, null);
+            });
+            Assert.Equal(new[] { "MessageBoxForm", "MessageBoxForm" }, shown);
         }
     }
 }

@@ -668,7 +668,7 @@ namespace Normevex
 
         /// <summary>
         /// Copies the editor's HTML and text into row 0 before saving. Row 0 must already exist;
-        /// otherwise the exception is swallowed and nothing is saved.
+        /// otherwise nothing is saved. Any other failure is shown.
         /// </summary>
         private void SaveMessageToDB()
         {
@@ -685,7 +685,15 @@ namespace Normevex
                 this.tableAdapterManager.UpdateAll(dataSetMessageToSend);
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // With no message row loaded (a login aborted at start closes the form before the
+                // message is loaded) there is nothing to save, so nothing is shown.
+                if (dataSetMessageToSend.MessageToSend.Rows.Count > 0)
+                {
+                    UnmanageErrorMessage(ex);
+                }
+            }
             finally
             {
                 if (this.messageToSendTableAdapter.Connection != null)
@@ -697,7 +705,7 @@ namespace Normevex
 
         /// <summary>
         /// Pending attachment edits are committed to the dataset before UpdateAll writes the
-        /// changes. Errors are swallowed and the connection is always closed.
+        /// changes. Errors are shown and the connection is always closed.
         /// </summary>
         private void SaveMessageAttachmentsToDB()
         {
@@ -710,7 +718,10 @@ namespace Normevex
                 this.tableAdapterManagerAttachment.UpdateAll(dataSetAttachments);
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                UnmanageErrorMessage(ex);
+            }
             finally
             {
                 if (this.attachmentsTableAdapter.Connection != null)

@@ -232,9 +232,9 @@ namespace Normevex
             }
             else if (e.Item == userControlHTMLeditor1.iToolSave || e.Item == iFIleSaveHTMLMessage)
             {
-                // Plain Save reuses the last file name from the save dialog. When that name is
-                // empty, SaveEmail asks for one.
-                SaveEmail(HtmlEditor.AllForms.m_dlgSave.FileName, false, false); //Save Email
+                // Plain Save writes to the current file. When there is none (a new message, a
+                // template just saved or a file just opened), SaveEmail asks for a name.
+                SaveEmail(userControlHTMLeditor1.currentEmailFilePath, false, false); //Save Email
             }
 
             // This is set on every path, including a cancelled dialog or an item matching neither
@@ -260,9 +260,9 @@ namespace Normevex
             //Get html source code
             string htmlSourceCode = userControlHTMLeditor1.GetHtmlSourceFromEditor();
             FileInfo file = new FileInfo(fileName);
-            // The extension is compared as written, so only the lower-case forms listed here take
-            // a branch.
-            switch (file.Extension)
+            // The extension is compared in lower case; any extension not listed is written as the
+            // HTML source, like .txt.
+            switch (file.Extension.ToLower())
             {
                 case ".eml":
                     //User subject
@@ -378,7 +378,9 @@ namespace Normevex
                 case ".htm":
                 case ".html":
                 case ".txt":
-                    // The .htm, .html and .txt types all receive the editor's HTML source.
+                default:
+                    // The .htm, .html and .txt types, and any other, all receive the editor's HTML
+                    // source.
                     StreamWriter sw = File.CreateText(fileName);
                     try
                     {
@@ -396,8 +398,9 @@ namespace Normevex
             }
             //Open thet email
             if (openTheEmail) openWebSiteURL(fileName);
-            // After any save the file becomes the current target, so plain Save writes back to it.
-            userControlHTMLeditor1.currentEmailFilePath = fileName;
+            // After any save but a preview the file becomes the current target, so plain Save writes
+            // back to it.
+            if (!isForPreview) userControlHTMLeditor1.currentEmailFilePath = fileName;
             userControlHTMLeditor1.iToolSave.Enabled = true;
             userControlHTMLeditor1.clickIsAlreadyHanlded = true;
             this.iFIleSaveHTMLMessage.Enabled = true;
