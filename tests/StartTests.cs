@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using LansaLorActivationLib;
 using Xunit;
 
@@ -57,6 +58,66 @@ namespace Normevex.Tests
                 File.Delete(source);
                 new FileJoiner().JoinFile(source + ".002");
                 Assert.Equal(data, File.ReadAllBytes(source));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void JoinFromTheSplitterWindowReportsOnTheWindowsThread()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            try
+            {
+                string source = Path.Combine(folder, "data.bin");
+                File.WriteAllBytes(source, new byte[2500]);
+                new FileSplitter { SegmentSize = 1000 }.SplitFile(source, source);
+                File.Delete(source);
+                string shownOn = null;
+                using (dlgFileSplitter dlg = new dlgFileSplitter())
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    dlg.Show();
+                    timer.Tick += delegate
+                    {
+                        foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                        {
+                            if (f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) == null) continue;
+                            shownOn = f.InvokeRequired ? "another thread" : "the window's thread";
+                            f.Close();
+                        }
+                    };
+                    timer.Start();
+                    ((Controller)Field(dlg, "controller")).ProcessRequest(Controller.RequestType.FileJoin, source + ".001");
+                    Helpers.Pump(() => shownOn != null);
+                }
+                Assert.Equal("the window's thread", shownOn);
+                Assert.Equal(2500, new FileInfo(source).Length);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SplitWhoseWindowWasClosedMeanwhileEndsQuietly()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            try
+            {
+                string source = Path.Combine(folder, "data.bin");
+                File.WriteAllBytes(source, new byte[2500]);
+                dlgFileSplitter dlg = new dlgFileSplitter();
+                dlg.Show();
+                Controller controller = (Controller)Field(dlg, "controller");
+                dlg.Dispose();
+                // The split's worker, run here rather than on the thread pool so that what escapes it fails the test.
+                Helpers.Call(controller, "FileSplitterWorker", new object[] { new object[] { source, 1000L, source } });
             }
             finally
             {

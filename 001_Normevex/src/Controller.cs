@@ -77,6 +77,11 @@ public class Controller
         }
         catch (Exception ex)
         {
+            // A form closed meanwhile has nothing left to report to.
+            if (m_sender.IsDisposed)
+            {
+                return;
+            }
             // Progress is forced to 100 so the UI's progress display completes even when the
             // operation fails.
             NotifyHandler(100);
@@ -112,12 +117,17 @@ public class Controller
             FileJoiner fjn = new FileJoiner();
             fjn.ProgressNotify += new ProgressNotifyHandler(NotifyHandler);
             fjn.JoinFile(file);
-            MessageBox.Show(m_sender, "Done joining file " , "Done", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // As for a split, the message is shown on the form's UI thread.
+            m_sender.Invoke(new MethodInvoker(delegate { MessageBox.Show(m_sender, "Done joining file " , "Done", MessageBoxButtons.OK, MessageBoxIcon.Information); }));
         }
         catch (Exception ex)
         {
+            if (m_sender.IsDisposed)
+            {
+                return;
+            }
             NotifyHandler(100);
-            MessageBox.Show(m_sender, "Failed on Join of file" + ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            m_sender.Invoke(new MethodInvoker(delegate { MessageBox.Show(m_sender, "Failed on Join of file" + ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop); }));
             
 
         }
