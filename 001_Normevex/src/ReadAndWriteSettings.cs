@@ -53,10 +53,17 @@ namespace Normevex
                     XmlSerializer x = new XmlSerializer(typeof (AppSettings));
 
                     TextReader reader = new StreamReader(file);
-                    // With no resolver, the reader does not fetch external entities or DTDs named
-                    // in the file.
-                    loadedAppSettings = (AppSettings)x.Deserialize(new XmlTextReader(reader) { XmlResolver = null });
-                    reader.Close();
+                    try
+                    {
+                        // With no resolver, the reader does not fetch external entities or DTDs
+                        // named in the file.
+                        loadedAppSettings = (AppSettings)x.Deserialize(new XmlTextReader(reader) { XmlResolver = null });
+                    }
+                    finally
+                    {
+                        // Closes the file also when it does not deserialize.
+                        reader.Close();
+                    }
                     return loadedAppSettings;
                 }
 

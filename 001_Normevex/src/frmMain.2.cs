@@ -132,6 +132,11 @@ namespace Normevex
             bool enableSecurity = LoadLoadAppStartInfoPart1();
             splash.Dispose();
             LoadAppStartInfo(enableSecurity);
+            // An aborted login has closed the form.
+            if (IsDisposed)
+            {
+                return;
+            }
             checkForUpdate(false);
             Cursor.Current = Cursors.Default;
         }
@@ -178,9 +183,12 @@ namespace Normevex
         {
             if (enableSecurity)
             {
-                // Login may close the form when the user aborts; the loads below still run in that
-                // case.
+                // Login closes the form when the user aborts; nothing more is loaded then.
                 Login();
+                if (IsDisposed)
+                {
+                    return;
+                }
             }
             else
             {
