@@ -327,6 +327,38 @@ namespace Normevex.Tests
         }
 
         [Fact]
+        public void DoubleClickOnTheBlacklistOpensTheBlacklistedContact()
+        {
+            db.Sql("INSERT INTO ContactsList (EmailAddress) VALUES ('ann@example.com')");
+            db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('bob@example.org', 1)");
+            string opened = null;
+            using (frmMain main = new frmMain("en"))
+            {
+                db.Use();
+                main.Show();
+                UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
+                list.LoadList();
+                Pump(() => list.gridViewContactList.RowCount == 1);
+                list.gridViewContactList.FocusedRowHandle = 0;
+                Call(main, "LoadContactListUSerControl", LISTTYPE.BLACKLISTEDLIST);
+                UserControlContactsList black = Get<UserControlContactsList>(main, "userControlContactsListBlack1");
+                black.LoadList();
+                Pump(() => black.gridViewContactList.RowCount == 1);
+                black.gridViewContactList.FocusedRowHandle = 0;
+                Answering(() => Call(main, "gridViewContactList_DoubleClick", black.gridViewContactList, EventArgs.Empty), f =>
+                {
+                    BindingSource contact = f is dlgContactEdit ? Get<BindingSource>(f, "contactsListBindingSource") : null;
+                    if (contact == null || contact.Count == 0) return false;
+                    opened = (string)((DataRowView)contact.Current)["EmailAddress"];
+                    f.Close();
+                    return true;
+                });
+            }
+
+            Assert.Equal("bob@example.org", opened);
+        }
+
+        [Fact]
         public void ExportToAnExistingFileOfAnotherTypeKeepsThatFile()
         {
             string existing = Path.ChangeExtension(file, ".xml");

@@ -610,7 +610,10 @@ namespace Normevex
         }
         private void gridViewContactList_DoubleClick(object sender, EventArgs e)
         {
-            string EmailAddress = userControlContactsList1.gridViewContactList.GetFocusedRowCellDisplayText(userControlContactsList1.colEmailAddress);
+            // The contact is taken from the list whose grid was double-clicked: the sending list or
+            // the blacklist.
+            UserControlContactsList list = userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.gridViewContactList ? userControlContactsListBlack1 : userControlContactsList1;
+            string EmailAddress = list.gridViewContactList.GetFocusedRowCellDisplayText(list.colEmailAddress);
             if (!string.IsNullOrEmpty(EmailAddress))
             {
                 OpenCOntactEditBox(EmailAddress, false);
