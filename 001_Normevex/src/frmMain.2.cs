@@ -132,6 +132,11 @@ namespace Normevex
             bool enableSecurity = LoadLoadAppStartInfoPart1();
             splash.Dispose();
             LoadAppStartInfo(enableSecurity);
+            // An aborted login has closed the form.
+            if (IsDisposed)
+            {
+                return;
+            }
             checkForUpdate(false);
             Cursor.Current = Cursors.Default;
         }
@@ -178,9 +183,12 @@ namespace Normevex
         {
             if (enableSecurity)
             {
-                // Login may close the form when the user aborts; the loads below still run in that
-                // case.
+                // Login closes the form when the user aborts; nothing more is loaded then.
                 Login();
+                if (IsDisposed)
+                {
+                    return;
+                }
             }
             else
             {
@@ -510,7 +518,8 @@ namespace Normevex
 
         /// <summary>
         /// Delete and Insert on the grid act as shortcuts for delete and add. Delete requires the
-        /// DeleteContacts permission, Insert the AddAndEditContact permission.
+        /// DeleteContacts permission and deletes from the list whose grid was pressed (the sending
+        /// list or the blacklist), Insert the AddAndEditContact permission.
         /// </summary>
         void gridViewContactList_KeyDown(object sender, KeyEventArgs e)
         {
@@ -518,7 +527,7 @@ namespace Normevex
             {
                 if (SecurityLevelStaticVariable.DeleteContacts)
                 {
-                    userControlContactsList1.DeleteSelectedContacts();
+                    (userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.gridViewContactList ? userControlContactsListBlack1 : userControlContactsList1).DeleteSelectedContacts();
                 }
                 else
                 {
@@ -542,20 +551,29 @@ namespace Normevex
 
         /// <summary>
         /// Setting Handled stops the grid navigator's built-in append and remove. Rows are only
-        /// added through the contact dialog and removed through DeleteSelectedContacts.
+        /// added through the contact dialog, with the AddAndEditContact permission as for the
+        /// Insert key, and removed through DeleteSelectedContacts of the list whose navigator was
+        /// clicked.
         /// </summary>
         private void EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Append)
             {
-                OpenCOntactEditBox(null, true);
+                if (SecurityLevelStaticVariable.AddAndEditContact)
+                {
+                    OpenCOntactEditBox(null, true);
+                }
+                else
+                {
+                    AccesDeniedMSG();
+                }
                 e.Handled = true;
             }
             else if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Remove)
             {
                 if (SecurityLevelStaticVariable.DeleteContacts)
                 {
-                    userControlContactsList1.DeleteSelectedContacts();
+                    (userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.contactsListGridControl.EmbeddedNavigator ? userControlContactsListBlack1 : userControlContactsList1).DeleteSelectedContacts();
                 }
                 e.Handled = true;
             }
@@ -658,7 +676,7 @@ namespace Normevex
 
         /// <summary>
         /// Copies the editor's HTML and text into row 0 before saving. Row 0 must already exist;
-        /// otherwise the exception is swallowed and nothing is saved.
+        /// otherwise nothing is saved. Any other failure is shown.
         /// </summary>
         private void SaveMessageToDB()
         {
@@ -675,7 +693,15 @@ namespace Normevex
                 this.tableAdapterManager.UpdateAll(dataSetMessageToSend);
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // With no message row loaded (a login aborted at start closes the form before the
+                // message is loaded) there is nothing to save, so nothing is shown.
+                if (dataSetMessageToSend.MessageToSend.Rows.Count > 0)
+                {
+                    UnmanageErrorMessage(ex);
+                }
+            }
             finally
             {
                 if (this.messageToSendTableAdapter.Connection != null)
@@ -687,7 +713,7 @@ namespace Normevex
 
         /// <summary>
         /// Pending attachment edits are committed to the dataset before UpdateAll writes the
-        /// changes. Errors are swallowed and the connection is always closed.
+        /// changes. Errors are shown and the connection is always closed.
         /// </summary>
         private void SaveMessageAttachmentsToDB()
         {
@@ -700,7 +726,10 @@ namespace Normevex
                 this.tableAdapterManagerAttachment.UpdateAll(dataSetAttachments);
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                UnmanageErrorMessage(ex);
+            }
             finally
             {
                 if (this.attachmentsTableAdapter.Connection != null)
