@@ -139,7 +139,7 @@ namespace Normevex.Tests
         }
 
         [Fact]
-        public void LevelThatMayEditButNotDeleteContactsLeavesNoWayToDeleteThem()
+        public void LevelWithoutTheDeleteAndCreateGroupRightsLeavesNoWayToDeleteContactsOrEditGroups()
         {
             DataSetSecurityLevel levels = new DataSetSecurityLevel();
             DataSetSecurityLevel.SecurityLevelRow level = levels.SecurityLevel.NewSecurityLevelRow();
@@ -151,6 +151,7 @@ namespace Normevex.Tests
             level.SecurityGroupName = "Clerks";
             level.DefaultGroup = false;
             level.DeleteContacts = false;
+            level.CreateGroup = false;
             levels.SecurityLevel.AddSecurityLevelRow(level);
             new SecurityLevelTableAdapter().Update(levels.SecurityLevel);
             users.SaveUser(null, "clerk", "pw", "", level.SecurityLevelId, true);
@@ -168,6 +169,7 @@ namespace Normevex.Tests
                     Assert.True(SecurityLevelStaticVariable.AddAndEditContact);
                     UserControlContactsList list = (UserControlContactsList)typeof(frmMain).GetField("userControlContactsList1", flags).GetValue(main);
                     Assert.False(list.iToolDeleteContacts.Enabled);
+                    Assert.False(list.iToolAddOrEditGroup.Enabled);
                     list.LoadList();
                     Helpers.Pump(() => list.gridViewContactList.RowCount == 1);
                     list.gridViewContactList.FocusedRowHandle = 0;

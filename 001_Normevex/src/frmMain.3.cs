@@ -93,7 +93,7 @@ namespace Normevex
             userControlContactsList1.contactsListGridControl.EmbeddedNavigator.Buttons.Append.Enabled = SecurityLevelStaticVariable.AddAndEditContact;
             userControlContactsList1.contactsListGridControl.EmbeddedNavigator.Buttons.Remove.Enabled = SecurityLevelStaticVariable.DeleteContacts;
             userControlContactsList1.iToolFieldsEdit.Enabled = SecurityLevelStaticVariable.EditFieldNames;
-            userControlContactsList1.iToolAddOrEditGroup.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
+            userControlContactsList1.iToolAddOrEditGroup.Enabled = SecurityLevelStaticVariable.CreateGroup;
             userControlContactsList1.iToolAddSelectedToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
             userControlContactsList1.iToolAddAllToGroups.Enabled = SecurityLevelStaticVariable.AddContactsToGroups;
 
