@@ -410,7 +410,6 @@ namespace Normevex.Tests
             db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('bob@example.org', 1)");
             db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('cy@example.net', 1)");
             using (frmMain main = new frmMain("en"))
-            using (System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 db.Use();
                 main.Show();
@@ -424,19 +423,14 @@ namespace Normevex.Tests
                 Pump(() => black.gridViewContactList.RowCount == 2);
 
                 // Every message box is answered Yes, so each confirmed delete goes through.
-                yes.Tick += delegate
+                Answering(() =>
                 {
-                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                    {
-                        if (f.GetType().GetField("msgbox_text", Flags) != null) f.DialogResult = DialogResult.Yes;
-                    }
-                };
-                yes.Start();
-                black.gridViewContactList.FocusedRowHandle = 0;
-                Call(main, "gridViewContactList_KeyDown", black.gridViewContactList, new KeyEventArgs(Keys.Delete));
-                Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
-                black.gridViewContactList.FocusedRowHandle = 0;
-                Navigator(black, "-");
+                    black.gridViewContactList.FocusedRowHandle = 0;
+                    Call(main, "gridViewContactList_KeyDown", black.gridViewContactList, new KeyEventArgs(Keys.Delete));
+                    Assert.Equal(2, Convert.ToInt32(db.Sql("SELECT COUNT(*) FROM ContactsList")));
+                    black.gridViewContactList.FocusedRowHandle = 0;
+                    Navigator(black, "-");
+                }, null, true);
             }
 
             Assert.Equal("ann@example.com", db.Sql("SELECT group_concat(EmailAddress) FROM ContactsList"));
