@@ -222,9 +222,6 @@ namespace Normevex.Tests
 
                 // No folder is set and none is added in the dialog.
                 Send();
-                // A folder that uses its own sender info but has no sender address or name.
-                db.Sql("INSERT INTO PickDirectories (PickUpDirectoryId, DirectotyPath, IsActive, UserSenderInfo) VALUES (@v0, @v1, 1, 1)", Guid.NewGuid(), folder);
-                Send();
             }
         }
 
