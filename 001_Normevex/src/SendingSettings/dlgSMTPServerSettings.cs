@@ -287,25 +287,30 @@ namespace Normevex.SendingSettings
                         gridView1.SetRowCellValue(i, colServerPassword, serverpassraw);
                     }
 
-                    this.sMTPServersSettingBindingSource.EndEdit();
-
-                    tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
-                    tableAdapterManager.Connection.Open();                    
-                    // The rows are written with the passwords still encrypted. Update order is
-                    // insert, update, delete.
-                    this.tableAdapterManager.UpdateAll(this.dataSetSMTPServerSetting);
-
-                    // After the save, each row is decrypted again so the editors keep showing
-                    // plain text. This must run after UpdateAll and before the user edits again.
-                    for (int i = 0; i < gridView1.RowCount; i++)
+                    try
                     {
+                        this.sMTPServersSettingBindingSource.EndEdit();
+
+                        tableAdapterManager.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
+                        tableAdapterManager.Connection.Open();                    
+                        // The rows are written with the passwords still encrypted. Update order is
+                        // insert, update, delete.
+                        this.tableAdapterManager.UpdateAll(this.dataSetSMTPServerSetting);
+                    }
+                    finally
+                    {
+                        // After the save, also a failed one, each row is decrypted again so the
+                        // editors keep showing plain text and the next save does not encrypt twice.
+                        for (int i = 0; i < gridView1.RowCount; i++)
+                        {
                         
-                        string proxypassraw = gridView1.GetRowCellDisplayText(i, colProxyPassword);
-                        gridView1.SetRowCellValue(i, colProxyPassword, StringAndFileCrypto.Decrypt(proxypassraw, Normevex.Properties.Settings.Default.LoginPass));
+                            string proxypassraw = gridView1.GetRowCellDisplayText(i, colProxyPassword);
+                            gridView1.SetRowCellValue(i, colProxyPassword, StringAndFileCrypto.Decrypt(proxypassraw, Normevex.Properties.Settings.Default.LoginPass));
 
 
-                        string serverpassraw = gridView1.GetRowCellDisplayText(i, colServerPassword);
-                        gridView1.SetRowCellValue(i, colServerPassword, StringAndFileCrypto.Decrypt(serverpassraw, Normevex.Properties.Settings.Default.LoginPass));
+                            string serverpassraw = gridView1.GetRowCellDisplayText(i, colServerPassword);
+                            gridView1.SetRowCellValue(i, colServerPassword, StringAndFileCrypto.Decrypt(serverpassraw, Normevex.Properties.Settings.Default.LoginPass));
+                        }
                     }
 
 
@@ -313,13 +318,6 @@ namespace Normevex.SendingSettings
                 }
                 catch (Exception ex)
                 {
-                    // The save failed after the encrypt loop, so the rows are decrypted again;
-                    // otherwise the next save would encrypt them twice.
-                    for (int i = 0; i < gridView1.RowCount; i++)
-                    {
-                        gridView1.SetRowCellValue(i, colProxyPassword, StringAndFileCrypto.Decrypt(gridView1.GetRowCellDisplayText(i, colProxyPassword), Normevex.Properties.Settings.Default.LoginPass));
-                        gridView1.SetRowCellValue(i, colServerPassword, StringAndFileCrypto.Decrypt(gridView1.GetRowCellDisplayText(i, colServerPassword), Normevex.Properties.Settings.Default.LoginPass));
-                    }
                     MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
