@@ -527,7 +527,7 @@ namespace Normevex
             {
                 if (SecurityLevelStaticVariable.DeleteContacts)
                 {
-                    (userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.gridViewContactList ? userControlContactsListBlack1 : userControlContactsList1).DeleteSelectedContacts();
+                    ContactsListOf(sender).DeleteSelectedContacts();
                 }
                 else
                 {
@@ -547,6 +547,14 @@ namespace Normevex
                 }
 
             }
+        }
+
+        /// <summary>
+        /// The list whose grid or navigator raised an event: the blacklist's, else the sending list.
+        /// </summary>
+        UserControlContactsList ContactsListOf(object sender)
+        {
+            return userControlContactsListBlack1 != null && (sender == userControlContactsListBlack1.gridViewContactList || sender == userControlContactsListBlack1.contactsListGridControl.EmbeddedNavigator) ? userControlContactsListBlack1 : userControlContactsList1;
         }
 
         /// <summary>
@@ -573,7 +581,7 @@ namespace Normevex
             {
                 if (SecurityLevelStaticVariable.DeleteContacts)
                 {
-                    (userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.contactsListGridControl.EmbeddedNavigator ? userControlContactsListBlack1 : userControlContactsList1).DeleteSelectedContacts();
+                    ContactsListOf(sender).DeleteSelectedContacts();
                 }
                 e.Handled = true;
             }

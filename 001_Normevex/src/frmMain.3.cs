@@ -612,7 +612,7 @@ namespace Normevex
         {
             // The contact is taken from the list whose grid was double-clicked: the sending list or
             // the blacklist.
-            UserControlContactsList list = userControlContactsListBlack1 != null && sender == userControlContactsListBlack1.gridViewContactList ? userControlContactsListBlack1 : userControlContactsList1;
+            UserControlContactsList list = ContactsListOf(sender);
             string EmailAddress = list.gridViewContactList.GetFocusedRowCellDisplayText(list.colEmailAddress);
             if (!string.IsNullOrEmpty(EmailAddress))
             {
