@@ -100,7 +100,7 @@ namespace Normevex.Tests
             GlobalStaticVariable.LoadSettings();
             GlobalStaticVariable.dataSetAdvanceSettings.AdvanceSettings[0].SendingMethod = 1;
             Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ".missing";
-            Assert.NotNull(SendingSettingsTests.Answer(() => Assert.Equal(0, GlobalStaticVariable.SaveSettings())));
+            Assert.NotEmpty(Helpers.ClosingMessages(() => Assert.Equal(0, GlobalStaticVariable.SaveSettings())));
         }
 
         [Fact]
@@ -152,8 +152,8 @@ namespace Normevex.Tests
             Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ".missing";
             using (dlgHtmlEmailDefaultLayout dlg = new dlgHtmlEmailDefaultLayout())
             {
-                Assert.NotNull(SendingSettingsTests.Answer(dlg.Show));
-                Assert.NotNull(SendingSettingsTests.Answer(() => Helpers.Call(dlg, "btnOK_Click", null, EventArgs.Empty)));
+                Assert.NotEmpty(Helpers.ClosingMessages(dlg.Show));
+                Assert.NotEmpty(Helpers.ClosingMessages(() => Helpers.Call(dlg, "btnOK_Click", null, EventArgs.Empty)));
                 Assert.True(dlg.Visible);
             }
         }
@@ -170,7 +170,7 @@ namespace Normevex.Tests
                 Helpers.Call(dlg, "OnActivated", EventArgs.Empty);
                 Assert.Equal(1, groups.ContactGroup.Count);
                 Settings.Default.ConnectionStringBulkemailsDB = "Data Source=" + file + ".missing";
-                Assert.NotNull(SendingSettingsTests.Answer(() => Helpers.Call(dlg, "btnOk_Click", null, EventArgs.Empty)));
+                Assert.NotEmpty(Helpers.ClosingMessages(() => Helpers.Call(dlg, "btnOk_Click", null, EventArgs.Empty)));
                 Assert.True(dlg.Visible);
                 Settings.Default.ConnectionStringBulkemailsDB = saved;
                 Helpers.Call(dlg, "btnOk_Click", null, EventArgs.Empty);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -42,32 +43,9 @@ namespace Normevex.Tests
         }
 
         // Runs the action and closes the message box it shows, giving back the box's text.
-        internal static string Answer(Action action)
+        static string Answer(Action action)
         {
-            string text = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                {
-                    FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (message != null)
-                    {
-                        text = (string)message.GetValue(f);
-                        f.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return text;
+            return Helpers.ClosingMessages(action).LastOrDefault();
         }
 
         static T Open<T>() where T : Form, new()
