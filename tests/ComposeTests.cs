@@ -76,17 +76,6 @@ namespace Normevex.Tests
             return f => { ((dlgTemplatesList)f).SeletedFile = file; f.DialogResult = DialogResult.OK; };
         }
 
-        // Mono's save dialog: the name typed into its box, then its Save button.
-        static Action<Form> SaveAs(string file)
-        {
-            return f =>
-            {
-                FileDialog save = AllForms.m_dlgSave;
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = file;
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
-            };
-        }
-
         static MailBee.Mime.MailMessage Load(string file)
         {
             MailBee.Mime.MailMessage m = new MailBee.Mime.MailMessage();
@@ -223,7 +212,7 @@ namespace Normevex.Tests
         {
             string template = Path.Combine(folder, "offer.eml");
             Editor.LoadHTMLCodeIntoEditor("<p>Template body</p>", "");
-            Answering(() => Call(main, "iToolSaveAsTemplate_ItemClick", null, null), SaveAs(template));
+            Answering(() => Call(main, "iToolSaveAsTemplate_ItemClick", null, null), f => SaveDialogChooses(template));
             Editor.LoadHTMLCodeIntoEditor("<p>Changed</p>", "");
             List<string> shown = Answering(() => Call(main, "iToolSaveAs_ItemClick", null, new ItemClickEventArgs(Get<BarItem>(main, "iFIleSaveHTMLMessage"), null)));
             Assert.Equal(new[] { "DialogForm" }, shown);

@@ -355,10 +355,7 @@ namespace Normevex.Tests
                     {
                         return false;
                     }
-                    // Mono's save dialog: the name typed into its box, then its Save button.
-                    FileDialog save = HtmlEditor.AllForms.m_dlgSave;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = export;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+                    SaveDialogChooses(export);
                     return true;
                 });
             }
@@ -403,6 +400,22 @@ namespace Normevex.Tests
             Assert.Empty(editors);
         }
 
+        // Shows the main window with its one sending contact focused and its blacklist loaded, and gives back the blacklist.
+        UserControlContactsList ShowWithBlacklist(frmMain main, int blacklisted)
+        {
+            db.Use();
+            main.Show();
+            UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
+            list.LoadList();
+            Pump(() => list.gridViewContactList.RowCount == 1);
+            list.gridViewContactList.FocusedRowHandle = 0;
+            Call(main, "LoadContactListUSerControl", LISTTYPE.BLACKLISTEDLIST);
+            UserControlContactsList black = Get<UserControlContactsList>(main, "userControlContactsListBlack1");
+            black.LoadList();
+            Pump(() => black.gridViewContactList.RowCount == blacklisted);
+            return black;
+        }
+
         [Fact]
         public void DeleteKeyAndNavigatorRemoveOnTheBlacklistDeleteItsSelectedContacts()
         {
@@ -411,16 +424,7 @@ namespace Normevex.Tests
             db.Sql("INSERT INTO ContactsList (EmailAddress, IsBlackListed) VALUES ('cy@example.net', 1)");
             using (frmMain main = new frmMain("en"))
             {
-                db.Use();
-                main.Show();
-                UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
-                list.LoadList();
-                Pump(() => list.gridViewContactList.RowCount == 1);
-                list.gridViewContactList.FocusedRowHandle = 0;
-                Call(main, "LoadContactListUSerControl", LISTTYPE.BLACKLISTEDLIST);
-                UserControlContactsList black = Get<UserControlContactsList>(main, "userControlContactsListBlack1");
-                black.LoadList();
-                Pump(() => black.gridViewContactList.RowCount == 2);
+                UserControlContactsList black = ShowWithBlacklist(main, 2);
 
                 // Every message box is answered Yes, so each confirmed delete goes through.
                 Answering(() =>
@@ -444,16 +448,7 @@ namespace Normevex.Tests
             string opened = null;
             using (frmMain main = new frmMain("en"))
             {
-                db.Use();
-                main.Show();
-                UserControlContactsList list = Get<UserControlContactsList>(main, "userControlContactsList1");
-                list.LoadList();
-                Pump(() => list.gridViewContactList.RowCount == 1);
-                list.gridViewContactList.FocusedRowHandle = 0;
-                Call(main, "LoadContactListUSerControl", LISTTYPE.BLACKLISTEDLIST);
-                UserControlContactsList black = Get<UserControlContactsList>(main, "userControlContactsListBlack1");
-                black.LoadList();
-                Pump(() => black.gridViewContactList.RowCount == 1);
+                UserControlContactsList black = ShowWithBlacklist(main, 1);
                 black.gridViewContactList.FocusedRowHandle = 0;
                 Answering(() => Call(main, "gridViewContactList_DoubleClick", black.gridViewContactList, EventArgs.Empty), f =>
                 {
@@ -483,12 +478,9 @@ namespace Normevex.Tests
                     {
                         return false;
                     }
-                    // Mono's save dialog: the name typed into its box, then its Save button, with no
-                    // question on replacing the file (as if answered yes).
-                    FileDialog save = HtmlEditor.AllForms.m_dlgSave;
-                    ((SaveFileDialog)save).OverwritePrompt = false;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = existing;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+                    // No question on replacing the file (as if answered yes).
+                    ((SaveFileDialog)HtmlEditor.AllForms.m_dlgSave).OverwritePrompt = false;
+                    SaveDialogChooses(existing);
                     return true;
                 });
             }

@@ -104,6 +104,14 @@ namespace Normevex.Tests
             return texts.ToArray();
         }
 
+        // Mono's save dialog of the HTML editor: the name typed into its box, then its Save button.
+        public static void SaveDialogChooses(string file)
+        {
+            FileDialog save = HtmlEditor.AllForms.m_dlgSave;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Flags).GetValue(save)).Text = file;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Flags).Invoke(save, new object[] { null, EventArgs.Empty });
+        }
+
         public static object Call(object o, string method, params object[] args)
         {
             return o.GetType().GetMethod(method, Flags).Invoke(o, args);
