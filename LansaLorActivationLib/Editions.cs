@@ -23,22 +23,12 @@ namespace LansaLorActivationLib
         LansaLor_Free = ProductEditionTrial
     }
 
-    // One value per language; the other names are the spellings used across the program.
     public enum ENUMLanguageList
     {
         English,
         French,
         Spanish,
-        Nederlands,
-        english = English,
-        Language_English = English,
-        Default = English,
-        french = French,
-        Languag_French = French,
-        fr_CA = French,
-        Français = French,
-        spain = Spanish,
-        es_MX = Spanish
+        Nederlands
     }
 
     public enum ENUMAppName

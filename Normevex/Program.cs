@@ -59,7 +59,7 @@ namespace Normevex
             Application.SetCompatibleTextRenderingDefault(false);
             
             String strAppliocationLanguage = "en";
-            GlobalStaticVariable.appLanguage = ENUMLanguageList.english;
+            GlobalStaticVariable.appLanguage = ENUMLanguageList.English;
             // The setting is appended with no separator, so its value must begin with one.
             string strFilename = Application.UserAppDataPath + Normevex.Properties.Settings.Default.UILanguageSettings;
             try
@@ -77,12 +77,12 @@ namespace Normevex
                     // before "es".
                     if (strAppliocationLanguage.ToLower().Contains("fr"))
                     {
-                        GlobalStaticVariable.appLanguage = ENUMLanguageList.french;
+                        GlobalStaticVariable.appLanguage = ENUMLanguageList.French;
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr");
                     }
                     else if (strAppliocationLanguage.ToLower().Contains("es"))
                     {
-                        GlobalStaticVariable.appLanguage = ENUMLanguageList.spain;
+                        GlobalStaticVariable.appLanguage = ENUMLanguageList.Spanish;
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("es");
 
                     }
@@ -97,7 +97,7 @@ namespace Normevex
                     // culture, Spanish included, falls back to "en" and is saved as such.
                     if (strAppliocationLanguage.ToLower().Contains("fr"))
                     {
-                        GlobalStaticVariable.appLanguage = ENUMLanguageList.french;
+                        GlobalStaticVariable.appLanguage = ENUMLanguageList.French;
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr");
                     }
                     else

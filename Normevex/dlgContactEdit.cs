@@ -68,17 +68,17 @@ namespace Normevex
 
             switch (lang)
             {
-                case LansaLorActivationLib.ENUMLanguageList.Default:
+                case LansaLorActivationLib.ENUMLanguageList.English:
                     {
                         intCulture = 0;
                         break;
                     }
-                    case LansaLorActivationLib.ENUMLanguageList.fr_CA:
+                    case LansaLorActivationLib.ENUMLanguageList.French:
                     {
                         intCulture = 1;
                         break;
                     }
-                    case LansaLorActivationLib.ENUMLanguageList.es_MX:
+                    case LansaLorActivationLib.ENUMLanguageList.Spanish:
                     {
                         // No Spanish names are stored; Spanish uses the English row.
                         intCulture = 0;

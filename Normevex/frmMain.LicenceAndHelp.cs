@@ -465,7 +465,7 @@ namespace Normevex
         {
             iLanguageFrench.Checked = true;
             iLanguageEnglish.Checked = false;
-            GlobalStaticVariable.appLanguage = LansaLorActivationLib.ENUMLanguageList.Languag_French;
+            GlobalStaticVariable.appLanguage = LansaLorActivationLib.ENUMLanguageList.French;
             UILanguageChange("fr", true);
         }
 
@@ -473,7 +473,7 @@ namespace Normevex
         {
             iLanguageFrench.Checked = false;
             iLanguageEnglish.Checked = true;
-            GlobalStaticVariable.appLanguage = LansaLorActivationLib.ENUMLanguageList.Language_English;
+            GlobalStaticVariable.appLanguage = LansaLorActivationLib.ENUMLanguageList.English;
             
             UILanguageChange("en", true);
         }

@@ -564,7 +564,7 @@ namespace Normevex
                         case ENUMLanguageList.Nederlands:
                             index = 1;
                             break;
-                        case ENUMLanguageList.Français:
+                        case ENUMLanguageList.French:
                             index = 1;
                             break;
                     }
