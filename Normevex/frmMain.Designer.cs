@@ -83,7 +83,7 @@ namespace Normevex
         private DevExpress.XtraBars.BarLargeButtonItem iHelpCheckForUpdates;
         private DevExpress.XtraBars.BarLargeButtonItem iHelpAboutUs;
         private DevExpress.XtraBars.Bar bar3;
-        private DevExpress.XtraBars.BarEditItem iProgqess;
+        private DevExpress.XtraBars.BarEditItem iProgress;
         private DevExpress.XtraEditors.Repository.RepositoryItemProgressBar repositoryItemProgressBar1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;

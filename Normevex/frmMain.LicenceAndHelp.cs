@@ -304,10 +304,9 @@ namespace Normevex
             if (c.LoadConfig(Normevex.Properties.Settings.Default.AppUpdateXMLURL, null, null, null, false))
             {
                 string version = c.AvailableVersion;
-                string appfileurl = c.AppFileURL;
-                string localAppVersion = Application.StartupPath + "\\" + Normevex.Properties.Settings.Default.AppCurrentVersion;
+                string localVersionFile = Application.StartupPath + "\\" + Normevex.Properties.Settings.Default.AppCurrentVersion;
 
-                if (c.LoadLocalConfig(localAppVersion))
+                if (c.LoadLocalConfig(localVersionFile))
                 {
                     string appversion = c.AppCurrentVersion;
 
@@ -547,8 +546,7 @@ namespace Normevex
 
             using (System.IO.StreamWriter fileAppLanguageFile = new System.IO.StreamWriter(appLanguageFile, true))
             {
-                string str = String.Format("<VersionConfig><UILanguage>{0}</UILanguage></VersionConfig>", UILanguage);
-                fileAppLanguageFile.WriteLine(str);
+                fileAppLanguageFile.WriteLine(String.Format("<VersionConfig><UILanguage>{0}</UILanguage></VersionConfig>", UILanguage));
             }
 
             // Field names and the edition name come from localized resources. They are rebuilt
@@ -603,12 +601,10 @@ namespace Normevex
                 {
                     try
                     {
-                        string s = "";
                         System.Data.DataRowView row = r as System.Data.DataRowView;
                         if ((bool)row.Row.ItemArray[3])
                         {
-                            s = row.Row.ItemArray[1].ToString();
-                            txtFromName.Text = s;
+                            txtFromName.Text = row.Row.ItemArray[1].ToString();
                         }
                     }
                     catch

@@ -267,14 +267,13 @@ namespace Normevex
                 case ".eml":
                     //User subject
                     string subject = txtSubject.Text;
-                    //Get the from address
-                    string fromAddress = "";
+                    string bounceBackAddress = "";
                     //Get the bounce back address
                     if ((checkEditSendBounceBack.Checked) && (!string.IsNullOrEmpty(txtSendBounceBackTo.Text.Trim())))
                     {
-                        fromAddress = txtSendBounceBackTo.Text.Trim();
+                        bounceBackAddress = txtSendBounceBackTo.Text.Trim();
                     }
-                    GlobalStaticVariable.sendBounceBackT = fromAddress;
+                    GlobalStaticVariable.sendBounceBackT = bounceBackAddress;
 
                     string displayName = "";
                     if (!string.IsNullOrEmpty(txtFromName.Text)) displayName = txtFromName.Text;
@@ -289,8 +288,8 @@ namespace Normevex
                     {
                         replyToEmail = FromEmail;
                     }
-                    string OrganizationName = "";
-                    string bounceBackAddress = "";
+                    string recipientAddress = "";
+                    string recipientName = "";
                     int priority = 0;
                     string htmlMessage = htmlSourceCode;
                     string textmessage = userControlHTMLeditor1.GetTextVersion();
@@ -335,7 +334,7 @@ namespace Normevex
                                         contactManager = GlobalStaticVariable.getTheContactManager(newContactManagerId);                                
                                     }
                                 }
-                                OrganizationName = userControlContactsList1.gridViewContactList.GetRowCellDisplayText(0, "EmailAddress");
+                                recipientAddress = userControlContactsList1.gridViewContactList.GetRowCellDisplayText(0, "EmailAddress");
                                 htmlMessage = userControlContactsList1.MailMerge(0, ref contactManager, contactManagerIsActive, MailMergeIsFor.MESSAGEBODY);
                                 // The global subject and sender name keep the unmerged texts,
                                 // because they are set before the merged values replace the
@@ -359,18 +358,18 @@ namespace Normevex
                     ArrayList attachedFiles = GlobalStaticVariable.attachedFile;
                     string defaultXMailer = DefaultXMailer;
                     // Format index 0 (HTML) sets the isHtml flag passed to getMessage.
-                    bool format = cbFormat.SelectedIndex == 0;
+                    bool isHtml = cbFormat.SelectedIndex == 0;
                     string nonAsciiCharsEncoding = null; 
                     
                     MessageClassUtility mc = new MessageClassUtility();
                    
                     mc.getMessage(ref subject, ref displayName, ref FromEmail, ref replyToEmail, 
-                        ref OrganizationName, ref bounceBackAddress, 
+                        ref recipientAddress, ref recipientName, 
                         ref priority, ref ccAddress, ref toEmailAddress, false, 
                         htmlMessage, textmessage, outAsText, 
                         ref appliationFolder, ref addApplicationInfo, ref useSwiftMailer,
                         ref ccAddress, ref toEmailAddress, 
-                        ref attachedFiles, ref defaultXMailer, format, ref nonAsciiCharsEncoding, false, true, fileName);
+                        ref attachedFiles, ref defaultXMailer, isHtml, ref nonAsciiCharsEncoding, false, true, fileName);
 
                     break;
 
@@ -466,12 +465,10 @@ namespace Normevex
                         }
 
                         txtSubject.Text = message.Subject;
-                        _ = message.ReplyTo.AsString;
                         int start = message.ReplyTo.AsString.IndexOf("<");
                         int endPos = message.ReplyTo.AsString.IndexOf(">");
                         if (start > -1 && endPos > -1)
                         {
-                            _ = message.ReplyTo.AsString.Length;
                             cbReplyEmail.Text = message.ReplyTo.AsString.Substring(start).Replace(">", "").Replace("<", "");
                         }
                         else
@@ -571,14 +568,14 @@ namespace Normevex
                     foreach (DataColumn column in GlobalStaticVariable.dataSetContactListFieldsNames.ContactListFieldsNames.Columns)
                     {
                         string fieldName = GlobalStaticVariable.dataSetContactListFieldsNames.ContactListFieldsNames.Rows[index][column].ToString();
-                        string fieldIndex = column.ColumnName;
+                        string columnName = column.ColumnName;
                         // Empty names are skipped, and the key and language columns never become
                         // merge tags.
                         if (!string.IsNullOrEmpty(fieldName))
                         {
-                            if (fieldIndex != "FieldId" && fieldIndex != "LanguageId" && fieldIndex != "FieldListName")
+                            if (columnName != "FieldId" && columnName != "LanguageId" && columnName != "FieldListName")
                             {
-                                userControlContactsList1.SetColumnName(fieldIndex, fieldName);
+                                userControlContactsList1.SetColumnName(columnName, fieldName);
                                 // Each tag is the field name wrapped in "#", for example a field
                                 // "City" gives "#City#".
                                 userControlHTMLeditor1.iToolMailMergeItems.Strings.Add(string.Format("#{0}#", fieldName));

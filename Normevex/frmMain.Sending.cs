@@ -117,11 +117,11 @@ namespace Normevex
                             if (filesCount > 0)
                             {
                                 bool continueWorking;
-                                using (dlgQueuedFolderIsNotEmpty s = new dlgQueuedFolderIsNotEmpty())
+                                using (dlgQueuedFolderIsNotEmpty dlg = new dlgQueuedFolderIsNotEmpty())
                                 {
-                                    if (s.ShowDialog(this) == DialogResult.OK)
+                                    if (dlg.ShowDialog(this) == DialogResult.OK)
                                     {
-                                        switch (s.radioGroup1.SelectedIndex)
+                                        switch (dlg.radioGroup1.SelectedIndex)
                                         {
                                             case 0: //Continue sending queued emails
                                                 // The queue manager is opened to send what is
@@ -260,7 +260,7 @@ namespace Normevex
                                     // Both the missing address case and the missing name case use
                                     // the ServerSenderNameIsRequired resource. In this case the
                                     // server address is passed as a format argument.
-                                    serverWithoutUserINFo += String.Format((Properties.Resources.ServerSenderNameIsRequired), serverURL + Environment.NewLine);
+                                    serverWithoutUserINFo += String.Format(Properties.Resources.ServerSenderNameIsRequired, serverURL + Environment.NewLine);
                                     serverSenderInfoIsREquired = true;
                                 }
                                 if (String.IsNullOrEmpty(name))
@@ -407,7 +407,7 @@ namespace Normevex
                                     string email = serverRow.Table.Rows[indexe]["FromEmailAddress"].ToString();
                                     if (String.IsNullOrEmpty(email))
                                     {
-                                        serverWithoutUserINFo += String.Format((Properties.Resources.ServerSenderNameIsRequired), directoryPath + Environment.NewLine);
+                                        serverWithoutUserINFo += String.Format(Properties.Resources.ServerSenderNameIsRequired, directoryPath + Environment.NewLine);
                                         serverSenderInfoIsREquired = true;
                                     }
                                     if (String.IsNullOrEmpty(name))
@@ -594,15 +594,15 @@ namespace Normevex
             GlobalStaticVariable.Organization = organizationTextEdit.Text.Trim();
             GlobalStaticVariable.logFilePath = mySettings.LogFilePath; //Application Log File path
             GlobalStaticVariable.advaceLogIsEnable = mySettings.EnableAdvanceSendingLog;
-            String emailList;
-            emailList = String.Empty;
+            String bounceBackAddress;
+            bounceBackAddress = String.Empty;
             // A bounce-back address is used only when the option is checked and the box holds
             // text. Otherwise it is reset to empty, so an old value is not kept.
             if (checkEditSendBounceBack.Checked && !String.IsNullOrEmpty(txtSendBounceBackTo.Text.Trim()))
             {
-                emailList = txtSendBounceBackTo.Text.Trim();
+                bounceBackAddress = txtSendBounceBackTo.Text.Trim();
             }
-            GlobalStaticVariable.sendBounceBackT = emailList;
+            GlobalStaticVariable.sendBounceBackT = bounceBackAddress;
             // An empty Reply-To falls back to the From address. This must come after fromEmail is
             // set above.
             if (string.IsNullOrEmpty(cbReplyEmail.Text.Trim()))
@@ -774,9 +774,9 @@ namespace Normevex
         {
             Application.DoEvents();
             Cursor.Current = Cursors.WaitCursor;
-            using (dlgAppFeatureSecurityGroup a = new dlgAppFeatureSecurityGroup())
+            using (dlgAppFeatureSecurityGroup dlg = new dlgAppFeatureSecurityGroup())
             {
-                a.ShowDialog(this);
+                dlg.ShowDialog(this);
                 ApplySecurityLevel();
             }
             Cursor.Current = Cursors.Default;
@@ -786,9 +786,9 @@ namespace Normevex
         {
             Application.DoEvents();
             Cursor.Current = Cursors.WaitCursor;
-            using (dlgAppUsers a = new dlgAppUsers())
+            using (dlgAppUsers dlg = new dlgAppUsers())
             {
-                a.ShowDialog(this);
+                dlg.ShowDialog(this);
                 ApplySecurityLevel();
             }
             Cursor.Current = Cursors.Default;
@@ -802,9 +802,9 @@ namespace Normevex
                 // Opens the profile of the first row in the user list.
                 string userName = GlobalStaticVariable.dataSetUserList.UserList.Rows[0]["UserName"].ToString();
                 Cursor.Current = Cursors.WaitCursor;
-                using (dlgAppUserProfile a = new dlgAppUserProfile(userName))
+                using (dlgAppUserProfile dlg = new dlgAppUserProfile(userName))
                 {
-                    a.ShowDialog(this);
+                    dlg.ShowDialog(this);
                 }
                 Cursor.Current = Cursors.Default;
             }

@@ -129,7 +129,7 @@ namespace Normevex
             splash.lblStatus.Text = Normevex.Properties.Resources.LoadingSettings;
             // Settings are read while the splash is still up. The splash is disposed before
             // LoadAppStartInfo so the login dialog it may open is not hidden behind the splash.
-            bool enableSecurity = LoadLoadAppStartInfoPart1();
+            bool enableSecurity = LoadAppStartInfoPart1();
             splash.Dispose();
             LoadAppStartInfo(enableSecurity);
             // An aborted login has closed the form.
@@ -145,7 +145,7 @@ namespace Normevex
         /// Reads the security flag and the analytics-warning flag from the first advanced-settings
         /// row. With no rows, security stays off and the warning flag is left unchanged.
         /// </summary>
-        private bool LoadLoadAppStartInfoPart1()
+        private bool LoadAppStartInfoPart1()
         {
             GlobalStaticVariable.LoadSettings();
 
@@ -240,7 +240,6 @@ namespace Normevex
             try
             {
                 GenerateAppFolders();
-                string os = Environment.OSVersion.ToString();
                 int buildOsVersion = Environment.OSVersion.Version.MajorRevision;
                 int majorOsVersion = Environment.OSVersion.Version.Major;
                 int minorOsVersion = Environment.OSVersion.Version.Minor;
@@ -322,7 +321,7 @@ namespace Normevex
                             string fullPath = this.myApplicationFolder + "\\LansaLorDB.bex";
                             mySettings.DatabaseFilePath = fullPath;
                             mySettings.DatabaseName = "LansaLorDB.bex";
-                            string path2 = Application.StartupPath + "\\Databases\\LansaLorDB.bex";
+                            string shippedDatabasePath = Application.StartupPath + "\\Databases\\LansaLorDB.bex";
                             try
                             {
                                 // The shipped empty database in the install folder's Databases
@@ -331,7 +330,7 @@ namespace Normevex
                                 // ignored.
                                 if (!File.Exists(fullPath))
                                 {
-                                    File.Copy(path2, fullPath);
+                                    File.Copy(shippedDatabasePath, fullPath);
                                 }
                             }
                             catch { }
@@ -455,13 +454,13 @@ namespace Normevex
                             {
                                 try
                                 {
-                                    string columnName = GlobalStaticVariable.dataSetContactListFieldsNames.ContactListFieldsNames.Rows[0][column].ToString();
+                                    string displayName = GlobalStaticVariable.dataSetContactListFieldsNames.ContactListFieldsNames.Rows[0][column].ToString();
                                     string myColumnName = column.ColumnName;
-                                    if (string.IsNullOrEmpty(columnName) || myColumnName == "FieldId" || myColumnName == "LanguageId" || myColumnName == "FieldListName")
+                                    if (string.IsNullOrEmpty(displayName) || myColumnName == "FieldId" || myColumnName == "LanguageId" || myColumnName == "FieldListName")
                                     {
                                         continue;
                                     }
-                                    userControlContactsListBlack1.SetColumnName(myColumnName, columnName);
+                                    userControlContactsListBlack1.SetColumnName(myColumnName, displayName);
                                 }
                                 catch (Exception ex)
                                 {
@@ -625,15 +624,15 @@ namespace Normevex
                 this.messageToSendTableAdapter.Fill(dataSetMessageToSend.MessageToSend);
                 try
                 {
-                    string bb = dataSetMessageToSend.MessageToSend.Rows[0]["EmailMessageHTMLCode"].ToString();
-                    userControlHTMLeditor1.loadTempsHtmlFile(bb);
+                    string htmlCode = dataSetMessageToSend.MessageToSend.Rows[0]["EmailMessageHTMLCode"].ToString();
+                    userControlHTMLeditor1.loadTempsHtmlFile(htmlCode);
                 }
                 catch { }
 
                 try
                 {
-                    string m2m = dataSetMessageToSend.MessageToSend.Rows[0]["EmailMessageTextVersion"].ToString();
-                    userControlHTMLeditor1.memoEditTextVersion.Text = m2m;
+                    string textVersion = dataSetMessageToSend.MessageToSend.Rows[0]["EmailMessageTextVersion"].ToString();
+                    userControlHTMLeditor1.memoEditTextVersion.Text = textVersion;
                 }
                 catch { }
 

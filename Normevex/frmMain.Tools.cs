@@ -16,7 +16,6 @@ using System.IO;
 using Normevex.SendingSettings;
 using Normevex.Datasets.DataSetYourEmailAddressesTableAdapters;
 using DevExpress.XtraPrinting;
-using ExportOptions = DevExpress.XtraPrinting.HtmlExportOptions;
 using Normevex.Datasets.DataSetSubscribersTableAdapters;
 using System.Web;
 using DevExpress.XtraEditors.Controls;
@@ -217,7 +216,7 @@ namespace Normevex
                     case ".htm":
                         // HTML export uses UTF-8 so names that are not ASCII keep their characters
                         // in the file.
-                        ExportOptions htmlOptions = new DevExpress.XtraPrinting.HtmlExportOptions("utf-8");
+                        HtmlExportOptions htmlOptions = new DevExpress.XtraPrinting.HtmlExportOptions("utf-8");
                         userControlContactsList1.gridViewContactList.ExportToHtml(fileName, htmlOptions);
                         break;
                     default:
@@ -337,7 +336,7 @@ namespace Normevex
             Cursor.Current = Cursors.WaitCursor;
             // The result of the first loading step decides whether LoadAppStartInfo reloads the
             // basic settings for the newly chosen database.
-            bool loadBasicSettings = LoadLoadAppStartInfoPart1();
+            bool loadBasicSettings = LoadAppStartInfoPart1();
             LoadAppStartInfo(loadBasicSettings);
             Cursor.Current = Cursors.Default;
         }
@@ -628,10 +627,10 @@ namespace Normevex
         {
             // Deletes only the files directly in the directory; subfolders such as the failed
             // folder are left alone.
-            string[] fileName = Directory.GetFiles(directory);
-            foreach (string s in fileName)
+            string[] files = Directory.GetFiles(directory);
+            foreach (string file in files)
             {
-                File.Delete(s);
+                File.Delete(file);
             }
         }
         #endregion MessageSending

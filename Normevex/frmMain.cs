@@ -97,7 +97,7 @@ namespace Normevex
             this.iHelpCheckForUpdates = new DevExpress.XtraBars.BarLargeButtonItem();
             this.iHelpAboutUs = new DevExpress.XtraBars.BarLargeButtonItem();
             this.bar3 = new DevExpress.XtraBars.Bar();
-            this.iProgqess = new DevExpress.XtraBars.BarEditItem();
+            this.iProgress = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemProgressBar1 = new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -390,7 +390,7 @@ namespace Normevex
             this.iToolFieldEdit,
             this.iExportSelectedContacts,
             this.iExportLoaded,
-            this.iProgqess,
+            this.iProgress,
             this.iToolSetDefaultLayout,
             this.iToolOpenEml,
             this.iToolImportFileInPC,
@@ -903,19 +903,19 @@ namespace Normevex
             this.bar3.DockRow = 0;
             this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
             this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.iProgqess)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.iProgress)});
             this.bar3.OptionsBar.AllowQuickCustomization = false;
             this.bar3.OptionsBar.DrawDragBorder = false;
             this.bar3.OptionsBar.UseWholeRow = true;
             resources.ApplyResources(this.bar3, "bar3");
             // 
-            // iProgqess
+            // iProgress
             // 
-            resources.ApplyResources(this.iProgqess, "iProgqess");
-            this.iProgqess.Edit = this.repositoryItemProgressBar1;
-            this.iProgqess.Id = 43;
-            this.iProgqess.Name = "iProgqess";
-            this.iProgqess.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            resources.ApplyResources(this.iProgress, "iProgress");
+            this.iProgress.Edit = this.repositoryItemProgressBar1;
+            this.iProgress.Id = 43;
+            this.iProgress.Name = "iProgress";
+            this.iProgress.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
             // repositoryItemProgressBar1
             // 
