@@ -273,14 +273,14 @@ namespace Normevex
         {
             StringBuilder deleteCommand = new StringBuilder();
             deleteCommand.Append("DELETE FROM ContactsList WHERE (EmailAddress = @EmailAddress)");
-            using (SqlCeConnection cm = new SqlCeConnection(Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB))
+            using (SqlCeConnection cn = new SqlCeConnection(Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB))
             {
                 try
                 {
-                    using (SqlCeCommand cd = cm.CreateCommand())
+                    using (SqlCeCommand cm = cn.CreateCommand())
                     {
                         // Open connection:
-                        cm.Open();
+                        cn.Open();
 
                         // Get indexes of selected rows:
                         int[] rowHandles = this.gridViewContactList.GetSelectedRows();
@@ -290,12 +290,12 @@ namespace Normevex
                             // The displayed text of the e-mail column is the delete key, so it
                             // must match the stored EmailAddress exactly.
                             strCurrentEmailAddress = this.gridViewContactList.GetRowCellDisplayText(i, colEmailAddress);
-                            cd.CommandText = deleteCommand.ToString();
+                            cm.CommandText = deleteCommand.ToString();
                             // The command is reused, so the previous row's parameter is removed
                             // before the next one is bound.
-                            cd.Parameters.Clear();
-                            cd.Parameters.AddWithValue("@EmailAddress", strCurrentEmailAddress);
-                            cd.ExecuteNonQuery();                            
+                            cm.Parameters.Clear();
+                            cm.Parameters.AddWithValue("@EmailAddress", strCurrentEmailAddress);
+                            cm.ExecuteNonQuery();                            
                         }
                     }
                 }
@@ -307,9 +307,9 @@ namespace Normevex
                 }
                 finally
                 {
-                    if (cm != null)
+                    if (cn != null)
                     {
-                        cm.Close();
+                        cn.Close();
                     }
                 }
             }
@@ -614,9 +614,9 @@ namespace Normevex
                 else
                 {
                     int[] rowHandles = this.gridViewContactList.GetSelectedRows();
-                    foreach (int rowFandler in rowHandles)
+                    foreach (int rowHandle in rowHandles)
                     {
-                        SetGridViewValue(rowFandler, checkItem, checkOption, managerId);
+                        SetGridViewValue(rowHandle, checkItem, checkOption, managerId);
                     }
                 }
             }
@@ -768,10 +768,10 @@ namespace Normevex
                         else
                         {
                             int[] rowHandles = this.gridViewContactList.GetSelectedRows();
-                            foreach (int rowFandler in rowHandles)
+                            foreach (int rowHandle in rowHandles)
                             {
-                                SetGridViewValue(rowFandler, checkItem, checkOption, managerId);
-                                string currentEmailAddress = this.gridViewContactList.GetRowCellDisplayText(rowFandler, colEmailAddress);
+                                SetGridViewValue(rowHandle, checkItem, checkOption, managerId);
+                                string currentEmailAddress = this.gridViewContactList.GetRowCellDisplayText(rowHandle, colEmailAddress);
                                 UpdateGroupsItem(ref set, checkItem, ref currentEmailAddress, ref checkOption, managerId);
                             }
                         }//else 
@@ -789,4 +789,4 @@ namespace Normevex
 
         }//UpdateGroupsColumns
     }//public partial class UserControlContactsList : DevExpress.XtraEditors.XtraUserControl
-}//namespace Bulkemails
+}//namespace Normevex

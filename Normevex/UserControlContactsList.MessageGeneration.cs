@@ -120,7 +120,7 @@ namespace Normevex
                 bool contactManagerIsActive = false;
                 // A null cell here throws on ToString, and the catch below then reports the row as
                 // failed.
-                Boolean.TryParse(((ColumnView)this.gridViewContactList).GetRowCellValue(row, this.colUseManagerForThatContact).ToString(), out contactManagerIsActive);
+                Boolean.TryParse(this.gridViewContactList.GetRowCellValue(row, this.colUseManagerForThatContact).ToString(), out contactManagerIsActive);
 
                 String completeSenderName = GlobalStaticVariable.senderName;
                 // Replaces the default sender name with the merged template. The merge returns ""
@@ -202,15 +202,15 @@ namespace Normevex
                 string newToDisplayName = (String)base.Invoke(new GetContactNameDeletate(GetContactName), row);
                 int messageRow = row;
                 bool appendToMessageBodyFoot = false;
-                bool exctractContactDomainNameOfAddress = true;
+                bool useContactManagerAddresses = true;
                 // For lists chosen by manager, the global sender addresses are kept and the
                 // per-contact manager lookup is skipped. dsManagersList can still be set by the
                 // merges.
                 if (GlobalStaticVariable.SendByListType==ENUMSelectedListType.ByGroupAndManager || GlobalStaticVariable.SendByListType == ENUMSelectedListType.ByManager)
                 {
-                    exctractContactDomainNameOfAddress = false;
+                    useContactManagerAddresses = false;
                 }
-                if (exctractContactDomainNameOfAddress)
+                if (useContactManagerAddresses)
                 {
                     if (contactManagerIsActive)
                     {
@@ -235,8 +235,8 @@ namespace Normevex
                 // dsManagersList. The subject and sender-name merges use the HTML body type, which
                 // does not affect them.
                 String finalsubject = this.MailMerge(row, ref dsManagersList, contactManagerIsActive, MailMergeIsFor.SUBJECT);
-                String finalhtmlMessage = (String)this.MailMerge(row, MailMergeMessageType.HTMLMESSAGE, ref dsManagersList, contactManagerIsActive, MailMergeIsFor.MESSAGEBODY);
-                String finaltextMessage = (String)this.MailMerge(row, MailMergeMessageType.TEXTMESSAGE, ref dsManagersList,contactManagerIsActive, MailMergeIsFor.MESSAGEBODY);
+                String finalhtmlMessage = this.MailMerge(row, MailMergeMessageType.HTMLMESSAGE, ref dsManagersList, contactManagerIsActive, MailMergeIsFor.MESSAGEBODY);
+                String finaltextMessage = this.MailMerge(row, MailMergeMessageType.TEXTMESSAGE, ref dsManagersList,contactManagerIsActive, MailMergeIsFor.MESSAGEBODY);
                 bool useDKIMSignature = false;
                 String dKIMRSAPrivateKey = null;
                 bool alternativeViewsIsAlreadAdded = false;
@@ -411,7 +411,7 @@ namespace Normevex
         public bool ContactManagerIsActive(int row)
         {
             bool contactManagerIsActive = false;
-            Boolean.TryParse(((ColumnView)this.gridViewContactList).GetRowCellValue(row, this.colUseManagerForThatContact).ToString(), out contactManagerIsActive);
+            Boolean.TryParse(this.gridViewContactList.GetRowCellValue(row, this.colUseManagerForThatContact).ToString(), out contactManagerIsActive);
             return contactManagerIsActive;
         }
         
@@ -495,7 +495,6 @@ namespace Normevex
                             String valueOfFieldName = "";
                             try
                             {
-                                managerFields.IndexOf(columnName).ToString();
                                 if (Array.IndexOf(managerFields.Split(','), columnName) == -1)
                                 {
                                     valueOfFieldName = gridViewContactList.GetRowCellDisplayText(row, columnName);
@@ -715,8 +714,7 @@ namespace Normevex
 
                 // The cast assumes the scalar query returns a boxed int; another type throws and
                 // yields 0.
-                int count = (int)this.contactsListTableAdapter.ScalarQueryTotalContactsWioutBlackList(false);
-                return count;
+                return (int)this.contactsListTableAdapter.ScalarQueryTotalContactsWioutBlackList(false);
             }
             catch (Exception ex)
             {

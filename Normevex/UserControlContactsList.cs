@@ -114,7 +114,6 @@ namespace Normevex
         /// </summary>
         private void Managers()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UserControlContactsList));
             this.managersListBindingSource = new System.Windows.Forms.BindingSource();
             this.dataSetManagersList = new Normevex.Datasets.DataSetManagersList();
             this.managersListTableAdapter = new Normevex.Datasets.DataSetManagersListTableAdapters.ManagersListTableAdapter();
