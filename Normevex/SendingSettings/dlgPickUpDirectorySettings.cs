@@ -36,7 +36,7 @@ namespace Normevex.SendingSettings
 		private DevExpress.XtraEditors.TextEdit yourEmailAddressTextEdit;
 		private DevExpress.XtraEditors.TextEdit yourNameTextEdit;
 		private DevExpress.XtraEditors.TextEdit yourReplyEmailAddressTextEdit;
-		private DevExpress.XtraEditors.TextEdit sMTPServerIdTextEdit;
+		private DevExpress.XtraEditors.TextEdit pickUpDirectoryIdTextEdit;
 		private System.Windows.Forms.Panel panel1;
 		private DevExpress.XtraEditors.PanelControl panelControl2;
 		private System.Windows.Forms.Label label4;
@@ -66,7 +66,7 @@ namespace Normevex.SendingSettings
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.Windows.Forms.Label sMTPServerAddressLabel;
+			System.Windows.Forms.Label directoryNameLabel;
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgPickUpDirectorySettings));
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.label1 = new System.Windows.Forms.Label();
@@ -95,14 +95,14 @@ namespace Normevex.SendingSettings
 			this.colDirectotyPath = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colIsActive = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colUserSenderInfo = new DevExpress.XtraGrid.Columns.GridColumn();
-			this.sMTPServerIdTextEdit = new DevExpress.XtraEditors.TextEdit();
+			this.pickUpDirectoryIdTextEdit = new DevExpress.XtraEditors.TextEdit();
 			this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.label4 = new System.Windows.Forms.Label();
 			this.pickDirectoriesTableAdapter = new Normevex.Datasets.DataSetPickDirectoriesTableAdapters.PickDirectoriesTableAdapter();
 			this.tableAdapterManager = new Normevex.Datasets.DataSetPickDirectoriesTableAdapters.TableAdapterManager();
-			sMTPServerAddressLabel = new System.Windows.Forms.Label();
-			System.Windows.Forms.Label portLabel = new System.Windows.Forms.Label();
+			directoryNameLabel = new System.Windows.Forms.Label();
+			System.Windows.Forms.Label pickUpFolderLabel = new System.Windows.Forms.Label();
 			System.Windows.Forms.Label yourEmailAddressLabel = new System.Windows.Forms.Label();
 			System.Windows.Forms.Label yourNameLabel = new System.Windows.Forms.Label();
 			System.Windows.Forms.Label yourReplyEmailAddressLabel = new System.Windows.Forms.Label();
@@ -121,21 +121,21 @@ namespace Normevex.SendingSettings
 			this.panelControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.sMTPServersSettingGridControl)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.sMTPServerIdTextEdit.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pickUpDirectoryIdTextEdit.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
 			this.panelControl2.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// sMTPServerAddressLabel
+			// directoryNameLabel
 			// 
-			resources.ApplyResources(sMTPServerAddressLabel, "sMTPServerAddressLabel");
-			sMTPServerAddressLabel.Name = "sMTPServerAddressLabel";
+			resources.ApplyResources(directoryNameLabel, "directoryNameLabel");
+			directoryNameLabel.Name = "directoryNameLabel";
 			// 
-			// portLabel
+			// pickUpFolderLabel
 			// 
-			resources.ApplyResources(portLabel, "portLabel");
-			portLabel.Name = "portLabel";
+			resources.ApplyResources(pickUpFolderLabel, "pickUpFolderLabel");
+			pickUpFolderLabel.Name = "pickUpFolderLabel";
 			// 
 			// yourEmailAddressLabel
 			// 
@@ -160,11 +160,11 @@ namespace Normevex.SendingSettings
 			this.panel1.Controls.Add(this.btnBrowse);
 			this.panel1.Controls.Add(this.directoryNameTextEdit);
 			this.panel1.Controls.Add(this.txtPickUpFolder);
-			this.panel1.Controls.Add(sMTPServerAddressLabel);
+			this.panel1.Controls.Add(directoryNameLabel);
 			this.panel1.Controls.Add(this.serverIsActiveCheckEdit);
 			this.panel1.Controls.Add(this.specifySenderInformationForThisServerCheckEdit);
 			this.panel1.Controls.Add(this.groupBoxSenderInfo);
-			this.panel1.Controls.Add(portLabel);
+			this.panel1.Controls.Add(pickUpFolderLabel);
 			this.panel1.Name = "panel1";
 			// 
 			// label1
@@ -359,11 +359,11 @@ namespace Normevex.SendingSettings
 			this.colUserSenderInfo.FieldName = "UserSenderInfo";
 			this.colUserSenderInfo.Name = "colUserSenderInfo";
 			// 
-			// sMTPServerIdTextEdit
+			// pickUpDirectoryIdTextEdit
 			// 
-			this.sMTPServerIdTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.pickDirectoriesBindingSource, "PickUpDirectoryId", true));
-			resources.ApplyResources(this.sMTPServerIdTextEdit, "sMTPServerIdTextEdit");
-			this.sMTPServerIdTextEdit.Name = "sMTPServerIdTextEdit";
+			this.pickUpDirectoryIdTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.pickDirectoriesBindingSource, "PickUpDirectoryId", true));
+			resources.ApplyResources(this.pickUpDirectoryIdTextEdit, "pickUpDirectoryIdTextEdit");
+			this.pickUpDirectoryIdTextEdit.Name = "pickUpDirectoryIdTextEdit";
 			// 
 			// panelControl2
 			// 
@@ -401,7 +401,7 @@ namespace Normevex.SendingSettings
 			resources.ApplyResources(this, "$this");
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Controls.Add(this.panel1);
-			this.Controls.Add(this.sMTPServerIdTextEdit);
+			this.Controls.Add(this.pickUpDirectoryIdTextEdit);
 			this.Controls.Add(this.panelControl1);
 			this.Controls.Add(this.sMTPServersSettingGridControl);
 			this.Controls.Add(this.panelControl2);
@@ -428,7 +428,7 @@ namespace Normevex.SendingSettings
 			this.panelControl1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.sMTPServersSettingGridControl)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.sMTPServerIdTextEdit.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pickUpDirectoryIdTextEdit.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
 			this.panelControl2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
@@ -444,7 +444,7 @@ namespace Normevex.SendingSettings
 			InitializeComponent();
 			// The id editor stays on the form so its binding can carry PickUpDirectoryId, but it
 			// sits behind the other controls.
-			sMTPServerIdTextEdit.SendToBack();
+			pickUpDirectoryIdTextEdit.SendToBack();
 		}
 
 
@@ -455,7 +455,7 @@ namespace Normevex.SendingSettings
 		protected override void OnShown(EventArgs e)
 		{
 			base.OnShown(e);
-			LoadSMTPServer();
+			LoadPickUpDirectories();
 			//--- Check if there are now last records created to enable diable the panel
 			panel1.Enabled = (gridView1.RowCount > 0);
 			// Every grid column is made read-only, so rows can only be changed through the bound
@@ -470,7 +470,7 @@ namespace Normevex.SendingSettings
 
 		#region Private Methodes
 
-		public void LoadSMTPServer()
+		public void LoadPickUpDirectories()
 		{
 			try
 			{
@@ -514,7 +514,7 @@ namespace Normevex.SendingSettings
 				pickDirectoriesBindingSource.Position = pickDirectoriesBindingSource.Count - 1;
 				// AddNew makes the new row current, so writing a Guid through the bound id editor
 				// gives that row its key.
-				sMTPServerIdTextEdit.EditValue = Guid.NewGuid();
+				pickUpDirectoryIdTextEdit.EditValue = Guid.NewGuid();
 				panel1.Enabled = (gridView1.RowCount > 0);
 				serverIsActiveCheckEdit.Checked = true;
 			}
@@ -672,7 +672,7 @@ namespace Normevex.SendingSettings
 		{
 			// A row added from the grid gets a fresh Guid key, is marked active, and enables the
 			// panel at once.
-			this.sMTPServerIdTextEdit.EditValue = Guid.NewGuid();
+			this.pickUpDirectoryIdTextEdit.EditValue = Guid.NewGuid();
 			panel1.Enabled = true;
 			serverIsActiveCheckEdit.Checked = true;
 		}

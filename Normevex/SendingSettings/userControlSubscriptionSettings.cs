@@ -956,20 +956,20 @@ namespace Normevex.SendingSettings
 
         using (connection = new SqlCeConnection(Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB))
         {
-            using (SqlCeCommand testCommand = connection.CreateCommand())
+            using (SqlCeCommand command = connection.CreateCommand())
             {
 
                 // TableDirect opens ContactsList through PK_ContactsList. The index is what
                 // InserTheRecord's Seek relies on, and the updatable result set lets rows be
                 // inserted, changed and deleted in place.
-                testCommand.CommandType = System.Data.CommandType.TableDirect;
-                testCommand.CommandText = "ContactsList";
-                testCommand.IndexName = "PK_ContactsList";
+                command.CommandType = System.Data.CommandType.TableDirect;
+                command.CommandText = "ContactsList";
+                command.IndexName = "PK_ContactsList";
 
                 try
                 {
                     connection.Open();
-                    using (SqlCeResultSet resultSet = testCommand.ExecuteResultSet(ResultSetOptions.Updatable))
+                    using (SqlCeResultSet resultSet = command.ExecuteResultSet(ResultSetOptions.Updatable))
                     {
                         // One record object is reused for every insert, and each insert overwrites
                         // the same six fields.
@@ -1570,7 +1570,6 @@ namespace Normevex.SendingSettings
         {
             // Only the IMAP path reads the new-only box, so it is enabled only for IMAP (index 1).
             checkEditGetNewOnly.Enabled = serverTypeComboBoxEdit.SelectedIndex == 1;
-            int theIndex = serverTypeComboBoxEdit.SelectedIndex;
         }
 
         private void OnEnvelopeDownloaded(object sender, ImapEnvelopeDownloadedEventArgs e)

@@ -83,7 +83,7 @@ namespace Normevex.Datasets.DataSetSubcriptionsSettingTableAdapters {
                 // also get the new connection.
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((SqlCeCommand)(this.CommandCollection[i])).Connection = value;
+                        this.CommandCollection[i].Connection = value;
                     }
                 }
             }
@@ -334,8 +334,7 @@ namespace Normevex.Datasets.DataSetSubcriptionsSettingTableAdapters {
             }
             // The count is the number of rows added or refreshed, and zero means the query matched
             // nothing. Fill opens a closed connection and closes it again afterwards.
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -362,16 +361,15 @@ namespace Normevex.Datasets.DataSetSubcriptionsSettingTableAdapters {
             // A null argument is sent as DBNull. An equality test against NULL is never true, so
             // this returns no rows at all, not the rows whose SettingIsFor is null.
             if ((SettingIsFor.HasValue == true)) {
-                ((System.Data.SqlServerCe.SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((byte)(SettingIsFor.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = SettingIsFor.Value;
             }
             else {
-                ((System.Data.SqlServerCe.SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -381,10 +379,10 @@ namespace Normevex.Datasets.DataSetSubcriptionsSettingTableAdapters {
         public virtual DataSetSubcriptionsSetting.SubscriptionsSettingDataTable GetDataBySettingIsFor(System.Nullable<byte> SettingIsFor) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((SettingIsFor.HasValue == true)) {
-                ((System.Data.SqlServerCe.SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((byte)(SettingIsFor.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = SettingIsFor.Value;
             }
             else {
-                ((System.Data.SqlServerCe.SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             // The result table is new, so ClearBeforeFill does not apply; a null filter yields an
             // empty table.
