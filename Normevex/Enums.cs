@@ -29,5 +29,5 @@ namespace Normevex
 
     public enum ENUMImportType { FormatedFile, EMailOnly, DIrectoriesFiles, ClipBoard }
 
-    public enum ENUMSelectedLayoutType { DefaultLayout = 0, BlankPageLayout = 1, TableLayoutWithTop = 2, CusttomLayou = 3 }
+    public enum ENUMSelectedLayoutType { DefaultLayout = 0, BlankPageLayout = 1, TableLayoutWithTop = 2, CustomLayout = 3 }
 }

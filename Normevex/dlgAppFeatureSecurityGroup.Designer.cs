@@ -24,7 +24,7 @@ namespace Normevex
             this.securityLevelBindingSource = new System.Windows.Forms.BindingSource();
             this.dataSetSecurityLevel = new Normevex.Datasets.DataSetSecurityLevel();
             this.txtId = new DevExpress.XtraEditors.TextEdit();
-            this.sMTPServersSettingGridControl = new DevExpress.XtraGrid.GridControl();
+            this.securityLevelGridControl = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colSecurityGroupName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
@@ -76,7 +76,7 @@ namespace Normevex
             ((System.ComponentModel.ISupportInitialize)(this.securityLevelBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetSecurityLevel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtId.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sMTPServersSettingGridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.securityLevelGridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
             this.panelControl2.SuspendLayout();
@@ -99,7 +99,7 @@ namespace Normevex
             resources.ApplyResources(this.splitContainerControl1.Panel1, "splitContainerControl1.Panel1");
             this.splitContainerControl1.Panel1.Controls.Add(this.defaultGroupCheckBox);
             this.splitContainerControl1.Panel1.Controls.Add(this.txtId);
-            this.splitContainerControl1.Panel1.Controls.Add(this.sMTPServersSettingGridControl);
+            this.splitContainerControl1.Panel1.Controls.Add(this.securityLevelGridControl);
             resources.ApplyResources(this.splitContainerControl1.Panel2, "splitContainerControl1.Panel2");
             this.splitContainerControl1.Panel2.Controls.Add(this.panelControl2);
             this.splitContainerControl1.SplitterPosition = 185;
@@ -141,25 +141,25 @@ namespace Normevex
             this.txtId.Properties.NullValuePrompt = resources.GetString("txtId.Properties.NullValuePrompt");
             this.txtId.Properties.NullValuePromptShowForEmptyValue = ((bool)(resources.GetObject("txtId.Properties.NullValuePromptShowForEmptyValue")));
             // 
-            // sMTPServersSettingGridControl
+            // securityLevelGridControl
             // 
-            resources.ApplyResources(this.sMTPServersSettingGridControl, "sMTPServersSettingGridControl");
-            this.sMTPServersSettingGridControl.DataSource = this.securityLevelBindingSource;
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.AccessibleDescription = resources.GetString("sMTPServersSettingGridControl.EmbeddedNavigator.AccessibleDescription");
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.AccessibleName = resources.GetString("sMTPServersSettingGridControl.EmbeddedNavigator.AccessibleName");
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.AllowHtmlTextInToolTip = ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.AllowHtmlTextInToolTip")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.Anchor")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.BackgroundImage")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.BackgroundImageLayout")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.ImeMode")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.TextLocation = ((DevExpress.XtraEditors.NavigatorButtonsTextLocation)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.TextLocation")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.ToolTip = resources.GetString("sMTPServersSettingGridControl.EmbeddedNavigator.ToolTip");
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.ToolTipIconType = ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("sMTPServersSettingGridControl.EmbeddedNavigator.ToolTipIconType")));
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.ToolTipTitle = resources.GetString("sMTPServersSettingGridControl.EmbeddedNavigator.ToolTipTitle");
-            this.sMTPServersSettingGridControl.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.sMTPServersSettingGridControl_EmbeddedNavigator_ButtonClick);
-            this.sMTPServersSettingGridControl.MainView = this.gridView1;
-            this.sMTPServersSettingGridControl.Name = "sMTPServersSettingGridControl";
-            this.sMTPServersSettingGridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            resources.ApplyResources(this.securityLevelGridControl, "securityLevelGridControl");
+            this.securityLevelGridControl.DataSource = this.securityLevelBindingSource;
+            this.securityLevelGridControl.EmbeddedNavigator.AccessibleDescription = resources.GetString("securityLevelGridControl.EmbeddedNavigator.AccessibleDescription");
+            this.securityLevelGridControl.EmbeddedNavigator.AccessibleName = resources.GetString("securityLevelGridControl.EmbeddedNavigator.AccessibleName");
+            this.securityLevelGridControl.EmbeddedNavigator.AllowHtmlTextInToolTip = ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.AllowHtmlTextInToolTip")));
+            this.securityLevelGridControl.EmbeddedNavigator.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.Anchor")));
+            this.securityLevelGridControl.EmbeddedNavigator.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.BackgroundImage")));
+            this.securityLevelGridControl.EmbeddedNavigator.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.BackgroundImageLayout")));
+            this.securityLevelGridControl.EmbeddedNavigator.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.ImeMode")));
+            this.securityLevelGridControl.EmbeddedNavigator.TextLocation = ((DevExpress.XtraEditors.NavigatorButtonsTextLocation)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.TextLocation")));
+            this.securityLevelGridControl.EmbeddedNavigator.ToolTip = resources.GetString("securityLevelGridControl.EmbeddedNavigator.ToolTip");
+            this.securityLevelGridControl.EmbeddedNavigator.ToolTipIconType = ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("securityLevelGridControl.EmbeddedNavigator.ToolTipIconType")));
+            this.securityLevelGridControl.EmbeddedNavigator.ToolTipTitle = resources.GetString("securityLevelGridControl.EmbeddedNavigator.ToolTipTitle");
+            this.securityLevelGridControl.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.securityLevelGridControl_EmbeddedNavigator_ButtonClick);
+            this.securityLevelGridControl.MainView = this.gridView1;
+            this.securityLevelGridControl.Name = "securityLevelGridControl";
+            this.securityLevelGridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 
             // gridView1
@@ -167,7 +167,7 @@ namespace Normevex
             resources.ApplyResources(this.gridView1, "gridView1");
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colSecurityGroupName});
-            this.gridView1.GridControl = this.sMTPServersSettingGridControl;
+            this.gridView1.GridControl = this.securityLevelGridControl;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsSelection.MultiSelect = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
@@ -708,7 +708,7 @@ namespace Normevex
             ((System.ComponentModel.ISupportInitialize)(this.securityLevelBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetSecurityLevel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtId.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sMTPServersSettingGridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.securityLevelGridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
             this.panelControl2.ResumeLayout(false);
@@ -730,7 +730,7 @@ namespace Normevex
         private DevExpress.XtraEditors.SimpleButton btnOk;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
         private DevExpress.XtraEditors.SimpleButton btnAdd;
-        private DevExpress.XtraGrid.GridControl sMTPServersSettingGridControl;
+        private DevExpress.XtraGrid.GridControl securityLevelGridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraEditors.TextEdit txtId;
         private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;

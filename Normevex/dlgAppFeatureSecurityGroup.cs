@@ -218,7 +218,7 @@ namespace Normevex
 
         }
 
-        private void sMTPServersSettingGridControl_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
+        private void securityLevelGridControl_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
             switch (e.Button.ButtonType)
             { 

@@ -19,7 +19,7 @@ namespace Normevex
         private DevExpress.XtraEditors.SimpleButton btnOk;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
         private DevExpress.XtraEditors.PanelControl panelControl2;
-        private System.Windows.Forms.CheckBox defaultGroupCheckBox;
+        private System.Windows.Forms.CheckBox defaultUserCheckBox;
         private Normevex.Datasets.DataSetUserList dataSetUserList;
         private System.Windows.Forms.BindingSource userListBindingSource;
         private Normevex.Datasets.DataSetUserListTableAdapters.UserListTableAdapter userListTableAdapter;
@@ -64,7 +64,7 @@ namespace Normevex
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.userListBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dataSetUserList = new Normevex.Datasets.DataSetUserList();
-            this.defaultGroupCheckBox = new System.Windows.Forms.CheckBox();
+            this.defaultUserCheckBox = new System.Windows.Forms.CheckBox();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.securityLevelIdLookUpEdit = new DevExpress.XtraEditors.LookUpEdit();
@@ -178,17 +178,17 @@ namespace Normevex
             this.dataSetUserList.DataSetName = "DataSetUserList";
             this.dataSetUserList.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // defaultGroupCheckBox
+            // defaultUserCheckBox
             // 
-            resources.ApplyResources(this.defaultGroupCheckBox, "defaultGroupCheckBox");
-            this.defaultGroupCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.userListBindingSource, "DefaultUser", true));
-            this.defaultGroupCheckBox.Name = "defaultGroupCheckBox";
-            this.defaultGroupCheckBox.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.defaultUserCheckBox, "defaultUserCheckBox");
+            this.defaultUserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.userListBindingSource, "DefaultUser", true));
+            this.defaultUserCheckBox.Name = "defaultUserCheckBox";
+            this.defaultUserCheckBox.UseVisualStyleBackColor = true;
             // 
             // panelControl2
             // 
             resources.ApplyResources(this.panelControl2, "panelControl2");
-            this.panelControl2.Controls.Add(this.defaultGroupCheckBox);
+            this.panelControl2.Controls.Add(this.defaultUserCheckBox);
             this.panelControl2.Controls.Add(this.groupControl1);
             this.panelControl2.Controls.Add(this.isActiveCheckEdit);
             this.panelControl2.Controls.Add(emailAddressLabel);
@@ -437,7 +437,7 @@ namespace Normevex
             this.UserName = userName;
             // Puts the checkbox at the bottom of the panel's z-order, so any overlapping control
             // draws over it.
-            this.defaultGroupCheckBox.SendToBack();
+            this.defaultUserCheckBox.SendToBack();
         }
         
         protected override void OnShown(EventArgs e)
@@ -591,15 +591,15 @@ namespace Normevex
             securityLevelIdLookUpEdit.EditValue = DefaultGrup;
             
             this.panelControl2.Enabled = true;
-            this.defaultGroupCheckBox.Checked = false;
+            this.defaultUserCheckBox.Checked = false;
             EnableAdminField();
         }
 
         private void EnableAdminField()
         {
             // Checked means this is the default user.
-            this.userNameTextEdit.Enabled = !this.defaultGroupCheckBox.Checked;
-            this.isActiveCheckEdit.Enabled = !this.defaultGroupCheckBox.Checked;
+            this.userNameTextEdit.Enabled = !this.defaultUserCheckBox.Checked;
+            this.isActiveCheckEdit.Enabled = !this.defaultUserCheckBox.Checked;
         }
 
         
@@ -609,9 +609,9 @@ namespace Normevex
 
         private void gridView1_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
-            this.groupControl1.Enabled = !this.defaultGroupCheckBox.Checked;
-            this.userNameTextEdit.Enabled = !this.defaultGroupCheckBox.Checked;
-            this.isActiveCheckEdit.Enabled = !this.defaultGroupCheckBox.Checked;
+            this.groupControl1.Enabled = !this.defaultUserCheckBox.Checked;
+            this.userNameTextEdit.Enabled = !this.defaultUserCheckBox.Checked;
+            this.isActiveCheckEdit.Enabled = !this.defaultUserCheckBox.Checked;
 
         }
 
@@ -631,10 +631,10 @@ namespace Normevex
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            this.panelControl2.Enabled = this.defaultGroupCheckBox.Checked;
-            this.groupControl1.Enabled = !this.defaultGroupCheckBox.Checked;
-            this.userNameTextEdit.Enabled = !this.defaultGroupCheckBox.Checked;
-            this.isActiveCheckEdit.Enabled = !this.defaultGroupCheckBox.Checked;
+            this.panelControl2.Enabled = this.defaultUserCheckBox.Checked;
+            this.groupControl1.Enabled = !this.defaultUserCheckBox.Checked;
+            this.userNameTextEdit.Enabled = !this.defaultUserCheckBox.Checked;
+            this.isActiveCheckEdit.Enabled = !this.defaultUserCheckBox.Checked;
 
         }
 

@@ -85,14 +85,13 @@ namespace Normevex {
                     // without them the last edit would be lost.
                     this.Validate();
                     this.contactListFieldsNamesBindingSource.EndEdit();
-                    int saveResult = this.contactListFieldsNamesTableAdapter.Update(this.dataSetContactListFieldsNames.ContactListFieldsNames);
-                    return saveResult;
+                    return this.contactListFieldsNamesTableAdapter.Update(this.dataSetContactListFieldsNames.ContactListFieldsNames);
                 } else {
                     return 0;
                 }
-            } catch (Exception exceptionMessage) {
+            } catch (Exception ex) {
                 canSaveTheChange = false;
-                MessageBox.Show(this,exceptionMessage.Message);
+                MessageBox.Show(this,ex.Message);
                 return 0;
             }
         }

@@ -66,7 +66,7 @@ namespace Normevex
                    break;
                 // Custom keeps whatever HTML the memo already holds, so a built-in layout picked
                 // before becomes the starting text.
-                case ENUMSelectedLayoutType.CusttomLayou:
+                case ENUMSelectedLayoutType.CustomLayout:
                 default:
                    break;
             }
