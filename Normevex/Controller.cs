@@ -1,4 +1,3 @@
-using Normevex;
 using System;
 using System.IO;
 using System.Threading;

@@ -302,7 +302,7 @@ namespace Normevex
         /// dsManagersList. The rows can be empty when the id is unknown. The method returns null
         /// only when an exception occurs.
         /// </summary>
-        public static DataSetManagersList getTheContactManager(Guid managersList)
+        public static DataSetManagersList getTheContactManager(Guid managerId)
         {
             dsManagersList = new DataSetManagersList();
             dsManagersList.DataSetName = "DataSetManagersList";
@@ -313,7 +313,7 @@ namespace Normevex
             {
                 adapter1.Connection.ConnectionString = Normevex.Properties.Settings.Default.ConnectionStringBulkemailsDB;
                 adapter1.Connection.Open();
-                adapter1.FillByManagerId(dsManagersList.ManagersList, managersList);
+                adapter1.FillByManagerId(dsManagersList.ManagersList, managerId);
                 return dsManagersList;
             }
             catch (Exception)

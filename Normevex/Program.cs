@@ -50,10 +50,10 @@ namespace Normevex
                 Environment.Exit(1);
             }
 
-            UnhandledExceptionDlg dlg1 = new UnhandledExceptionDlg("LansaLor", "1");
-            dlg1.RestartApp = false;
-            dlg1.OnShowErrorReport += sendExceptionClickHandler;
-            dlg1.OnSendExceptionClick += sendExceptionClickHandlerRestartApp;
+            UnhandledExceptionDlg exceptionDlg = new UnhandledExceptionDlg("LansaLor", "1");
+            exceptionDlg.RestartApp = false;
+            exceptionDlg.OnShowErrorReport += sendExceptionClickHandler;
+            exceptionDlg.OnSendExceptionClick += sendExceptionClickHandlerRestartApp;
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -69,10 +69,10 @@ namespace Normevex
                 {
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                     doc.Load(strFilename);
-                    System.Xml.XmlNode node1 = doc.SelectSingleNode("//UILanguage");
+                    System.Xml.XmlNode node = doc.SelectSingleNode("//UILanguage");
                     // A missing UILanguage element or malformed XML throws into the catch, which
                     // deletes the file so the next start writes it again from the system culture.
-                    strAppliocationLanguage = node1.InnerText;
+                    strAppliocationLanguage = node.InnerText;
                     // Substring matching accepts culture names such as "fr-CA"; "fr" is tested
                     // before "es".
                     if (strAppliocationLanguage.ToLower().Contains("fr"))

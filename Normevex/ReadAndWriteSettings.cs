@@ -44,20 +44,20 @@ namespace Normevex
             AppSettings loadedAppSettings = null;
             try
             {
-                string appData = Properties.Settings.Default.AppLocalSettingsXMLFileName;
+                string settingsFileName = Properties.Settings.Default.AppLocalSettingsXMLFileName;
                 // The configured file name is appended with no separator added, so it must supply
                 // its own leading path separator.
-                string file = System.Windows.Forms.Application.UserAppDataPath + appData;
+                string file = System.Windows.Forms.Application.UserAppDataPath + settingsFileName;
                 if (File.Exists(file))
                 {
-                    XmlSerializer x = new XmlSerializer(typeof (AppSettings));
+                    XmlSerializer serializer = new XmlSerializer(typeof (AppSettings));
 
                     TextReader reader = new StreamReader(file);
                     try
                     {
                         // With no resolver, the reader does not fetch external entities or DTDs
                         // named in the file.
-                        loadedAppSettings = (AppSettings)x.Deserialize(new XmlTextReader(reader) { XmlResolver = null });
+                        loadedAppSettings = (AppSettings)serializer.Deserialize(new XmlTextReader(reader) { XmlResolver = null });
                     }
                     finally
                     {

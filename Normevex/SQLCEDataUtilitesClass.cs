@@ -23,14 +23,14 @@ namespace Normevex
                     object rdValue;
                     int newValue;
                     int existingValue;
-                    foreach (DBFieldToUpdate updateFieldName in fieldObject.fields)
+                    foreach (DBFieldToUpdate field in fieldObject.fields)
                     {
                         // Ordinals 30, 31, 32 and 34 are tally columns: the incoming value is
                         // added to the stored total rather than replacing it. Every other ordinal
                         // is overwritten.
-                        if (updateFieldName.dbOrdinal == 30 || updateFieldName.dbOrdinal == 31 || updateFieldName.dbOrdinal == 32 || updateFieldName.dbOrdinal == 34)
+                        if (field.dbOrdinal == 30 || field.dbOrdinal == 31 || field.dbOrdinal == 32 || field.dbOrdinal == 34)
                         {
-                            rdValue = myResultSet.GetValue(updateFieldName.dbOrdinal);
+                            rdValue = myResultSet.GetValue(field.dbOrdinal);
                             existingValue = 0;
                             // A stored value that is null or not an integer counts as 0, so a
                             // first increment of 3 stores 3.
@@ -40,12 +40,12 @@ namespace Normevex
                             // so this default of 1 never survives; an unparsable increment adds
                             // nothing.
                             newValue = 1;
-                            int.TryParse(updateFieldName.fieldvalue.ToString(), out newValue);
-                            myResultSet.SetValue(updateFieldName.dbOrdinal, existingValue + newValue);
+                            int.TryParse(field.fieldvalue.ToString(), out newValue);
+                            myResultSet.SetValue(field.dbOrdinal, existingValue + newValue);
                         }
                         else
                         {
-                            myResultSet.SetValue(updateFieldName.dbOrdinal, updateFieldName.fieldvalue);
+                            myResultSet.SetValue(field.dbOrdinal, field.fieldvalue);
                         }
                     }
 

@@ -212,15 +212,15 @@ namespace Normevex
 
         void ShowCaptions()
         {
-            int l = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "fr" ? 1 : 0;
+            int language = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == "fr" ? 1 : 0;
             for (int i = 0; i < labels.Length; i++)
             {
-                labels[i].Text = Captions[i, l];
+                labels[i].Text = Captions[i, language];
             }
             Control[] captioned = { chkRetryWithSMTP, chkShowGoogleAnalyticsWarning, chkAutoSaveNewSenderInfo, chkSendingLog, btnSMTPServers, btnPickUpFolders };
             for (int i = 0; i < captioned.Length; i++)
             {
-                captioned[i].Text = Captions[7 + i, l];
+                captioned[i].Text = Captions[7 + i, language];
             }
             ComboBoxEdit[] combos = { cbSendingMethod, cbXMailer };
             for (int c = 0; c < combos.Length; c++)
@@ -228,7 +228,7 @@ namespace Normevex
                 int selected = combos[c].SelectedIndex;
                 for (int i = 0; i < 3; i++)
                 {
-                    combos[c].Properties.Items[i] = Captions[13 + 3 * c + i, l];
+                    combos[c].Properties.Items[i] = Captions[13 + 3 * c + i, language];
                 }
                 combos[c].SelectedIndex = selected;
             }
