@@ -16,7 +16,6 @@ using System.IO;
 using Normevex.SendingSettings;
 using Normevex.Datasets.DataSetYourEmailAddressesTableAdapters;
 using DevExpress.XtraPrinting;
-using Normevex.Datasets.DataSetSubscribersTableAdapters;
 using System.Web;
 using DevExpress.XtraEditors.Controls;
 

@@ -192,9 +192,3 @@ namespace Normevex.Datasets
         }
     }
 }
-
-// Namespaces that frmMain imports without using anything from them.
-namespace Normevex.Datasets.DataSetAppLanguageTableAdapters { }
-namespace Normevex.Datasets.DataSetContactListTableAdapters { }
-namespace Normevex.Datasets.DataSetContactsToSendTableAdapters { }
-namespace Normevex.Datasets.DataSetSubscribersTableAdapters { }
