@@ -20,7 +20,7 @@ namespace Normevex
         public static MailPriority MessagePriority = MailPriority.Normal;
         public static string fromEmail;
         public static string replyEmail;
-        public static string sendBounceBackT;
+        public static string sendBounceBackTo;
         public static string senderName;
         public static string subject;
         public static ArrayList attachedFile;

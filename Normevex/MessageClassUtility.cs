@@ -64,9 +64,9 @@ namespace Normevex
                     msg.ConfirmReceipt = String.IsNullOrEmpty(GlobalStaticVariable.ConfirmReadReceiptEmail) ? from : GlobalStaticVariable.ConfirmReadReceiptEmail;
                 }
                 // The bounce address becomes the envelope sender when the message is sent.
-                if (!String.IsNullOrEmpty(GlobalStaticVariable.sendBounceBackT))
+                if (!String.IsNullOrEmpty(GlobalStaticVariable.sendBounceBackTo))
                 {
-                    msg.Headers["Return-Path"] = GlobalStaticVariable.sendBounceBackT;
+                    msg.Headers["Return-Path"] = GlobalStaticVariable.sendBounceBackTo;
                 }
                 if (!String.IsNullOrEmpty(xMailer))
                 {

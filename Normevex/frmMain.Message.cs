@@ -270,7 +270,7 @@ namespace Normevex
                     {
                         bounceBackAddress = txtSendBounceBackTo.Text.Trim();
                     }
-                    GlobalStaticVariable.sendBounceBackT = bounceBackAddress;
+                    GlobalStaticVariable.sendBounceBackTo = bounceBackAddress;
 
                     string displayName = "";
                     if (!string.IsNullOrEmpty(txtFromName.Text)) displayName = txtFromName.Text;

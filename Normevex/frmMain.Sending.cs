@@ -602,7 +602,7 @@ namespace Normevex
             {
                 bounceBackAddress = txtSendBounceBackTo.Text.Trim();
             }
-            GlobalStaticVariable.sendBounceBackT = bounceBackAddress;
+            GlobalStaticVariable.sendBounceBackTo = bounceBackAddress;
             // An empty Reply-To falls back to the From address. This must come after fromEmail is
             // set above.
             if (string.IsNullOrEmpty(cbReplyEmail.Text.Trim()))

@@ -254,7 +254,7 @@ namespace Normevex.Tests
             GlobalStaticVariable.Organization = "Evex Ltd";
             GlobalStaticVariable.ConfirmReadEmailIsEnable = true;
             GlobalStaticVariable.ConfirmReadEmail = "";
-            GlobalStaticVariable.sendBounceBackT = "bounces@example.com";
+            GlobalStaticVariable.sendBounceBackTo = "bounces@example.com";
             GlobalStaticVariable.dataSetCustomHeader = new DataSetCustomHeader();
             GlobalStaticVariable.dataSetCustomHeader.CutomHeader.AddCutomHeaderRow(Guid.NewGuid(), "X-Campaign", "spring", true);
             string subject = "Offer", sender = "Evex", from = "sender@example.com", reply = "", to = "ann@example.com", display = "Ann", foot = "", none = null, xMailer = null, folderPath = null;
@@ -273,7 +273,7 @@ namespace Normevex.Tests
                 GlobalStaticVariable.MessageSentivity = MailSensitivity.None;
                 GlobalStaticVariable.Organization = null;
                 GlobalStaticVariable.ConfirmReadEmailIsEnable = false;
-                GlobalStaticVariable.sendBounceBackT = null;
+                GlobalStaticVariable.sendBounceBackTo = null;
                 GlobalStaticVariable.dataSetCustomHeader = null;
             }
 
